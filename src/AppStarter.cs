@@ -1,0 +1,9 @@
+public sealed class AppStarter
+{
+    //--------------
+    public static void LaunchProgram()
+    {
+        ProcessLauncher.OpenWithShell(AppSettings.ProductFileName);
+    }
+
+}

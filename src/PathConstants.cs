@@ -1,0 +1,5 @@
+using MiscCtrl;
+
+public static class PathConstants {
+  public static string DataPath = AppInfo.ProductName + ResourceStrings.kzw(824988851) + AppInfo.amv;
+}

@@ -1,0 +1,10 @@
+using System.Data.SQLite;
+using System.Windows.Forms;
+
+public sealed class ServiceStub
+{
+
+    public ServiceStub()
+    {       
+    }
+}

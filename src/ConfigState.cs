@@ -12,7 +12,7 @@ public sealed class EmptyStateA
 
 }
 
-public sealed class EmptyStateB
+public sealed partial class EmptyStateB
 {
 
 }

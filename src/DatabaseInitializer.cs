@@ -100,7 +100,7 @@ public sealed partial class DatabaseInitializer
         }
     }
 
-    public sealed class ReaderHelper
+    public sealed partial class ReaderHelper
     {
         public ReaderHelper()
         {

@@ -1,3 +1,4 @@
+using tx = TextHelper;
 using System;
 using System.Data.SQLite;
 using System.IO;

@@ -7,6 +7,9 @@ using System.Collections.Generic;
     public sealed class LineFile : System.IDisposable
     {
         public StringCollection Lines = new StringCollection();
+        public StringCollection Items { get { return Lines; } }
+        public StringCollection Sql { get { return Lines; } }
+        public StringCollection hdm { get { return Lines; } }
 
         // Флаг для определения вызывался ли метод Dispose.
         private bool Disposed = false; 

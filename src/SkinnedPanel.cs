@@ -238,6 +238,15 @@ public sealed class EmptyHost
 
   public sealed class EmptyHostChild
   {
+    public enum EntryFieldKind
+    {
+      None,
+      Restrict,
+      Nullify,
+      Cascade,
+      Text
+    }
+
     public EmptyHostChild()
     {
     }

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-public sealed class UnusedHelper
+public sealed partial class UnusedHelper
     {
         public UnusedHelper()
         {

@@ -1,0 +1,9 @@
+
+public sealed partial class EmptyStateB
+{
+    public enum ButtonStyle
+    {
+        Standard,
+        Calendar
+    }
+}

@@ -1,0 +1,6 @@
+// How the program is licensed (AppInfo.Edition).
+public enum LicenseType
+{
+    Freeware,
+    Shareware
+}

@@ -1,0 +1,10 @@
+
+public sealed partial class UnusedHelper
+{
+    public enum DisplayStyle
+    {
+        Default,
+        BlackAndWhite,
+        BlackAndWhitePlus
+    }
+}

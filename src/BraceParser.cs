@@ -322,6 +322,13 @@ public sealed class BraceParser
     }
 
     //-----------------
+    // After a restore: brings the restored database up to date.
+    public static void Cleanup()
+    {
+        RunPendingScripts();
+    }
+
+    //-----------------
     private static void ScriptFromConfig()
     {
         RunScriptFile(PathHelper.GetConfigFile() + ResourceStrings.Get(824993191));

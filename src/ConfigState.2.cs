@@ -7,3 +7,13 @@ public sealed partial class EmptyStateB
         Calendar
     }
 }
+public sealed partial class StorageAccess
+{
+    // The type of a value kept in the settings file.
+    public enum ValueKind
+    {
+        String,
+        Integer,
+        Boolean
+    }
+}

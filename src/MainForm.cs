@@ -6,6 +6,9 @@ public partial class MainForm : Form
 {
     public MainForm()
     {
+        DatabaseInitializer.InitState = DisplayMode.Secure;
+        DatabaseInitializer.Initialize();
+        BraceParser.RunPendingScripts();
         InitializeComponent();
     }
 

@@ -1,0 +1,24 @@
+using System;
+using System.IO;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// A fresh database file with the program's schema, made by the program's own update script.
+static class TestDatabase
+{
+    public static string Open()
+    {
+        string file = Path.Combine(Path.GetTempPath(), "calendar-test-" + Guid.NewGuid().ToString("N") + ".db");
+        DatabaseInitializer.ConnectionHolder.Connect(ResourceStrings.Get(824995901) + file + ResourceStrings.Get(824995850));
+        DatabaseInitializer.ConnectionHolder.Connect();
+        BraceParser.RunScriptFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Update", "update.sql"));
+        return file;
+    }
+
+    public static void Reopen()
+    {
+        DatabaseInitializer.ConnectionHolder.CloseConnection();
+        DatabaseInitializer.ConnectionHolder.OpenConnection();
+    }
+}

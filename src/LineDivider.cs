@@ -46,132 +46,82 @@ public sealed partial class LineDivider : System.Windows.Forms.UserControl
         this.TabStop = false;
     }
 
-    public int TopOffset()
+    public int TopOffset
     {
-        int divider = marginLeft;
-        return divider;
-    }
-    public void TopOffset(int value)
-    {
-        marginLeft = value;
-        Refresh();
+        get { return marginLeft; }
+        set { marginLeft = value; Refresh(); }
     }
 
-    public int BottomOffset()
+    public int BottomOffset
     {
-        int divider = marginTop;
-        return divider;
-    }
-    public void BottomOffset(int value)
-    {
-        marginTop = value;
-        Refresh();
+        get { return marginTop; }
+        set { marginTop = value; Refresh(); }
     }
 
-    public int LeftOffset()
+    public int LeftOffset
     {
-        int divider = marginRight;
-        return divider;
-    }
-    public void LeftOffset(int value)
-    {
-        marginRight = value;
-        Refresh();
+        get { return marginRight; }
+        set { marginRight = value; Refresh(); }
     }
 
-    public int RightOffset()
+    public int RightOffset
     {
-        int divider = marginBottom;
-        return divider;
-    }
-    public void RightOffset(int value)
-    {
-        marginBottom = value;
-        Refresh();
+        get { return marginBottom; }
+        set { marginBottom = value; Refresh(); }
     }
 
-    public Color PrimaryColor()
+    public Color PrimaryColor
     {
-        Color divider = dividercolor;
-        return divider;
-    }
-    public void PrimaryColor(Color value)
-    {
-        dividercolor = value;
-        Refresh();
+        get { return dividercolor; }
+        set { dividercolor = value; Refresh(); }
     }
 
-    public Color SecondaryColor()
+    public Color SecondaryColor
     {
-        Color divider = dividerLightcolor;
-        return divider;
-    }
-    public void SecondaryColor(Color value)
-    {
-        dividerLightcolor = value;
-        Refresh();
+        get { return dividerLightcolor; }
+        set { dividerLightcolor = value; Refresh(); }
     }
 
-    public ImageLayout2 Orientation()
+    public ImageLayout2 Orientation
     {
-        ImageLayout2 divider = orient;
-        return divider;
-    }
-    public void Orientation(ImageLayout2 value)
-    {
-        orient = value;
-        Refresh();
+        get { return orient; }
+        set { orient = value; Refresh(); }
     }
 
-    public LineDivider.LineAlignment Alignment()
+    public LineDivider.LineAlignment Alignment
     {
-        LineDivider.LineAlignment divider = xPosition;
-        return divider;
-    }
-    public void Alignment(LineDivider.LineAlignment value)
-    {
-        xPosition = value;
-        Invalidate();
+        get { return xPosition; }
+        set { xPosition = value; Invalidate(); }
     }
 
-    public System.Drawing.Drawing2D.CompositingQuality RenderQuality()
+    public System.Drawing.Drawing2D.CompositingQuality RenderQuality
     {
-        System.Drawing.Drawing2D.CompositingQuality divider = quality;
-        return divider;
-    }
-    public void RenderQuality(System.Drawing.Drawing2D.CompositingQuality value)
-    {
-        quality = value;
-        Refresh();
+        get { return quality; }
+        set { quality = value; Refresh(); }
     }
 
-    public System.Drawing.Drawing2D.SmoothingMode Smoothing()
+    public System.Drawing.Drawing2D.SmoothingMode Smoothing
     {
-        System.Drawing.Drawing2D.SmoothingMode divider = smoothing;
-        return divider;
-    }
-    public void Smoothing(System.Drawing.Drawing2D.SmoothingMode value)
-    {
-        smoothing = value;
-        Refresh();
+        get { return smoothing; }
+        set { smoothing = value; Refresh(); }
     }
 
     protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
     {
-        e.Graphics.CompositingQuality = RenderQuality();
-        e.Graphics.SmoothingMode = Smoothing();
+        e.Graphics.CompositingQuality = RenderQuality;
+        e.Graphics.SmoothingMode = Smoothing;
         e.Graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
         SuspendLayout();
 
         int xPos;
         int yPos;
 
-        switch (Orientation())
+        switch (Orientation)
         {
             case ImageLayout2.Vertical:
                 xPos = 0;
 
-                switch (Alignment())
+                switch (Alignment)
                 {
                     case LineAlignment.Left:
                         xPos = 0;
@@ -186,15 +136,15 @@ public sealed partial class LineDivider : System.Windows.Forms.UserControl
                         break;
                 }
 
-                e.Graphics.DrawLine(new System.Drawing.Pen(PrimaryColor(), 1), new System.Drawing.Point(xPos, TopOffset()), new System.Drawing.Point(xPos, Height - BottomOffset()));
-                e.Graphics.DrawLine(new System.Drawing.Pen(SecondaryColor(), 1), new System.Drawing.Point(xPos + 1, TopOffset()), new System.Drawing.Point(xPos + 1, Height - BottomOffset()));
+                e.Graphics.DrawLine(new System.Drawing.Pen(PrimaryColor, 1), new System.Drawing.Point(xPos, TopOffset), new System.Drawing.Point(xPos, Height - BottomOffset));
+                e.Graphics.DrawLine(new System.Drawing.Pen(SecondaryColor, 1), new System.Drawing.Point(xPos + 1, TopOffset), new System.Drawing.Point(xPos + 1, Height - BottomOffset));
 
                 break;
 
             case ImageLayout2.Horizontal:
                 yPos = 0;
 
-                switch (Alignment())
+                switch (Alignment)
                 {
                     case LineAlignment.Top:
                         yPos = 0;
@@ -209,8 +159,8 @@ public sealed partial class LineDivider : System.Windows.Forms.UserControl
                         break;
                 }
 
-                e.Graphics.DrawLine(new System.Drawing.Pen(PrimaryColor(), 1), new System.Drawing.Point(LeftOffset(), yPos), new System.Drawing.Point(Width - RightOffset(), yPos));
-                e.Graphics.DrawLine(new System.Drawing.Pen(SecondaryColor(), 1), new System.Drawing.Point(LeftOffset(), yPos + 1), new System.Drawing.Point(Width - RightOffset(), yPos + 1));
+                e.Graphics.DrawLine(new System.Drawing.Pen(PrimaryColor, 1), new System.Drawing.Point(LeftOffset, yPos), new System.Drawing.Point(Width - RightOffset, yPos));
+                e.Graphics.DrawLine(new System.Drawing.Pen(SecondaryColor, 1), new System.Drawing.Point(LeftOffset, yPos + 1), new System.Drawing.Point(Width - RightOffset, yPos + 1));
                 break;
             default:
                 break;

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Windows.Forms;
+using calendar;
 
 public sealed class TreeEditorDialog2 : Form
 {

@@ -7,7 +7,7 @@ using System.Drawing.Text;
 
 namespace calendar
 {
-    public sealed class TextInputDialog : Form
+    public partial class TextInputDialog : Form
     {
         private Panel panel_bottom;
         public TextBox InputBox;

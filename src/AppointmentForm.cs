@@ -714,8 +714,8 @@ public sealed class AppointmentForm : Form
     this.tabsPanels1.Size = new System.Drawing.Size(492, 426);
     this.tabsPanels1.Spacing = 10;
     this.tabsPanels1.TabIndex = 227;
-    this.tabsPanels1.TabAlignment = SmartTabsControls.TabsPanels.TabAlignment.Top;
-    this.tabsPanels1.TabSizeMode = SmartTabsControls.TabsPanels.TabSizeMode.Fixed;
+    this.tabsPanels1.SetTabAlignment(SmartTabsControls.TabsPanels.TabAlignment.Top);
+    this.tabsPanels1.SetTabSizeMode(SmartTabsControls.TabsPanels.TabSizeMode.Fixed);
     this.tabsPanels1.TabPadding = new System.Windows.Forms.Padding(0, 0, 0, 10);
     this.tabsPanels1.TabSpacing = 2;
     this.tabsPanels1.TabStop = false;

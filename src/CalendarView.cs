@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 using System.Drawing;
 
 public sealed partial class CalendarView : UserControl

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using System.Drawing;
 
-public sealed class LabelStyle
+public sealed class LabelStyle : SmartTabsControls.TabsCtrl.ITabLabel
 {
         #region @Declaration
 

@@ -5,7 +5,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Windows.Forms;
 using CommonLib.Forms;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 using System.Windows.Forms.VisualStyles;
 
 /// <summary>   区分ＭＤＩ用のtextBoxです。</summary>

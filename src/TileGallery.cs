@@ -5,7 +5,7 @@ using System.Drawing.Drawing2D;
 using System.Reflection;
 using System.Windows.Forms;
 using CommonLib.Forms;
-using CommonLib.WinForm;
+using static CommonLib.WinForm;
 
 /// <summary>   タイル表示用   </summary>
 public sealed class TileGallery

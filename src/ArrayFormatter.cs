@@ -3,7 +3,7 @@ using System;
 /// <summary>
 /// -Formats string arrays into numbered listings.
 /// </summary>
-public sealed class ArrayFormatter
+public sealed partial class ArrayFormatter
 {
     public ArrayFormatter()
     {

@@ -1,4 +1,4 @@
-internal sealed class DialogPrompt
+internal sealed partial class DialogPrompt
 {
     public DialogPrompt()
 {

@@ -1,4 +1,7 @@
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.Drawing.Printing;
+using System.IO;
 
 // Image helpers of the painters: each pixel through UiHelpers' colour rules.
 public static class ImageProcessor
@@ -22,5 +25,27 @@ public static class ImageProcessor
                 for (int x = 0; x < result.Width; x++)
                     result.SetPixel(x, y, UiHelpers.OffsetColorChannels(result.GetPixel(x, y), amount));
         return result;
+    }
+
+    // The image of a file, read without keeping the file open (so it can be replaced or deleted).
+    public static Image LoadImageSafe(string path)
+    {
+        using (MemoryStream stream = new MemoryStream(File.ReadAllBytes(path)))
+        using (Image image = Image.FromStream(stream))
+            return new Bitmap(image);
+    }
+
+    public static void SaveAsJpeg(Image image, string path)
+    {
+        image.Save(path, ImageFormat.Jpeg);
+    }
+
+    // Prints the image in the middle of the page's margins, made smaller (never larger) to fit them.
+    public static void PrintCentered(PrintPageEventArgs e, Image image)
+    {
+        Rectangle area = e.MarginBounds;
+        float scale = System.Math.Min(1f, System.Math.Min((float)area.Width / image.Width, (float)area.Height / image.Height));
+        int width = (int)(image.Width * scale), height = (int)(image.Height * scale);
+        e.Graphics.DrawImage(image, area.Left + (area.Width - width) / 2, area.Top + (area.Height - height) / 2, width, height);
     }
 }

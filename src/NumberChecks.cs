@@ -1,6 +1,6 @@
 using System;
 
-public sealed class NumberChecks
+public sealed partial class NumberChecks
 {
     public static bool IsEven(int what)
     {
@@ -92,7 +92,7 @@ public sealed class NumberChecks
 
     }
 
-    public sealed class ReservedThree
+    public sealed partial class ReservedThree
     {
     }
 

@@ -1,6 +1,6 @@
 using System;
 
-public sealed class PathParts
+public sealed partial class PathParts
 {
     #region Divisions del caràcter "."
 
@@ -37,10 +37,10 @@ public sealed class PathParts
 
     #endregion
 
-    public sealed class Resources2
+    public sealed partial class Resources2
     {
         //-------------
-        public sealed class SpareGroup
+        public sealed partial class SpareGroup
         {
             public sealed class SpareNodeA
             {

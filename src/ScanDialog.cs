@@ -181,7 +181,7 @@ public sealed partial class ScanDialog : Form
 	/// </summary>
 	private void FromFile()
 	{
-		string S = DialogHelper2.ShowOpenFileDialog( "Выбор файла", "", "Jpeg изображение|*.jpg;*.jpeg;*.jpe;*.jfif");
+		string S = DialogHelper2.ShowOpenFileDialog( "Выбор файла", "Jpeg изображение|*.jpg;*.jpeg;*.jpe;*.jfif", "");
 		if ( S != string.Empty )
 		{
 			if ( SuffixChecker.EndsWithCode( S ) )

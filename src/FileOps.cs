@@ -1,0 +1,13 @@
+using System.Drawing;
+
+public static class FileOps
+{
+    // Writes the picture of a .BMP file as a JPEG file at target (the program keeps its pictures as JPEG).
+    public static void LoadImageFromFile(string source, string target)
+    {
+        using (Image image = ImageProcessor.LoadImageSafe(source))
+            ImageProcessor.SaveAsJpeg(image, target);
+    }
+
+    public static void bvt(string source, string target) { LoadImageFromFile(source, target); }
+}

@@ -16,6 +16,7 @@ public sealed class FlatTreeView : TreeView
     /// </summary>
     public FlatTreeView()
     {
+        PathSeparator = ResourceStrings.Get(825006963); // the separator the tree paths in the tables are built with
     }
 
     /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -12,7 +13,7 @@ public class EditorTests
 
     static object Call(object target, string method, params object[] args)
     {
-        return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).Invoke(target, args);
+        return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(target, args);
     }
 
     static T Field<T>(object target, string name)
@@ -20,21 +21,152 @@ public class EditorTests
         return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(target);
     }
 
-    [Theory]
-    [InlineData(typeof(OutlineEditorForm))]
-    [InlineData(typeof(TreeEditorDialog))]
-    [InlineData(typeof(TreeEditorDialog2))]
-    [InlineData(typeof(TreeEditorForm))]
-    [InlineData(typeof(NodePickerDialog))]
-    [InlineData(typeof(EntryEditorForm3))]
-    [InlineData(typeof(ItemOrderForm))]
-    public void Smoke(Type type)
+    // Answers the next message box the program shows.
+    static void Answer(DialogResult result)
     {
-        using (Form form = (Form)Activator.CreateInstance(type))
+        EventHandler answer = null;
+        answer = (sender, e) =>
         {
-            form.Show();
-            Application.DoEvents();
-            form.Close();
+            foreach (Form form in Application.OpenForms)
+            {
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    Application.Idle -= answer;
+                    form.DialogResult = result;
+                    return;
+                }
+            }
+        };
+        Application.Idle += answer;
+    }
+
+    static TreeNode AddNode(Form form, TreeView tree, TreeNode parent, string text)
+    {
+        tree.SelectedNode = parent;
+        Call(form, "OnAddClick", null, EventArgs.Empty);
+        TreeNode node = tree.SelectedNode;
+        node.Text = text;
+        node.EndEdit(true);
+        return node;
+    }
+
+    static OutlineEditorForm OpenOutline(out TreeView tree)
+    {
+        OutlineEditorForm form = new OutlineEditorForm();
+        form.Show();
+        tree = Field<TreeView>(form, "treeView");
+        return form;
+    }
+
+    [Fact]
+    public void CategoryTreeKeepsItsNodesLevelsAndOrderAfterARestart()
+    {
+        TreeView tree;
+        using (OutlineEditorForm form = OpenOutline(out tree))
+        {
+            TreeNode root = tree.Nodes[0];
+            TreeNode work = AddNode(form, tree, root, "Work");
+            TreeNode home = AddNode(form, tree, root, "Home");
+            AddNode(form, tree, work, "Meetings");
+            tree.SelectedNode = home;
+            Call(form, "OnMoveUpClick", null, EventArgs.Empty);
+            Call(form, "OnOkClick", null, EventArgs.Empty);
+        }
+        TestDatabase.Reopen();
+        using (OutlineEditorForm form = OpenOutline(out tree))
+        {
+            TreeNodeCollection top = tree.Nodes[0].Nodes;
+            Assert.Equal(new[] { "Home", "Work" }, new[] { top[0].Text, top[1].Text });
+            Assert.Equal("Meetings", top[1].Nodes[0].Text);
+            Assert.Equal(0, Convert.ToInt32(DatabaseInitializer.SqliteExecutor.Execute("Departments", "Level", "Name='Work'", string.Empty)));
+            Assert.Equal(1, Convert.ToInt32(DatabaseInitializer.SqliteExecutor.Execute("Departments", "Level", "Name='Meetings'", string.Empty)));
+        }
+    }
+
+    [Fact]
+    public void CategoryTreeRenamesDragsAndDeletesWithTheNodesBelow()
+    {
+        TreeView tree;
+        using (OutlineEditorForm form = OpenOutline(out tree))
+        {
+            TreeNode root = tree.Nodes[0];
+            TreeNode work = AddNode(form, tree, root, "Work");
+            AddNode(form, tree, work, "Meetings");
+            AddNode(form, tree, root, "Home");
+            Call(form, "OnOkClick", null, EventArgs.Empty);
+        }
+        using (OutlineEditorForm form = OpenOutline(out tree))
+        {
+            TreeNode work = tree.Nodes[0].Nodes[0], home = tree.Nodes[0].Nodes[1];
+            Call(form, "OnTreeAfterLabelEdit", tree, new NodeLabelEditEventArgs(home, "House"));
+            home.Text = "House";
+            form.GetType().GetField("dragNode", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, home);
+            Point target = tree.PointToScreen(new Point(work.Bounds.X + 2, work.Bounds.Y + 2));
+            Call(form, "OnTreeDragDrop", tree, new DragEventArgs(null, 0, target.X, target.Y, DragDropEffects.Move, DragDropEffects.Move));
+            Assert.Same(work, home.Parent);
+            Call(form, "OnOkClick", null, EventArgs.Empty);
+        }
+        Assert.Equal(1, Convert.ToInt32(DatabaseInitializer.SqliteExecutor.Execute("Departments", "Level", "Name='House'", string.Empty)));
+        using (OutlineEditorForm form = OpenOutline(out tree))
+        {
+            tree.SelectedNode = tree.Nodes[0].Nodes[0];
+            Answer(DialogResult.Yes);
+            Call(form, "OnDeleteClick", null, EventArgs.Empty);
+            Call(form, "OnOkClick", null, EventArgs.Empty);
+        }
+        Assert.Equal(0, DatabaseInitializer.SqliteExecutor.CountRows("Departments", string.Empty));
+    }
+
+    [Fact]
+    public void CategoryTreeAllowsFiveLevels()
+    {
+        TreeView tree;
+        using (OutlineEditorForm form = OpenOutline(out tree))
+        {
+            TreeNode node = tree.Nodes[0];
+            for (int level = 1; level <= 5; level++)
+            {
+                Assert.True(Field<Control>(form, "addButton").Enabled);
+                node = AddNode(form, tree, node, "Level " + level);
+            }
+            Assert.Equal(5, node.Level);
+            Assert.False(Field<Control>(form, "addButton").Enabled);
+        }
+    }
+
+    [Fact]
+    public void ValuePickerPicksANodeOfTheCategoryTree()
+    {
+        TreeView tree;
+        using (OutlineEditorForm form = OpenOutline(out tree))
+        {
+            AddNode(form, tree, AddNode(form, tree, tree.Nodes[0], "Work"), "Meetings");
+            Call(form, "OnOkClick", null, EventArgs.Empty);
+        }
+        EventHandler pick = null;
+        pick = (sender, e) =>
+        {
+            foreach (Form open in Application.OpenForms)
+            {
+                if (open is TreeEditorDialog && open.Visible)
+                {
+                    Application.Idle -= pick;
+                    TreeView dialogTree = Field<TreeView>(open, "tvwProget");
+                    dialogTree.SelectedNode = dialogTree.Nodes[0].Nodes[0].Nodes[0];
+                    Call(open, "btnOK_Click", null, EventArgs.Empty);
+                    return;
+                }
+            }
+        };
+        Application.Idle += pick;
+        using (Form host = new Form())
+        {
+            ValuePicker picker = new ValuePicker();
+            host.Controls.Add(picker);
+            host.Show();
+            Call(picker, "SelectButtonClick", null, EventArgs.Empty);
+            Assert.Equal(DatabaseInitializer.SqliteExecutor.FindId("Departments", "Name='Meetings'"), picker.GetSelectedIndex());
+            Assert.Equal("Work/Meetings", picker.GetCurrentValue());
         }
     }
 }

@@ -292,7 +292,7 @@ public sealed class EntryEditorForm3 : Form
                         break;
 
                     case EmptyHost.EmptyHostChild.EntryFieldKind.Cascade:
-                        DatabaseInitializer.SqliteExecutor.DeleteWhere(StoreName, KeyPrefix + ResourceStrings.GetString(825020962) + SelectedId.ToString());
+                        DatabaseInitializer.SqliteExecutor.DeleteWhere(DataFile, KeyPrefix + ResourceStrings.GetString(825020962) + SelectedId.ToString());
 
                         break;
                 }

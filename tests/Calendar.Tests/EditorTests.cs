@@ -169,4 +169,90 @@ public class EditorTests
             Assert.Equal("Work/Meetings", picker.GetCurrentValue());
         }
     }
+
+    // Runs the lookup list editor as the program opens it and drives it with the action.
+    static bool EditCategories(EmptyHost.EmptyHostChild.EntryFieldKind mode, Action<EntryEditorForm3> action)
+    {
+        EventHandler drive = null;
+        drive = (sender, e) =>
+        {
+            foreach (Form open in Application.OpenForms)
+            {
+                if (open is EntryEditorForm3 && open.Visible)
+                {
+                    Application.Idle -= drive;
+                    action((EntryEditorForm3)open);
+                    return;
+                }
+            }
+        };
+        Application.Idle += drive;
+        return DialogHelpers.EntryEditPrompt.PromptEntry("Categories", "Uses", "CategoryID", mode, "Edit categories", "Category name", string.Empty,
+            "In use", true, true);
+    }
+
+    static void Type(EntryEditorForm3 form, string name, Color color)
+    {
+        Call(form, "OnNewClick", null, EventArgs.Empty);
+        Field<TextBox>(form, "nameTextBox").Text = name;
+        Field<ColorPickerControl>(form, "backColorPicker").SetColor(color);
+        Call(form, "OnSaveClick", null, EventArgs.Empty);
+    }
+
+    static void DeleteCategory(EmptyHost.EmptyHostChild.EntryFieldKind mode, string name, DialogResult answer)
+    {
+        EditCategories(mode, form =>
+        {
+            Field<EntryTree>(form, "entryTree").SelectEntry(DatabaseInitializer.SqliteExecutor.FindId("Categories", "Title='" + name + "'"));
+            Answer(answer);
+            Call(form, "OnDeleteClick", null, EventArgs.Empty);
+            Call(form, "OnCancelClick", null, EventArgs.Empty);
+        });
+    }
+
+    [Fact]
+    public void LookupListKeepsEntriesWithTheirColours()
+    {
+        Assert.True(EditCategories(EmptyHost.EmptyHostChild.EntryFieldKind.Text, form =>
+        {
+            Type(form, "Meeting", Color.Red);
+            Type(form, "Call", Color.Blue);
+            Call(form, "OnOkClick", Field<Control>(form, "okButton"), EventArgs.Empty);
+        }));
+        Assert.Equal(ColorHelper.ToColorString(Color.Red), DatabaseInitializer.SqliteExecutor.Execute("Categories", "BackColor", "Title='Meeting'", string.Empty));
+        EditCategories(EmptyHost.EmptyHostChild.EntryFieldKind.Text, form =>
+        {
+            TreeView tree = Field<TreeView>(Field<EntryTree>(form, "entryTree"), "tree");
+            Assert.Equal(new[] { "Call", "Meeting" }, new[] { tree.Nodes[0].Text, tree.Nodes[1].Text });
+            Assert.Equal(Color.Blue.ToArgb(), tree.Nodes[0].BackColor.ToArgb());
+            Call(form, "OnCancelClick", null, EventArgs.Empty);
+        });
+        DeleteCategory(EmptyHost.EmptyHostChild.EntryFieldKind.Text, "Call", DialogResult.Yes);
+        Assert.Equal(1, DatabaseInitializer.SqliteExecutor.CountRows("Categories", string.Empty));
+    }
+
+    [Fact]
+    public void DeletingAnEntryInUseRestrictsNullifiesOrCascades()
+    {
+        DatabaseInitializer.SqliteExecutor.Execute("CREATE TABLE Uses (ID INTEGER PRIMARY KEY, CategoryID INTEGER)");
+        EditCategories(EmptyHost.EmptyHostChild.EntryFieldKind.Text, form =>
+        {
+            Type(form, "Kept", Color.Red);
+            Type(form, "Freed", Color.Red);
+            Type(form, "Gone", Color.Red);
+            Call(form, "OnOkClick", Field<Control>(form, "okButton"), EventArgs.Empty);
+        });
+        foreach (string name in new[] { "Kept", "Freed", "Gone" })
+            DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Uses (CategoryID) VALUES (" + DatabaseInitializer.SqliteExecutor.FindId("Categories", "Title='" + name + "'") + ")");
+
+        DeleteCategory(EmptyHost.EmptyHostChild.EntryFieldKind.Restrict, "Kept", DialogResult.OK);
+        Assert.Equal(1, DatabaseInitializer.SqliteExecutor.CountRows("Categories", "Title='Kept'"));
+
+        DeleteCategory(EmptyHost.EmptyHostChild.EntryFieldKind.Nullify, "Freed", DialogResult.Yes);
+        Assert.Equal(0, DatabaseInitializer.SqliteExecutor.CountRows("Categories", "Title='Freed'"));
+        Assert.Equal(1, DatabaseInitializer.SqliteExecutor.CountRows("Uses", "CategoryID IS NULL"));
+
+        DeleteCategory(EmptyHost.EmptyHostChild.EntryFieldKind.Cascade, "Gone", DialogResult.Yes);
+        Assert.Equal(2, DatabaseInitializer.SqliteExecutor.CountRows("Uses", string.Empty));
+    }
 }

@@ -3,7 +3,7 @@ using System.Windows.Forms.Design;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-internal sealed class LockedParentDesigner : ParentControlDesigner
+internal class LockedParentDesigner : ParentControlDesigner
 {
         public LockedParentDesigner() : base()
         {

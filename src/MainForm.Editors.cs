@@ -14,6 +14,44 @@ public partial class MainForm
         menu.DropDownItems.Add("&Departments...", null, delegate { DialogPrompt.Prompt(); });
         menu.DropDownItems.Add("&Tree...", null, delegate { DialogLauncher2.ShowInputDialog(); });
         menu.DropDownItems.Add("Calendar t&ree...", null, delegate { DialogLauncher3.TryEdit(false, true); });
+        menu.DropDownItems.Add("C&riteria...", null, delegate { EditCriteria(); });
+        menu.DropDownItems.Add("&Panel fields...", null, delegate { OrderPanelFields(); });
+        menu.DropDownItems.Add("Classi&fier...", null, delegate { PickClassifierNode(); });
         mainMenu.Items.Add(menu);
+    }
+
+    // The criteria over the lookup list's columns and the order of its panel fields, kept while the program runs.
+    private string[] criteria = new string[0];
+    private string[] panelFields = { "*Title|Title", "*Notes|Notes", "Created|Created", "Modified|Modified" };
+    private string classifierKey = string.Empty;
+
+    private void EditCriteria()
+    {
+        using (EntryEditorForm2 form = new EntryEditorForm2())
+        {
+            form.FieldNames = new[] { "Title=Categories.Title", "Notes=Categories.Notes", "Created=Categories.Created" };
+            form.EntryValues = criteria;
+            if (form.ShowDialog(this) == DialogResult.OK) criteria = form.EntryValues;
+        }
+    }
+
+    private void OrderPanelFields()
+    {
+        using (ItemOrderForm form = new ItemOrderForm())
+        {
+            form.ItemEntries = panelFields;
+            form.ShowDialog(this);
+            panelFields = form.ItemEntries;
+        }
+    }
+
+    private void PickClassifierNode()
+    {
+        using (NodePickerDialog form = new NodePickerDialog())
+        {
+            form.treeFileName = "classifier-tree.xml";
+            form.gridFileName = "classifier-grid.xml";
+            if (form.ShowDialog(this) == DialogResult.OK) classifierKey = form.selectedKey;
+        }
     }
 }

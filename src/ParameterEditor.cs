@@ -831,8 +831,8 @@ public sealed class ParameterEditor : System.Windows.Forms.UserControl
         decimalValue.axu(new decimal(new int[] {
             0,
             0,
-            131072,
-            0}));
+            0,
+            131072}));
         decimalValue.TextChanged += Value_Changed;
         // 
         // ConditionalDesigner

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -254,5 +255,94 @@ public class EditorTests
 
         DeleteCategory(EmptyHost.EmptyHostChild.EntryFieldKind.Cascade, "Gone", DialogResult.Yes);
         Assert.Equal(2, DatabaseInitializer.SqliteExecutor.CountRows("Uses", string.Empty));
+    }
+
+    [Fact]
+    public void CriteriaBuilderTurnsItsRowsIntoCriteriaLinesAndBack()
+    {
+        DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Categories (FileID, Title) VALUES (" + AppConfig.FirstIndex + ", 'Meeting')");
+        string[] fields = { "Title=Categories.Title", "Notes=Categories.Notes" };
+        string[] criteria;
+        using (EntryEditorForm2 form = new EntryEditorForm2 { FieldNames = fields, EntryValues = new string[0] })
+        {
+            form.Show();
+            Call(form, "FieldChanged", null, EventArgs.Empty); // the field list's TextChanged, which Mono does not raise on a selection
+            ComboBox value = Field<ComboBox>(form, "cmbcriteria");
+            Assert.Contains("Meeting", value.Items.Cast<object>());
+            value.Text = "Meeting";
+            Call(form, "ListerInclude", null, EventArgs.Empty);
+            Field<ComboBox>(form, "cmboperator").SelectedIndex = 0;
+            value.Text = "Call";
+            Call(form, "ListerInclude", null, EventArgs.Empty);
+            Call(form, "FormOk", Field<Control>(form, "btnupdate"), EventArgs.Empty);
+            criteria = form.EntryValues;
+            Assert.True(form.modified);
+        }
+        Assert.Equal(new[] { "Categories.Title=[=] Meeting", "OR", "Categories.Title=[=] Call" }, criteria);
+        using (EntryEditorForm2 form = new EntryEditorForm2 { FieldNames = fields, EntryValues = criteria })
+        {
+            form.Show();
+            Assert.Equal(new object[] { "Title=[=] Meeting", "|| Title=[=] Call" }, Field<ListBox>(form, "listcriterias").Items.Cast<object>());
+        }
+    }
+
+    [Fact]
+    public void ParameterEditorKeepsItsRulesAndStartsDecimalsAtZero()
+    {
+        using (Form host = new Form())
+        {
+            ParameterEditor editor = new ParameterEditor();
+            host.Controls.Add(editor);
+            host.Show();
+            Assert.Equal(0m, Field<DecimalTextBox>(editor, "decimalValue").Value);
+            editor.Categories(new[] { "Title=Categories.Title" });
+            editor.Tags(new[] { "Categories.Title=[<>] Call", "AND", "Categories.Title=[=] Meeting" });
+            editor.RebuildRules();
+            Assert.Equal(new object[] { "Title=[<>] Call", "&& Title=[=] Meeting" }, Field<ListBox>(editor, "conditionList").Items.Cast<object>());
+            editor.SerializeRules();
+            Assert.Equal(new[] { "Categories.Title=[<>] Call", "AND", "Categories.Title=[=] Meeting" }, editor.Tags());
+        }
+    }
+
+    [Fact]
+    public void PanelFieldsKeepTheirNewOrderAndVisibility()
+    {
+        using (ItemOrderForm form = new ItemOrderForm { ItemEntries = new[] { "*Title|Title", "*Notes|Notes", "Created|Created" } })
+        {
+            form.Show();
+            CheckedListBox items = Field<CheckedListBox>(form, "itemsListBox");
+            items.SelectedIndex = 2;
+            Call(form, "MoveUpMenuItem_Click", null, EventArgs.Empty);
+            items.SelectedIndex = 0;
+            Call(form, "MoveUpMenuItem_Click", null, EventArgs.Empty); // the first one goes to the end
+            items.SetItemChecked(1, false);
+            form.Close();
+            Assert.True(form.Changed);
+            Assert.Equal(new[] { "Created|Created", "Notes|Notes", "*Title|Title" }, form.ItemEntries);
+        }
+    }
+
+    [Fact]
+    public void ClassifierOffersTheShippedEntriesUnderTheirGroups()
+    {
+        foreach (string name in new[] { "classifier-tree.xml", "classifier-grid.xml" })
+        {
+            string shipped = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Plugins", name);
+            if (!System.IO.File.Exists(PathHelper.GetPluginsFolder() + name)) System.IO.File.Copy(shipped, PathHelper.GetPluginsFolder() + name);
+        }
+        using (NodePickerDialog form = new NodePickerDialog { treeFileName = "classifier-tree.xml", gridFileName = "classifier-grid.xml" })
+        {
+            form.Show();
+            TreeView tree = Field<TreeView>(form, "trvclassifier");
+            TreeNode group = tree.Nodes.Find("WP", true)[0];
+            Assert.Equal("Projects", group.Text);
+            tree.SelectedNode = group;
+            Call(form, "btnOk_Click", null, EventArgs.Empty);
+            Assert.Equal(string.Empty, form.selectedKey);
+            tree.SelectedNode = tree.Nodes.Find("WP1", true)[0];
+            Call(form, "btnOk_Click", null, EventArgs.Empty);
+            Assert.Equal("WP1", form.selectedKey);
+            Assert.Equal("Release", tree.SelectedNode.Text);
+        }
     }
 }

@@ -71,6 +71,11 @@ public class ImageBox : Control
     public bool isEmptyPassShow { get { return Fade; } set { Fade = value; } }
     public int OpacityBg { get { return FadeTime; } set { FadeTime = value; } }
     public int OpacityImage { get { return Opacity; } set { Opacity = value; } }
+    public int HighlightWidth { get { return Brightness; } set { Brightness = value; } }
+    public int PressWidth { get { return Shade; } set { Shade = value; } }
+    public bool ImageEnabled { get { return Fade; } set { Fade = value; } }
+    public int ImageHighlight { get { return FadeTime; } set { FadeTime = value; } }
+    public int ImagePadding { get { return Opacity; } set { Opacity = value; } }
     #endregion
 
     private void FadeTimer_Tick(object sender, EventArgs e)

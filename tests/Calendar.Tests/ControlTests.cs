@@ -1,0 +1,69 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+public class ControlTests
+{
+    // A left click as the window system delivers it: button down, then button up over the control.
+    private static void ClickOn(Control control)
+    {
+        MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+        IntPtr point = (IntPtr) ((5 << 16) | 5);
+        object[] down = { Message.Create(control.Handle, 0x201, (IntPtr) 1, point) };
+        object[] up = { Message.Create(control.Handle, 0x202, IntPtr.Zero, point) };
+        wndProc.Invoke(control, down);
+        wndProc.Invoke(control, up);
+    }
+
+    [Fact]
+    public void ClickingAnImageButton2RaisesClickAndTheAddedClickHandler()
+    {
+        using (ImageButton2 button = new ImageButton2())
+        {
+            button.Size = new System.Drawing.Size(80, 24);
+            int clicks = 0, handled = 0;
+            button.Click += (s, e) => clicks++;
+            button.AddClickHandler((s, e) => handled++);
+            ClickOn(button);
+            Assert.Equal(1, clicks);
+            Assert.Equal(1, handled);
+        }
+    }
+
+    [Fact]
+    public void IconBoxTogglesOnClickOnlyWhenCheckOnClick()
+    {
+        using (IconBox box = new IconBox())
+        {
+            box.Size = new System.Drawing.Size(16, 16);
+            int changes = 0;
+            box.CheckedChanged += (s, e) => changes++;
+            ClickOn(box);
+            Assert.True(box.Checked);
+            ClickOn(box);
+            Assert.False(box.Checked);
+            Assert.Equal(2, changes);
+
+            box.CheckOnClick = false;
+            ClickOn(box);
+            Assert.False(box.Checked);
+            Assert.Equal(2, changes);
+        }
+    }
+
+    // Designer blocks set ImageButton2's text shadow depth as bvo(int), SetTextGlowDepth and ShadowOffset.
+    [Fact]
+    public void OneSlotReadsBackTheSameUnderItsSeveralNames()
+    {
+        using (ImageButton2 button = new ImageButton2())
+        {
+            button.bvo(3);
+            Assert.Equal(3, button.ShadowOffset);
+            button.SetTextGlowDepth(4);
+            Assert.Equal(4, button.TextShadowDepth);
+            button.ShadowOffset = 5;
+            Assert.Equal(5, button.TextShadowDepth);
+        }
+    }
+}

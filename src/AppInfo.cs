@@ -18,6 +18,8 @@ public static class AppInfo
     public static string Company = string.Empty;
 
     public static string DatabaseFileName { get { return DatabaseFile; } }
+    public static LicenseType amu { get { return Edition; } }
+    public static string amv { get { return ProductBuild; } }
 
     public static string GetEmail() { return Email; }
     public static string GetCompany() { return Company; }

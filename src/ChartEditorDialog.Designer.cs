@@ -293,15 +293,15 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 
 	private void LoadListTransfer()
 	{
-		listTransferPanel.SourceXml = File.ReadAllText(AppPaths2.iji);
-		listTransferPanel.SelectedItemsXml = table.oeg(ResourceStrings.kzw(825030900)).ToString();
+		listTransferPanel.SourceXml(File.ReadAllText(AppPaths2.iji));
+		listTransferPanel.SelectedItemsXml(table.oeg(ResourceStrings.kzw(825030900)).ToString());
 		listTransferPanel.LoadLists();
 	}
 
 	private void SaveListTransfer()
 	{
 		listTransferPanel.BuildSelectedXml();
-		table.kau(ResourceStrings.kzw(825030900), (object)listTransferPanel.SelectedItemsXml);
+		table.kau(ResourceStrings.kzw(825030900), (object)listTransferPanel.SelectedItemsXml());
 	}
 
 	private void LoadItemList()
@@ -710,8 +710,8 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 		this.listTransferPanel.Name = ResourceStrings.kzw(825030189);
 		this.listTransferPanel.Size = new System.Drawing.Size(660, 254);
 		this.listTransferPanel.TabIndex = 114;
-		this.listTransferPanel.SourceXml = string.Empty;
-		this.listTransferPanel.SelectedItemsXml = string.Empty;
+		this.listTransferPanel.SourceXml(string.Empty);
+		this.listTransferPanel.SelectedItemsXml(string.Empty);
 		// 
 		// itemListEditor
 		// 

@@ -9,7 +9,7 @@ using System.Xml;
 using System.IO;
 using System.Threading;
 
-public sealed class ListTransferPanel : UserControl {
+public sealed partial class ListTransferPanel : UserControl {
     public sealed partial class ListEntry {
         private string key = string.Empty;
         private string text = string.Empty;

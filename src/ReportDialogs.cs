@@ -132,7 +132,7 @@ public static partial class ReportDialogs
     }
     #endregion window space manager
 
-    public sealed class DialogOptions
+    public sealed partial class DialogOptions
     {
         public DialogOptions()
         {
@@ -187,7 +187,7 @@ public static partial class ReportDialogs
         }
     }
 
-    public sealed class DialogHelper
+    public sealed partial class DialogHelper
     {
         public DialogHelper()
         {

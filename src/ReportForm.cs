@@ -8,6 +8,7 @@ using System.IO;
 using System.Collections.Specialized;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Drawing.Imaging;
+using static DatabaseInitializer;
 
 public sealed partial class ReportForm : Form
 {
@@ -501,8 +502,8 @@ public sealed partial class ReportForm : Form
         command.Connection = DatabaseInitializer.ConnectionHolder.Connection;
         command.CommandText =
             " select * from " + (this.viewMode == EditMode.Chart ? "tbChartNode" : "tbGridNode") +
-            " where type = @type" +
-            " order by c_order";
+            " where FileID = @type" +
+            " order by cO_parent";
         command.Parameters.AddWithValue("@type", AppConfig.FirstIndex);
 
         SQLiteDataReader reader = command.ExecuteReader();
@@ -511,9 +512,9 @@ public sealed partial class ReportForm : Form
             while (reader.Read())
             {
                 int key = -1;
-                if (reader["cID"] != System.DBNull.Value)
+                if (reader["ID"] != System.DBNull.Value)
                 {
-                    key = Convert.ToInt32(reader["cID"]);
+                    key = Convert.ToInt32(reader["ID"]);
                 }
 
                 string name = String.Empty;
@@ -583,7 +584,7 @@ public sealed partial class ReportForm : Form
         statements.Add(
             ResourceStrings.GetString(825029573) +
             (this.viewMode == EditMode.Chart ? "tbChartNode" : "tbGridNode") +
-            " where type = " + AppConfig.FirstIndex.ToString() +
+            " where FileID = " + AppConfig.FirstIndex.ToString() +
             ResourceStrings.GetString(825023411));
 
         table.Execute();

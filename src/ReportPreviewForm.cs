@@ -11,7 +11,7 @@ using System.Xml;
 using FastReport;
 using System.ComponentModel;
 
-public sealed class ReportPreviewForm : Form {
+public sealed partial class ReportPreviewForm : Form {
     private struct TableInfo {
         public string Name;
         public string SqlSelect;

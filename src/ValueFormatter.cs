@@ -58,6 +58,8 @@ public sealed class ValueFormatter
 		else
 		if (fieldType.ToUpper().IndexOf("BIT") != -1 || fieldType.ToUpper().IndexOf("BOOL") != -1)
 		result = System.Convert.ToBoolean(value) == true ? "просрочен" : "активен";
+		else
+		result = System.Convert.ToString(value);
 		return result;
 	}
 }

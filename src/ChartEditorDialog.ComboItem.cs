@@ -1,0 +1,8 @@
+public sealed partial class ChartEditorDialog
+{
+    public sealed partial class ComboItem
+    {
+        public string GetValue() { return value; }
+        public string GetText() { return text; }
+    }
+}

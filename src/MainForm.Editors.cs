@@ -14,6 +14,7 @@ public partial class MainForm
         menu.DropDownItems.Add("&Departments...", null, delegate { DialogPrompt.Prompt(); });
         menu.DropDownItems.Add("&Tree...", null, delegate { DialogLauncher2.ShowInputDialog(); });
         menu.DropDownItems.Add("Calendar t&ree...", null, delegate { DialogLauncher3.TryEdit(false, true); });
+        menu.DropDownItems.Add("&Node images...", null, delegate { DialogHelper.ShowSettingsDialog(false, true); });
         menu.DropDownItems.Add("C&riteria...", null, delegate { EditCriteria(); });
         menu.DropDownItems.Add("&Panel fields...", null, delegate { OrderPanelFields(); });
         menu.DropDownItems.Add("Classi&fier...", null, delegate { PickClassifierNode(); });

@@ -345,4 +345,42 @@ public class EditorTests
             Assert.Equal("Release", tree.SelectedNode.Text);
         }
     }
+
+    [Fact]
+    public void TreeWithNodeImagesKeepsANewNodeAndItsImage()
+    {
+        EventHandler fill = null;
+        fill = (sender, e) =>
+        {
+            foreach (Form open in Application.OpenForms)
+            {
+                if (open is ImageChooserForm && open.Visible)
+                {
+                    Application.Idle -= fill;
+                    ImageChooserForm chooser = (ImageChooserForm)open;
+                    chooser.PathTextBox.Text = "Garden";
+                    Bitmap image = new Bitmap(16, 16);
+                    image.SetPixel(3, 3, Color.Red);
+                    chooser.PreviewBox.Image = image;
+                    chooser.DialogResult = DialogResult.OK;
+                    return;
+                }
+            }
+        };
+        Application.Idle += fill;
+        using (TreeEditorForm form = new TreeEditorForm())
+        {
+            form.Show();
+            Call(form, "newRootMenuItem_Click", null, EventArgs.Empty);
+            Call(form, "okButton_Click", null, EventArgs.Empty);
+        }
+        using (TreeEditorForm form = new TreeEditorForm())
+        {
+            form.Show();
+            TreeNode node = Field<TreeView>(form, "treeView").Nodes[0];
+            Assert.Equal("Garden", node.Text);
+            Bitmap stored = (Bitmap)Field<ImageList>(form, "nodeImages").Images[node.ImageIndex];
+            Assert.Equal(Color.Red.ToArgb(), stored.GetPixel(3, 3).ToArgb());
+        }
+    }
 }

@@ -281,19 +281,19 @@ public sealed class TreeEditorDialog2 : Form
 
                     if (_LVL == 0)
                     {
-                        _tnode = this.treeview.Nodes.Add(_ORD.ToString(), _Title, this.iconIndex, this.iconIndex);
+                        _tnode = this.treeview.Nodes.Add(db.oeg("ID").ToString(), _Title, this.iconIndex, this.iconIndex);
                         _tnode.Tag = "Now";
                         _OYN = 0;
                     }
                     else if (_LVL == _OYN)
                     {
-                        _tnode = _tnode.Parent.Nodes.Add(_ORD.ToString(), _Title, this.iconIndex, this.iconIndex);
+                        _tnode = _tnode.Parent.Nodes.Add(db.oeg("ID").ToString(), _Title, this.iconIndex, this.iconIndex);
                         _tnode.Tag = "Now";
                         _OYN = _tnode.Level;
                     }
                     else if (_LVL > _OYN)
                     {
-                        _tnode = _tnode.Nodes.Add(_ORD.ToString(), _Title, this.iconIndex, this.iconIndex);
+                        _tnode = _tnode.Nodes.Add(db.oeg("ID").ToString(), _Title, this.iconIndex, this.iconIndex);
                         _tnode.Tag = "Now";
                         _OYN = _tnode.Level;
                     }
@@ -304,7 +304,7 @@ public sealed class TreeEditorDialog2 : Form
                             _tnode = _tnode.Parent;
                             _OYN = _tnode.Level;
                         }
-                        _tnode = _tnode.Nodes.Add(_ORD.ToString(), _Title, this.iconIndex, this.iconIndex);
+                        _tnode = _tnode.Nodes.Add(db.oeg("ID").ToString(), _Title, this.iconIndex, this.iconIndex);
                         _tnode.Tag = "Now";
                         _OYN = _tnode.Level;
                     }
@@ -353,7 +353,6 @@ public sealed class TreeEditorDialog2 : Form
                 if ((string)anode.Tag == "New_")
                 {
                     db.kbc();
-                    db.kau("ID", -1);
                     db.kau("TITLE", anode.Text);
                     db.kau("LAYER", anode.Level);
                     db.kau("ORD", NodeNo);

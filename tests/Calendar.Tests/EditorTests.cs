@@ -383,4 +383,61 @@ public class EditorTests
             Assert.Equal(Color.Red.ToArgb(), stored.GetPixel(3, 3).ToArgb());
         }
     }
+
+    // Types each text into the next one-line text dialog the program shows.
+    static void Reply(params string[] texts)
+    {
+        int next = 0;
+        EventHandler reply = null;
+        reply = (sender, e) =>
+        {
+            foreach (Form open in Application.OpenForms)
+            {
+                if (open is calendar.TextInputDialog && open.Visible && open.DialogResult == DialogResult.None)
+                {
+                    ((calendar.TextInputDialog)open).InputBox.Text = texts[next++];
+                    open.DialogResult = DialogResult.OK;
+                    if (next == texts.Length) Application.Idle -= reply;
+                    return;
+                }
+            }
+        };
+        Application.Idle += reply;
+    }
+
+    [Fact]
+    public void CalendarTreeKeepsNewRenamedAndDeletedNodes()
+    {
+        TreeView tree;
+        using (TreeEditorDialog2 form = new TreeEditorDialog2())
+        {
+            form.Show();
+            tree = Field<TreeView>(form, "treeview");
+            Reply("Work", "Home", "Garden");
+            Call(form, "Btn_New_Click", null, EventArgs.Empty);
+            Call(form, "Btn_New_Click", null, EventArgs.Empty);
+            Call(form, "Btn_Ins_Click", null, EventArgs.Empty);
+            Call(form, "button_Commit_Click", null, EventArgs.Empty);
+        }
+        using (TreeEditorDialog2 form = new TreeEditorDialog2())
+        {
+            form.Show();
+            tree = Field<TreeView>(form, "treeview");
+            Assert.Equal("Garden", tree.Nodes[1].Nodes[0].Text);
+            tree.SelectedNode = tree.Nodes[0];
+            Reply("Office");
+            Call(form, "Btn_Chg_Click", null, EventArgs.Empty);
+            tree.SelectedNode = tree.Nodes[1].Nodes[0];
+            Answer(DialogResult.Yes);
+            Call(form, "Btn_Del_Click", null, EventArgs.Empty);
+            Call(form, "button_Commit_Click", null, EventArgs.Empty);
+        }
+        using (TreeEditorDialog2 form = new TreeEditorDialog2())
+        {
+            form.Show();
+            tree = Field<TreeView>(form, "treeview");
+            Assert.Equal(new[] { "Office", "Home" }, new[] { tree.Nodes[0].Text, tree.Nodes[1].Text });
+            Assert.Empty(tree.Nodes[1].Nodes);
+        }
+    }
 }

@@ -440,4 +440,26 @@ public class EditorTests
             Assert.Empty(tree.Nodes[1].Nodes);
         }
     }
+
+    [Fact]
+    public void TreeEditorDialogEditsTheSameCategoryTree()
+    {
+        using (TreeEditorDialog form = new TreeEditorDialog())
+        {
+            form.Show();
+            TreeView tree = Field<TreeView>(form, "tvwProget");
+            tree.SelectedNode = tree.Nodes[0];
+            Call(form, "btnCopy_Click", null, EventArgs.Empty);
+            tree.SelectedNode.Text = "Work";
+            tree.SelectedNode.EndEdit(true);
+            Reply("Office");
+            Call(form, "btnRename_Click", null, EventArgs.Empty);
+            Call(form, "btnOK_Click", null, EventArgs.Empty);
+        }
+        TreeView outline;
+        using (OutlineEditorForm form = OpenOutline(out outline))
+        {
+            Assert.Equal("Office", outline.Nodes[0].Nodes[0].Text);
+        }
+    }
 }

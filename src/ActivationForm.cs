@@ -38,13 +38,13 @@
 /*  46 */         !invalid)
 /*     */       {
 /*  48 */         DiagnosticReport.BuildSystemInfo(this.txtMachineCode.Text + "/" + this.txtActivationKey.Text + " v");
-/*  49 */         MessageBox.Show("กรุณากรอกรหัสเปิดการใช้งาน !!!", "การแจ้งเตือน", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+/*  49 */         MessageBox.Show("รหัสเปิดการใช้งานถูกต้อง", "การแจ้งเตือน", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 /*  50 */         TrialManager.MarkTrialExpired();
 /*     */       }
 /*     */       else
 /*     */       {
 /*  54 */         DiagnosticReport.BuildSystemInfo(this.txtMachineCode.Text + "/" + this.txtActivationKey.Text + " f");
-/*  55 */         MessageBox.Show("รหัสเปิดการใช้งานถูกต้อง", "การแจ้งเตือน", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+/*  55 */         MessageBox.Show("กรุณากรอกรหัสเปิดการใช้งาน !!!", "การแจ้งเตือน", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 /*     */       }
 /*  57 */       AppConfig.Preferences.SetActivationPending(false);
 /*  58 */       base.DialogResult = DialogResult.OK;

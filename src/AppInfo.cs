@@ -1,5 +1,5 @@
 // The product's identity, set once at start by Program.Main through Initialize.
-public static class AppInfo
+public static partial class AppInfo
 {
     public static string ProductName = string.Empty;
     public static string ProductCode = string.Empty;

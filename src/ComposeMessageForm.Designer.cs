@@ -12,6 +12,7 @@ using System.Drawing.Design;
 public sealed class ComposeMessageForm : System.Windows.Forms.Form
 {
 	public string FromAddress;
+	public string ToAddress;
 	public string CcAddress;
 	public string CopyAddress;
 	public bool RequestReceipt;
@@ -93,7 +94,7 @@ public sealed class ComposeMessageForm : System.Windows.Forms.Form
 
 		
 
-		textBoxTo.Text = FromAddress;
+		textBoxTo.Text = ToAddress;
 		textBoxCc.Text = CcAddress;
 		textBoxBcc.Text  = CopyAddress ;
 
@@ -158,7 +159,7 @@ public sealed class ComposeMessageForm : System.Windows.Forms.Form
 		
 		if  ( noError )
 		{
-			FromAddress = textBoxTo.Text;
+			ToAddress = textBoxTo.Text;
 			CcAddress = textBoxCc.Text;
 			CopyAddress = textBoxBcc.Text;
 			RequestReceipt = checkBoxRequestReceipt.Checked;
@@ -335,17 +336,17 @@ public sealed class ComposeMessageForm : System.Windows.Forms.Form
 		// 
 		this.framePreview.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
 		this.framePreview.BackColor = System.Drawing.Color.Transparent;
-		this.framePreview.BorderColor = System.Drawing.Color.Empty;
+		this.framePreview.BorderColor(System.Drawing.Color.Empty);
 		this.framePreview.Location = new System.Drawing.Point(10, 10);
 		this.framePreview.Name = "framePreview";
-		this.framePreview.FillColor = System.Drawing.Color.Empty;
-		this.framePreview.BottomTile = ((System.Drawing.Bitmap)(resources.GetObject("cornerButtonCalendar.FrontImageOn")));
-		this.framePreview.BottomLeftImage = ((System.Drawing.Bitmap)(resources.GetObject("cornerButtonCalendar.FrontImageOff")));
-		this.framePreview.BottomRightImage = ((System.Drawing.Bitmap)(resources.GetObject("cornerButtonCalendar.BackImageOn")));
-		this.framePreview.EdgeGap = 2;
-		this.framePreview.RightTile = ((System.Drawing.Bitmap)(resources.GetObject("cornerButtonCalendar.BackImageOff")));
-		this.framePreview.EdgeSize = 5;
-		this.framePreview.TopRightImage = ((System.Drawing.Bitmap)(resources.GetObject("cornerButtonCalendar.Image")));
+		this.framePreview.FillColor(System.Drawing.Color.Empty);
+		this.framePreview.BottomTile(((System.Drawing.Bitmap)(resources.GetObject("cornerButtonCalendar.FrontImageOn"))));
+		this.framePreview.BottomLeftImage(((System.Drawing.Bitmap)(resources.GetObject("cornerButtonCalendar.FrontImageOff"))));
+		this.framePreview.BottomRightImage(((System.Drawing.Bitmap)(resources.GetObject("cornerButtonCalendar.BackImageOn"))));
+		this.framePreview.EdgeGap(2);
+		this.framePreview.RightTile(((System.Drawing.Bitmap)(resources.GetObject("cornerButtonCalendar.BackImageOff"))));
+		this.framePreview.EdgeSize(5);
+		this.framePreview.TopRightImage(((System.Drawing.Bitmap)(resources.GetObject("cornerButtonCalendar.Image"))));
 		this.framePreview.Size = new System.Drawing.Size(387, 397);
 		this.framePreview.TabIndex = 1;
 		this.framePreview.TabStop = false;

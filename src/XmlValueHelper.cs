@@ -218,4 +218,9 @@ public static class XmlValueHelper
 		return returnbool;
 	}
 	#endregion 判断属性值是否存在 End
+	#region GetKeys/GetValue/SetValue: the names SettingsForm calls
+	public static string[] GetKeys(string by, string objs, string xmlstr) { return GetNames(by, objs, xmlstr); }
+	public static string GetValue(string by, string objs, string xmlstr, string attrvalue, string attrname) { return GetAttribute(by, objs, xmlstr, attrvalue, attrname); }
+	public static void SetValue(string by, string objs, ref string xmlstr, string attrvalue, string attrname, string intxt) { SetAttribute(by, objs, ref xmlstr, attrvalue, attrname, intxt); }
+	#endregion
 }

@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Specialized;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+
+// The Options menu of the main window: settings, small dialogs, mail, activation and trial status.
+public partial class MainForm
+{
+    private const string TipKey = "StartTip";
+
+    private void InitializeOptionsMenu()
+    {
+        ToolStripMenuItem menu = new ToolStripMenuItem("&Options");
+        menu.DropDownItems.Add("&Lists...", null, delegate { ShowListEditor(); });
+        menu.DropDownItems.Add("&Enabled items...", null, delegate { ShowEnabledItems(); });
+        menu.DropDownItems.Add("&Name labels...", null, delegate { using (OptionsDialog form = new OptionsDialog()) form.ShowDialog(this); });
+        menu.DropDownItems.Add("&Tip of the day", null, delegate { ShowTip(true); });
+        menu.DropDownItems.Add(new ToolStripSeparator());
+        menu.DropDownItems.Add("&Mail server...", null, delegate { ShowMailServerSettings(); });
+        menu.DropDownItems.Add("&Send by e-mail...", null, delegate { SendByMail(); });
+        menu.DropDownItems.Add(new ToolStripSeparator());
+        menu.DropDownItems.Add("&Activation...", null, delegate { ShowLicencePanel(PanelService.ShowFirstPanel); });
+        menu.DropDownItems.Add("T&rial status...", null, delegate { ShowLicencePanel(PanelService.ShowSecondPanel); });
+        mainMenu.Items.Add(menu);
+        Shown += delegate { BeginInvoke(new MethodInvoker(delegate { ShowTip(false); })); };
+    }
+
+    // The two-column list editor on the list kept in the configuration folder.
+    private void ShowListEditor()
+    {
+        using (SettingsDialog2 form = new SettingsDialog2())
+        {
+            form.title = "List";
+            form.basePath = AppDirectories.ConfigDirectory();
+            form.ShowDialog(this);
+        }
+    }
+
+    // Ticks the main menu's entries that are enabled; the ticks are kept in the settings.
+    private void ShowEnabledItems()
+    {
+        string xml = "<Items>";
+        foreach (ToolStripItem item in mainMenu.Items)
+            xml += "<Item name=\"" + item.Name + "\"><Title>" + item.Text.Replace("&", string.Empty) + "</Title><Checked>True</Checked></Item>";
+        xml = ValueStore.GetStringValue(AppConfig.FirstIndex, "EnabledItems", "Xml", xml + "</Items>");
+        using (SettingsForm form = new SettingsForm())
+        {
+            form.SectionName = xml;
+            form.SelectedCount = ValueStore.GetIntValue(AppConfig.FirstIndex, "EnabledItems", "Count", 1);
+            form.CheckedByDefault = ValueStore.GetBoolValue(AppConfig.FirstIndex, "EnabledItems", "Default", true);
+            if (form.ShowDialog(this) != DialogResult.OK)
+                return;
+            ValueStore.SetStringValue(AppConfig.FirstIndex, "EnabledItems", "Xml", form.SectionName);
+            ValueStore.SetIntValue(AppConfig.FirstIndex, "EnabledItems", "Count", form.SelectedCount);
+            ValueStore.SetBoolValue(AppConfig.FirstIndex, "EnabledItems", "Default", form.CheckedByDefault);
+        }
+    }
+
+    // The tip shown at start until "don't show again" is ticked; always from the menu.
+    private void ShowTip(bool always)
+    {
+        if (!always && RegistryStore.ReadValue(AppConfig.DefaultRoot + @"\setting.ini", TipKey, false))
+            return;
+        using (TipDialog form = new TipDialog())
+        {
+            form.formTitle = "Tip of the day";
+            form.messageText = "Double-click a day to add an appointment. The Options menu holds the settings.";
+            form.settingKey = TipKey;
+            form.ShowDialog(this);
+        }
+    }
+
+    // The SMTP server that MailHelper sends through, kept where MailHelper reads it.
+    private void ShowMailServerSettings()
+    {
+        string section = ResourceStrings.GetString(825095058);
+        string host = ValueStore.GetStringValue(AppConfig.FirstIndex, section, ResourceStrings.GetString(825095143), string.Empty);
+        string port = ValueStore.GetIntValue(AppConfig.FirstIndex, section, ResourceStrings.GetString(825095164), 25).ToString();
+        string user = ValueStore.GetStringValue(AppConfig.FirstIndex, section, ResourceStrings.GetString(825095153), string.Empty);
+        int portNumber;
+        if (!DialogHelper2.PromptForText("SMTP host:", ref host) || !DialogHelper2.PromptForText("SMTP port:", ref port)
+            || !int.TryParse(port, out portNumber) || !DialogHelper2.PromptForText("User name (your e-mail address):", ref user))
+            return;
+        using (PasswordDialog form = new PasswordDialog())
+        {
+            if (form.ShowDialog(this) != DialogResult.OK)
+                return;
+            ValueStore.SetStringValue(AppConfig.FirstIndex, section, ResourceStrings.GetString(825095106), form.PasswordBox.Text);
+        }
+        ValueStore.SetStringValue(AppConfig.FirstIndex, section, ResourceStrings.GetString(825095143), host);
+        ValueStore.SetIntValue(AppConfig.FirstIndex, section, ResourceStrings.GetString(825095164), portNumber);
+        ValueStore.SetStringValue(AppConfig.FirstIndex, section, ResourceStrings.GetString(825095153), user);
+    }
+
+    // Writes a mail with a picture of the calendar window; the mail goes through MailHelper.
+    private void SendByMail()
+    {
+        string folder = AppDirectories.TempDirectory();
+        Directory.CreateDirectory(folder);
+        string picture = "Calendar.png";
+        using (Bitmap bitmap = new Bitmap(Width, Height))
+        {
+            DrawToBitmap(bitmap, new Rectangle(0, 0, Width, Height));
+            bitmap.Save(folder + picture, System.Drawing.Imaging.ImageFormat.Png);
+        }
+        string from = ValueStore.GetStringValue(AppConfig.FirstIndex, ResourceStrings.GetString(825095058), ResourceStrings.GetString(825095153), string.Empty);
+        StringCollection files = new StringCollection();
+        MailHelper.SendMailWithAttachments(from, string.Empty, AppInfo.ProductName, string.Empty, ref files, folder, picture, picture, picture, this);
+    }
+
+    // Activation and trial status read the machine code through WMI, which Mono does not answer.
+    private void ShowLicencePanel(MethodInvoker show)
+    {
+        try
+        {
+            show();
+        }
+        catch (NotImplementedException)
+        {
+            MessageBox.Show(this, "The machine code cannot be read on this system (WMI is not available).", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+    }
+}

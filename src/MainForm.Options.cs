@@ -57,18 +57,16 @@ public partial class MainForm
         }
     }
 
-    // The tip shown at start until "don't show again" is ticked; always from the menu.
+    // The tip (beside the window, not blocking it) shown at start until "don't show again" is ticked; always from the menu.
     private void ShowTip(bool always)
     {
         if (!always && RegistryStore.ReadValue(AppConfig.DefaultRoot + @"\setting.ini", TipKey, false))
             return;
-        using (TipDialog form = new TipDialog())
-        {
-            form.formTitle = "Tip of the day";
-            form.messageText = "Double-click a day to add an appointment. The Options menu holds the settings.";
-            form.settingKey = TipKey;
-            form.ShowDialog(this);
-        }
+        TipDialog form = new TipDialog();
+        form.formTitle = "Tip of the day";
+        form.messageText = "Double-click a day to add an appointment. The Options menu holds the settings.";
+        form.settingKey = TipKey;
+        form.Show(this);
     }
 
     // The SMTP server that MailHelper sends through, kept where MailHelper reads it.

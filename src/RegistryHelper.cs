@@ -26,7 +26,7 @@ public sealed class RegistryHelper
 
     public static void EnsureRegistryKey(string keyName)
     {
-        RegistryKey key = Registry.CurrentUser.OpenSubKey(ResourceStrings.kzw(825095507), true);
+        RegistryKey key = Registry.CurrentUser.CreateSubKey(ResourceStrings.kzw(825095507));
 
         key.CreateSubKey(keyName);
         key.Close();

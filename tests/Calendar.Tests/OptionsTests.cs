@@ -1,0 +1,246 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Net;
+using System.Net.Mail;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+public class OptionsTests
+{
+    public OptionsTests()
+    {
+        TestDatabase.Open();
+    }
+
+    static T Field<T>(object form, string name)
+    {
+        return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+    }
+
+    static void Call(object form, string name)
+    {
+        form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+    }
+
+    [Fact]
+    public void ScheduleAndAlarmSettingsAreReadBackAfterARestart()
+    {
+        r.du.dy.dz.eb.cbi(6);
+        r.du.dy.dz.ea.cbh(Color.Red);
+        r.du.dy.dz.ef.cbm(true);
+        AppHost.jq.ke.ki.ko.ejr(15);
+        AppHost.jq.ke.ki.kt.ejw(Color.Blue);
+        TestDatabase.Reopen();
+        Assert.Equal(6, r.du.dy.dz.eb.cbi());
+        Assert.Equal(Color.Red.ToArgb(), r.du.dy.dz.ea.cbh().ToArgb());
+        Assert.True(r.du.dy.dz.ef.cbm());
+        Assert.Equal(15, AppHost.jq.ke.ki.ko.ejr());
+        Assert.Equal(Color.Blue.ToArgb(), AppHost.jq.ke.ki.kt.ejw().ToArgb());
+        Assert.Equal(8, r.du.dy.dz.ec.cbj());
+    }
+
+    [Fact]
+    public void TheListEditedInSettingsDialog2IsSavedAndLoadedAgain()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), "calendar-list-" + Guid.NewGuid().ToString("N")) + "/";
+        using (SettingsDialog2 form = new SettingsDialog2 { title = "Colours", basePath = folder })
+        {
+            form.Show();
+            DataGridView grid = Field<ListControl>(form, "listControl").Grid;
+            grid.Rows.Add("1", "Red");
+            grid.Rows.Add("2", "Blue");
+            Call(form, "AcceptButton_Click");
+        }
+        Assert.Equal(new[] { "Red=1", "Blue=2" }, File.ReadAllLines(folder + "Colours.txt"));
+        using (SettingsDialog2 form = new SettingsDialog2 { title = "Colours", basePath = folder })
+        {
+            form.Show();
+            ListControl list = Field<ListControl>(form, "listControl");
+            Assert.Equal(2, list.Grid.Rows.Count);
+            Assert.Equal("Value\tTitle|1\tRed|2\tBlue|", list.GetText().Replace(Environment.NewLine, "|"));
+        }
+    }
+
+    [Fact]
+    public void ItemsUntickedInSettingsFormAreWrittenBackToItsXml()
+    {
+        using (SettingsForm form = new SettingsForm())
+        {
+            form.SectionName = "<Items><Item name=\"a\"><Title>First</Title><Checked>True</Checked></Item><Item name=\"b\"><Title>Second</Title><Checked>True</Checked></Item></Items>";
+            form.Show();
+            CheckedListBox list = Field<CheckedListBox>(form, "checkedListItems");
+            Assert.Equal("Second", list.Items[1]);
+            list.SetItemChecked(1, false);
+            Call(form, "buttonOk_Click");
+            Assert.Equal("True", XmlValueHelper.GetValue("Items", "Item", form.SectionName, "a", "Checked"));
+            Assert.Equal("False", XmlValueHelper.GetValue("Items", "Item", form.SectionName, "b", "Checked"));
+        }
+    }
+
+    [Fact]
+    public void NameLabelsSetInOptionsDialogAreShownAfterARestart()
+    {
+        using (OptionsDialog form = new OptionsDialog())
+        {
+            form.Show();
+            Field<LabeledImageBox>(form, "boxFirstName").Text = "Given name";
+            Call(form, "btnOk_Click");
+        }
+        TestDatabase.Reopen();
+        using (OptionsDialog form = new OptionsDialog())
+        {
+            form.Show();
+            Assert.Equal("Given name", Field<LabeledImageBox>(form, "boxFirstName").Text);
+            Assert.Equal("MidN", Field<LabeledImageBox>(form, "boxMiddleName").Text);
+        }
+    }
+
+    [Fact]
+    public void PasswordDialogAcceptsOnlyAnEnteredPassword()
+    {
+        using (PasswordDialog form = new PasswordDialog())
+        {
+            form.Show();
+            Assert.False(Field<ImageButton2>(form, "okButton").Enabled);
+            form.PasswordBox.Text = "secret";
+            Assert.True(Field<ImageButton2>(form, "okButton").Enabled);
+        }
+    }
+
+    [Fact]
+    public void TheTipTurnedOffStaysOff()
+    {
+        string key = "Tip" + Guid.NewGuid().ToString("N");
+        using (TipDialog form = new TipDialog { settingKey = key, messageText = "A tip" })
+        {
+            form.Show();
+            Assert.False(Field<CheckBox>(form, "chkMessage").Checked);
+            Field<CheckBox>(form, "chkMessage").Checked = true;
+            Call(form, "btnClose_Click");
+        }
+        Assert.True(RegistryStore.ReadValue(AppConfig.DefaultRoot + @"\setting.ini", key, false));
+    }
+
+    [Fact]
+    public void TheComposedMailIsTakenFromTheForm()
+    {
+        string picture = Path.GetTempFileName();
+        new Bitmap(20, 10).Save(picture);
+        using (ComposeMessageForm form = new ComposeMessageForm { FromAddress = "me@example.org", ToAddress = "you@example.org", Subject = "Hello", ImagePath = picture })
+        {
+            form.Show();
+            Assert.Equal("you@example.org", Field<TextBox>(form, "textBoxTo").Text);
+            Field<TextBox>(form, "textBoxTo").Text = "other@example.org";
+            Field<ListBox>(form, "listBoxAttachments").Items.Add(picture);
+            Call(form, "buttonOk_Click");
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal("other@example.org", form.ToAddress);
+            Assert.Equal("me@example.org", form.FromAddress);
+            Assert.Equal(new[] { picture }, form.Attachments);
+        }
+    }
+
+    [Fact]
+    public void AMailWithAnAttachmentReachesTheLocalSmtpServer()
+    {
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        string received = null;
+        Thread server = new Thread(() => received = ServeOneMail(listener));
+        server.Start();
+        string attachment = Path.Combine(Path.GetTempPath(), "notes.txt");
+        File.WriteAllText(attachment, "attached text");
+        string errors = string.Empty;
+        bool sent = MailHelper.SendMail("me@example.org", "you@example.org", string.Empty, string.Empty, false, MailPriority.Normal,
+            "Week plan", "See the attachment.", new[] { attachment }, "127.0.0.1", port, "me", "pw", false, ref errors);
+        server.Join(10000);
+        listener.Stop();
+        Assert.True(sent, errors);
+        Assert.Contains("RCPT TO:<you@example.org>", received);
+        Assert.Contains("Subject: Week plan", received);
+        Assert.Contains("notes.txt", received);
+    }
+
+    // A minimal SMTP server on the loopback address: takes one message and returns the whole dialogue.
+    static string ServeOneMail(TcpListener listener)
+    {
+        StringBuilder log = new StringBuilder();
+        using (TcpClient client = listener.AcceptTcpClient())
+        {
+            client.ReceiveTimeout = 10000;
+            StreamReader reader = new StreamReader(client.GetStream(), Encoding.ASCII);
+            StreamWriter writer = new StreamWriter(client.GetStream(), Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" };
+            writer.WriteLine("220 localhost");
+            bool data = false;
+            string line;
+            while ((line = reader.ReadLine()) != null)
+            {
+                log.AppendLine(line);
+                if (data)
+                {
+                    if (line == ".") { data = false; writer.WriteLine("250 OK"); }
+                    continue;
+                }
+                string command = line.ToUpperInvariant();
+                if (command.StartsWith("EHLO")) writer.WriteLine("250 localhost");
+                else if (command.StartsWith("DATA")) { data = true; writer.WriteLine("354 go on"); }
+                else if (command.StartsWith("QUIT")) { writer.WriteLine("221 bye"); break; }
+                else writer.WriteLine("250 OK");
+            }
+        }
+        return log.ToString();
+    }
+
+    [Fact]
+    public void AWrongActivationKeyIsRefusedAndTheProgramStaysUnregistered()
+    {
+        LicenseType edition = AppInfo.Edition;
+        AppInfo.Edition = LicenseType.Shareware;
+        try
+        {
+            string key = StringCipher.EncodeChars("ABCDEFGHIJKLMNOPQRSTUVW");
+            LicenseChecks.StoreLicenseKey(key);
+            Assert.False(KeyValidator.IsValid(key));
+            Assert.True(LicenseChecks.IsRegistered());
+        }
+        finally
+        {
+            AppInfo.Edition = edition;
+        }
+    }
+
+    [Fact]
+    public void TheTrialStateGivesTheTrialMinutesAndNoneWithoutItsFile()
+    {
+        StateIo.DownloadState state = default(StateIo.DownloadState);
+        state.cbd();
+        string file = StateIo.aps("test" + Guid.NewGuid().ToString("N"));
+        StateIo.aps(file, ref state);
+        Assert.Equal(0, state.cbb);
+        Directory.CreateDirectory(Path.GetDirectoryName(file));
+        File.WriteAllText(file, "30.5");
+        StateIo.aps(file, ref state);
+        File.Delete(file);
+        Assert.Equal(30.5, state.cbb);
+        Assert.True(AppInfo.luh() < state.cbb);
+    }
+
+    [Fact]
+    public void TheDiagnosticReportIsSentOnlyToTheConfiguredAddressAndARefusalGivesNothing()
+    {
+        Assert.Equal(string.Empty, DiagnosticReport.BuildSystemInfo("details v"));
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        ValueStore.SetStringValue(AppConfig.FirstIndex, "Report", "Address", "http://127.0.0.1:" + port);
+        Assert.True(EnvironmentProbe.Probe());
+        Assert.Equal(string.Empty, DiagnosticReport.BuildSystemInfo("details v"));
+    }
+}

@@ -6,7 +6,8 @@ using System.Windows.Forms;
 
 // The list editor of SettingsDialog2: a grid of Columns whose rows are kept in the file
 // BasePath + Title + ".txt", one row a line, the KeyField column before '=' and the other after it
-// (LineFile's key=value lines). Add/Remove/Edit buttons act on the grid; SaveChanges writes the file.
+// (LineFile's key=value lines). Add/Remove/Edit buttons act on the grid; each change is written to the
+// file at once (SettingsDialog2 hides its accept button and closes through Close).
 public sealed class ListControl : UserControl
 {
     private readonly DataGridView grid = new DataGridView();
@@ -20,6 +21,7 @@ public sealed class ListControl : UserControl
         grid.RowHeadersVisible = false;
         grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
         grid.BackgroundColor = SystemColors.Window;
+        grid.CellEndEdit += delegate { SaveChanges(); };
         Controls.Add(grid);
     }
 
@@ -93,6 +95,7 @@ public sealed class ListControl : UserControl
             grid.Rows.Remove(row);
         if (grid.SelectedRows.Count == 0 && grid.CurrentRow != null && !FullRowSelect)
             grid.Rows.Remove(grid.CurrentRow);
+        SaveChanges();
     }
 
     // Writes the rows back to the list file.
@@ -104,12 +107,22 @@ public sealed class ListControl : UserControl
         {
             foreach (DataGridViewRow row in grid.Rows)
             {
+                if (IsEmpty(row))
+                    continue;
                 string other = row.Cells.Count > 1 ? Convert.ToString(row.Cells[key == 0 ? 1 : 0].Value) : string.Empty;
                 file.Lines.Add(Convert.ToString(row.Cells[key].Value) + "=" + other);
             }
             Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(FileName)));
             file.WriteFile(FileName);
         }
+    }
+
+    private static bool IsEmpty(DataGridViewRow row)
+    {
+        foreach (DataGridViewCell cell in row.Cells)
+            if (Convert.ToString(cell.Value) != string.Empty)
+                return false;
+        return true;
     }
 
     // The rows as text, the columns separated by tabs, headers first.

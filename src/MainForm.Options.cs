@@ -20,8 +20,8 @@ public partial class MainForm
         menu.DropDownItems.Add("&Mail server...", null, delegate { ShowMailServerSettings(); });
         menu.DropDownItems.Add("&Send by e-mail...", null, delegate { SendByMail(); });
         menu.DropDownItems.Add(new ToolStripSeparator());
-        menu.DropDownItems.Add("&Activation...", null, delegate { ShowLicencePanel(PanelService.ShowFirstPanel); });
-        menu.DropDownItems.Add("T&rial status...", null, delegate { ShowLicencePanel(PanelService.ShowSecondPanel); });
+        menu.DropDownItems.Add("&Activation...", null, delegate { ShowActivation(); });
+        menu.DropDownItems.Add("T&rial status...", null, delegate { PanelService.ShowSecondPanel(); });
         mainMenu.Items.Add(menu);
         Shown += delegate { BeginInvoke(new MethodInvoker(delegate { ShowTip(false); })); };
     }
@@ -107,16 +107,12 @@ public partial class MainForm
         MailHelper.SendMailWithAttachments(from, string.Empty, AppInfo.ProductName, string.Empty, ref files, folder, picture, picture, picture, this);
     }
 
-    // Activation and trial status read the machine code through WMI, which Mono does not answer.
-    private void ShowLicencePanel(MethodInvoker show)
+    // Activation starts from the machine code (WMI); where the system gives none (Mono) it cannot open.
+    private void ShowActivation()
     {
-        try
-        {
-            show();
-        }
-        catch (NotImplementedException)
-        {
-            MessageBox.Show(this, "The machine code cannot be read on this system (WMI is not available).", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-        }
+        if (AppInfo.anb() == string.Empty)
+            MessageBox.Show(this, "The machine code cannot be read on this system (WMI is not available), so activation cannot open.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        else
+            PanelService.ShowFirstPanel();
     }
 }

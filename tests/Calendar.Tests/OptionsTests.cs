@@ -54,7 +54,10 @@ public class OptionsTests
             DataGridView grid = Field<ListControl>(form, "listControl").Grid;
             grid.Rows.Add("1", "Red");
             grid.Rows.Add("2", "Blue");
-            Call(form, "AcceptButton_Click");
+            grid.CurrentCell = grid.Rows[1].Cells[1];
+            grid.BeginEdit(false);
+            grid.EndEdit();
+            Call(form, "CloseButton_Click");
         }
         Assert.Equal(new[] { "Red=1", "Blue=2" }, File.ReadAllLines(folder + "Colours.txt"));
         using (SettingsDialog2 form = new SettingsDialog2 { title = "Colours", basePath = folder })

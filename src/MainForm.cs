@@ -11,6 +11,7 @@ public partial class MainForm : Form
         BraceParser.RunPendingScripts();
         InitializeComponent();
         InitializeOptionsMenu();
+        AddEditorMenu();
     }
 
     private void InitializeComponent()

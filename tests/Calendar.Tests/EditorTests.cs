@@ -1,0 +1,258 @@
+using System;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+public class EditorTests
+{
+    public EditorTests()
+    {
+        TestDatabase.Open();
+    }
+
+    static object Call(object target, string method, params object[] args)
+    {
+        return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(target, args);
+    }
+
+    static T Field<T>(object target, string name)
+    {
+        return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(target);
+    }
+
+    // Answers the next message box the program shows.
+    static void Answer(DialogResult result)
+    {
+        EventHandler answer = null;
+        answer = (sender, e) =>
+        {
+            foreach (Form form in Application.OpenForms)
+            {
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    Application.Idle -= answer;
+                    form.DialogResult = result;
+                    return;
+                }
+            }
+        };
+        Application.Idle += answer;
+    }
+
+    static TreeNode AddNode(Form form, TreeView tree, TreeNode parent, string text)
+    {
+        tree.SelectedNode = parent;
+        Call(form, "OnAddClick", null, EventArgs.Empty);
+        TreeNode node = tree.SelectedNode;
+        node.Text = text;
+        node.EndEdit(true);
+        return node;
+    }
+
+    static OutlineEditorForm OpenOutline(out TreeView tree)
+    {
+        OutlineEditorForm form = new OutlineEditorForm();
+        form.Show();
+        tree = Field<TreeView>(form, "treeView");
+        return form;
+    }
+
+    [Fact]
+    public void CategoryTreeKeepsItsNodesLevelsAndOrderAfterARestart()
+    {
+        TreeView tree;
+        using (OutlineEditorForm form = OpenOutline(out tree))
+        {
+            TreeNode root = tree.Nodes[0];
+            TreeNode work = AddNode(form, tree, root, "Work");
+            TreeNode home = AddNode(form, tree, root, "Home");
+            AddNode(form, tree, work, "Meetings");
+            tree.SelectedNode = home;
+            Call(form, "OnMoveUpClick", null, EventArgs.Empty);
+            Call(form, "OnOkClick", null, EventArgs.Empty);
+        }
+        TestDatabase.Reopen();
+        using (OutlineEditorForm form = OpenOutline(out tree))
+        {
+            TreeNodeCollection top = tree.Nodes[0].Nodes;
+            Assert.Equal(new[] { "Home", "Work" }, new[] { top[0].Text, top[1].Text });
+            Assert.Equal("Meetings", top[1].Nodes[0].Text);
+            Assert.Equal(0, Convert.ToInt32(DatabaseInitializer.SqliteExecutor.Execute("Departments", "Level", "Name='Work'", string.Empty)));
+            Assert.Equal(1, Convert.ToInt32(DatabaseInitializer.SqliteExecutor.Execute("Departments", "Level", "Name='Meetings'", string.Empty)));
+        }
+    }
+
+    [Fact]
+    public void CategoryTreeRenamesDragsAndDeletesWithTheNodesBelow()
+    {
+        TreeView tree;
+        using (OutlineEditorForm form = OpenOutline(out tree))
+        {
+            TreeNode root = tree.Nodes[0];
+            TreeNode work = AddNode(form, tree, root, "Work");
+            AddNode(form, tree, work, "Meetings");
+            AddNode(form, tree, root, "Home");
+            Call(form, "OnOkClick", null, EventArgs.Empty);
+        }
+        using (OutlineEditorForm form = OpenOutline(out tree))
+        {
+            TreeNode work = tree.Nodes[0].Nodes[0], home = tree.Nodes[0].Nodes[1];
+            Call(form, "OnTreeAfterLabelEdit", tree, new NodeLabelEditEventArgs(home, "House"));
+            home.Text = "House";
+            form.GetType().GetField("dragNode", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, home);
+            Point target = tree.PointToScreen(new Point(work.Bounds.X + 2, work.Bounds.Y + 2));
+            Call(form, "OnTreeDragDrop", tree, new DragEventArgs(null, 0, target.X, target.Y, DragDropEffects.Move, DragDropEffects.Move));
+            Assert.Same(work, home.Parent);
+            Call(form, "OnOkClick", null, EventArgs.Empty);
+        }
+        Assert.Equal(1, Convert.ToInt32(DatabaseInitializer.SqliteExecutor.Execute("Departments", "Level", "Name='House'", string.Empty)));
+        using (OutlineEditorForm form = OpenOutline(out tree))
+        {
+            tree.SelectedNode = tree.Nodes[0].Nodes[0];
+            Answer(DialogResult.Yes);
+            Call(form, "OnDeleteClick", null, EventArgs.Empty);
+            Call(form, "OnOkClick", null, EventArgs.Empty);
+        }
+        Assert.Equal(0, DatabaseInitializer.SqliteExecutor.CountRows("Departments", string.Empty));
+    }
+
+    [Fact]
+    public void CategoryTreeAllowsFiveLevels()
+    {
+        TreeView tree;
+        using (OutlineEditorForm form = OpenOutline(out tree))
+        {
+            TreeNode node = tree.Nodes[0];
+            for (int level = 1; level <= 5; level++)
+            {
+                Assert.True(Field<Control>(form, "addButton").Enabled);
+                node = AddNode(form, tree, node, "Level " + level);
+            }
+            Assert.Equal(5, node.Level);
+            Assert.False(Field<Control>(form, "addButton").Enabled);
+        }
+    }
+
+    [Fact]
+    public void ValuePickerPicksANodeOfTheCategoryTree()
+    {
+        TreeView tree;
+        using (OutlineEditorForm form = OpenOutline(out tree))
+        {
+            AddNode(form, tree, AddNode(form, tree, tree.Nodes[0], "Work"), "Meetings");
+            Call(form, "OnOkClick", null, EventArgs.Empty);
+        }
+        EventHandler pick = null;
+        pick = (sender, e) =>
+        {
+            foreach (Form open in Application.OpenForms)
+            {
+                if (open is TreeEditorDialog && open.Visible)
+                {
+                    Application.Idle -= pick;
+                    TreeView dialogTree = Field<TreeView>(open, "tvwProget");
+                    dialogTree.SelectedNode = dialogTree.Nodes[0].Nodes[0].Nodes[0];
+                    Call(open, "btnOK_Click", null, EventArgs.Empty);
+                    return;
+                }
+            }
+        };
+        Application.Idle += pick;
+        using (Form host = new Form())
+        {
+            ValuePicker picker = new ValuePicker();
+            host.Controls.Add(picker);
+            host.Show();
+            Call(picker, "SelectButtonClick", null, EventArgs.Empty);
+            Assert.Equal(DatabaseInitializer.SqliteExecutor.FindId("Departments", "Name='Meetings'"), picker.GetSelectedIndex());
+            Assert.Equal("Work/Meetings", picker.GetCurrentValue());
+        }
+    }
+
+    // Runs the lookup list editor as the program opens it and drives it with the action.
+    static bool EditCategories(EmptyHost.EmptyHostChild.EntryFieldKind mode, Action<EntryEditorForm3> action)
+    {
+        EventHandler drive = null;
+        drive = (sender, e) =>
+        {
+            foreach (Form open in Application.OpenForms)
+            {
+                if (open is EntryEditorForm3 && open.Visible)
+                {
+                    Application.Idle -= drive;
+                    action((EntryEditorForm3)open);
+                    return;
+                }
+            }
+        };
+        Application.Idle += drive;
+        return DialogHelpers.EntryEditPrompt.PromptEntry("Categories", "Uses", "CategoryID", mode, "Edit categories", "Category name", string.Empty,
+            "In use", true, true);
+    }
+
+    static void Type(EntryEditorForm3 form, string name, Color color)
+    {
+        Call(form, "OnNewClick", null, EventArgs.Empty);
+        Field<TextBox>(form, "nameTextBox").Text = name;
+        Field<ColorPickerControl>(form, "backColorPicker").SetColor(color);
+        Call(form, "OnSaveClick", null, EventArgs.Empty);
+    }
+
+    static void DeleteCategory(EmptyHost.EmptyHostChild.EntryFieldKind mode, string name, DialogResult answer)
+    {
+        EditCategories(mode, form =>
+        {
+            Field<EntryTree>(form, "entryTree").SelectEntry(DatabaseInitializer.SqliteExecutor.FindId("Categories", "Title='" + name + "'"));
+            Answer(answer);
+            Call(form, "OnDeleteClick", null, EventArgs.Empty);
+            Call(form, "OnCancelClick", null, EventArgs.Empty);
+        });
+    }
+
+    [Fact]
+    public void LookupListKeepsEntriesWithTheirColours()
+    {
+        Assert.True(EditCategories(EmptyHost.EmptyHostChild.EntryFieldKind.Text, form =>
+        {
+            Type(form, "Meeting", Color.Red);
+            Type(form, "Call", Color.Blue);
+            Call(form, "OnOkClick", Field<Control>(form, "okButton"), EventArgs.Empty);
+        }));
+        Assert.Equal(ColorHelper.ToColorString(Color.Red), DatabaseInitializer.SqliteExecutor.Execute("Categories", "BackColor", "Title='Meeting'", string.Empty));
+        EditCategories(EmptyHost.EmptyHostChild.EntryFieldKind.Text, form =>
+        {
+            TreeView tree = Field<TreeView>(Field<EntryTree>(form, "entryTree"), "tree");
+            Assert.Equal(new[] { "Call", "Meeting" }, new[] { tree.Nodes[0].Text, tree.Nodes[1].Text });
+            Assert.Equal(Color.Blue.ToArgb(), tree.Nodes[0].BackColor.ToArgb());
+            Call(form, "OnCancelClick", null, EventArgs.Empty);
+        });
+        DeleteCategory(EmptyHost.EmptyHostChild.EntryFieldKind.Text, "Call", DialogResult.Yes);
+        Assert.Equal(1, DatabaseInitializer.SqliteExecutor.CountRows("Categories", string.Empty));
+    }
+
+    [Fact]
+    public void DeletingAnEntryInUseRestrictsNullifiesOrCascades()
+    {
+        DatabaseInitializer.SqliteExecutor.Execute("CREATE TABLE Uses (ID INTEGER PRIMARY KEY, CategoryID INTEGER)");
+        EditCategories(EmptyHost.EmptyHostChild.EntryFieldKind.Text, form =>
+        {
+            Type(form, "Kept", Color.Red);
+            Type(form, "Freed", Color.Red);
+            Type(form, "Gone", Color.Red);
+            Call(form, "OnOkClick", Field<Control>(form, "okButton"), EventArgs.Empty);
+        });
+        foreach (string name in new[] { "Kept", "Freed", "Gone" })
+            DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Uses (CategoryID) VALUES (" + DatabaseInitializer.SqliteExecutor.FindId("Categories", "Title='" + name + "'") + ")");
+
+        DeleteCategory(EmptyHost.EmptyHostChild.EntryFieldKind.Restrict, "Kept", DialogResult.OK);
+        Assert.Equal(1, DatabaseInitializer.SqliteExecutor.CountRows("Categories", "Title='Kept'"));
+
+        DeleteCategory(EmptyHost.EmptyHostChild.EntryFieldKind.Nullify, "Freed", DialogResult.Yes);
+        Assert.Equal(0, DatabaseInitializer.SqliteExecutor.CountRows("Categories", "Title='Freed'"));
+        Assert.Equal(1, DatabaseInitializer.SqliteExecutor.CountRows("Uses", "CategoryID IS NULL"));
+
+        DeleteCategory(EmptyHost.EmptyHostChild.EntryFieldKind.Cascade, "Gone", DialogResult.Yes);
+        Assert.Equal(2, DatabaseInitializer.SqliteExecutor.CountRows("Uses", string.Empty));
+    }
+}

@@ -12,16 +12,17 @@ public partial class MainForm
     private void InitializeOptionsMenu()
     {
         ToolStripMenuItem menu = new ToolStripMenuItem("&Options");
-        menu.DropDownItems.Add("&Lists...", null, delegate { ShowListEditor(); });
+        menu.DropDownItems.Add("menu.DropDownItems.Add("&Lists...", nullValue list...", null, delegate { ShowListEditor(); });
         menu.DropDownItems.Add("&Enabled items...", null, delegate { ShowEnabledItems(); });
         menu.DropDownItems.Add("&Name labels...", null, delegate { using (OptionsDialog form = new OptionsDialog()) form.ShowDialog(this); });
         menu.DropDownItems.Add("&Tip of the day", null, delegate { ShowTip(true); });
+        menu.DropDownItems.Add("&Profile...", null, delegate { DialogLauncher.ShowOptionsForm(); });
         menu.DropDownItems.Add(new ToolStripSeparator());
         menu.DropDownItems.Add("&Mail server...", null, delegate { ShowMailServerSettings(); });
         menu.DropDownItems.Add("&Send by e-mail...", null, delegate { SendByMail(); });
         menu.DropDownItems.Add(new ToolStripSeparator());
         menu.DropDownItems.Add("&Activation...", null, delegate { ShowActivation(); });
-        menu.DropDownItems.Add("T&rial status...", null, delegate { PanelService.ShowSecondPanel(); });
+        menu.DropDownItems.Add("T&rial status...", null, delegate { DialogLauncher.ShowSecondPanel(); });
         mainMenu.Items.Add(menu);
         Shown += delegate { BeginInvoke(new MethodInvoker(delegate { ShowTip(false); })); };
     }
@@ -113,6 +114,6 @@ public partial class MainForm
         if (AppInfo.anb() == string.Empty)
             MessageBox.Show(this, "The machine code cannot be read on this system (WMI is not available), so activation cannot open.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         else
-            PanelService.ShowFirstPanel();
+            DialogLauncher.ShowFirstPanel();
     }
 }

@@ -12,7 +12,7 @@ public partial class MainForm
     private void InitializeOptionsMenu()
     {
         ToolStripMenuItem menu = new ToolStripMenuItem("&Options");
-        menu.DropDownItems.Add("menu.DropDownItems.Add("&Lists...", nullValue list...", null, delegate { ShowListEditor(); });
+        menu.DropDownItems.Add("&Value list...", null, delegate { ShowListEditor(); });
         menu.DropDownItems.Add("&Enabled items...", null, delegate { ShowEnabledItems(); });
         menu.DropDownItems.Add("&Name labels...", null, delegate { using (OptionsDialog form = new OptionsDialog()) form.ShowDialog(this); });
         menu.DropDownItems.Add("&Tip of the day", null, delegate { ShowTip(true); });

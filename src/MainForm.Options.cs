@@ -9,9 +9,13 @@ public partial class MainForm
 {
     private const string TipKey = "StartTip";
 
+    // OptionsDialog3 and SettingsDialog (MainForm.Settings.cs, when they are in the build).
+    partial void AddSettingsItems(ToolStripMenuItem menu);
+
     private void InitializeOptionsMenu()
     {
         ToolStripMenuItem menu = new ToolStripMenuItem("&Options");
+        AddSettingsItems(menu);
         menu.DropDownItems.Add("&Value list...", null, delegate { ShowListEditor(); });
         menu.DropDownItems.Add("&Enabled items...", null, delegate { ShowEnabledItems(); });
         menu.DropDownItems.Add("&Name labels...", null, delegate { using (OptionsDialog form = new OptionsDialog()) form.ShowDialog(this); });

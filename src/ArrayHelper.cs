@@ -8,10 +8,11 @@ using System.Collections.Generic;
 /// </summary>
 public static class ArrayHelper
 {
-    // Separator written between the items by Join (LineStore splits the stored text on it again).
-    private const string JoinSeparator = ", ";
+    // Separator written between the items by Join: a line break, as LineFile.ToString joins its lines
+    // (LineStore splits the stored text on it again).
+    private const string JoinSeparator = "\r\n";
 
-    // Joins the items into one text separated by ", ".
+    // Joins the items into one text, one item a line.
     public static string Join(string[] items)
     {
         if (items == null)

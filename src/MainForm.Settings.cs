@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
-// The Options menu's items for OptionsDialog3 and SettingsDialog; out of the build with them until
-// frmVariableEditor.cs (TabPanel, ItemNotesEditor) is in.
+// The Options menu's items for OptionsDialog3 and SettingsDialog.
 public partial class MainForm
 {
     partial void AddSettingsItems(ToolStripMenuItem menu)

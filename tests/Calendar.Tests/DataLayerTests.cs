@@ -124,4 +124,22 @@ public class DataLayerTests
         Assert.Equal(Color.Red.ToArgb(), back.GetPixel(1, 1).ToArgb());
         Assert.Equal(9, ValueStore.GetIntValue(-1, "Options", "Missing", 9));
     }
+
+    [Fact]
+    public void LineStoreKeepsAFieldsValueListPerCalendar()
+    {
+        LineStore.SaveLines("Category", 3, new[] { "Work", "", "Home" });
+        LineStore.SaveLines("Category", 4, new[] { "Other" });
+        Assert.Equal(new[] { "Work", "Home" }, LineStore.LoadLines("Category", 3));
+        Assert.Equal(new[] { "Other" }, LineStore.LoadLines("Category", 4));
+    }
+
+    [Fact]
+    public void ValueStore2KeepsOneTextPerKeyRow()
+    {
+        DatabaseInitializer.SqliteExecutor.Execute("ALTER TABLE Variables ADD COLUMN Field1 TEXT");
+        ValueStore2.SaveValue("Field1", 5, "Five");
+        Assert.Equal("Five", ValueStore2.LoadValue("Field1", 5));
+        Assert.Equal(string.Empty, ValueStore2.LoadValue("Field1", 6));
+    }
 }

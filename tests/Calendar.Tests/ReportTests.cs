@@ -1,0 +1,155 @@
+using System;
+using System.Data;
+using System.IO;
+using Xunit;
+
+// Chart and table definitions, the report tree's tables, and the report preview with its exports.
+public class ReportTests
+{
+    public ReportTests()
+    {
+        TestDatabase.Open();
+        // The appointments table (step 5 adds it to the update script) with the columns the definitions use.
+        DatabaseInitializer.SqliteExecutor.Execute("CREATE TABLE IF NOT EXISTS Appointments (ID INTEGER PRIMARY KEY AUTOINCREMENT, FileID INTEGER, Title TEXT, Status INTEGER, StartTime DATETIME, EndTime DATETIME)");
+        string[][] rows = { new[] { "Gym", "1" }, new[] { "Meeting", "2" }, new[] { "Meeting", "2" }, new[] { "Dentist", "3" } };
+        foreach (string[] row in rows)
+            DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Appointments (FileID, Title, Status, StartTime) VALUES (" + AppConfig.FirstIndex + ", '" + row[0] + "', " + row[1] + ", '2026-01-0" + row[1] + " 10:00')");
+        DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Appointments (FileID, Title, Status) VALUES (" + (AppConfig.FirstIndex + 7) + ", 'Other file', 1)");
+        // The data files ship in the program's help folder.
+        Directory.CreateDirectory(PathHelper.GetHelpFolder());
+        foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports")))
+            File.Copy(file, PathHelper.GetHelpFolder() + Path.GetFileName(file), true);
+    }
+
+    private static int Definition(string table, string fields, string values)
+    {
+        DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO " + table + " (FileID, " + fields + ") VALUES (" + AppConfig.FirstIndex + ", " + values + ")");
+        return Convert.ToInt32(DatabaseInitializer.SqliteExecutor.ExecuteScalar("SELECT MAX(ID) FROM " + table));
+    }
+
+    private static DataTable Rows(string sql)
+    {
+        DataTable table = new DataTable();
+        new System.Data.SQLite.SQLiteDataAdapter(sql, DatabaseInitializer.ConnectionHolder.Connection).Fill(table);
+        return table;
+    }
+
+    [Fact]
+    public void AChartCountsTheOpenFilesAppointmentsPerCategory()
+    {
+        int id = Definition("Charts", "ChartType, XColumn, YColumn, XTitle", "2, 'Appointments.Title', 'COUNT(Appointments.ID)', 'What'");
+        DataTable data = Rows(ChartSqlBuilder.Build(id, AppPaths2.LanguageFile, string.Empty));
+        Assert.Equal(new object[] { "Dentist", 1L, "Gym", 1L, "Meeting", 2L }, new object[] { data.Rows[0][0], data.Rows[0][1], data.Rows[1][0], data.Rows[1][1], data.Rows[2][0], data.Rows[2][1] });
+        Assert.Equal(yw.ChartKind.Pie, ColumnNameMapper.GetChartKind(id));
+        Assert.Equal("What", ColumnNameMapper.GetCategoryCaption(id, "cParm1"));
+        Assert.Equal("cValue", ColumnNameMapper.GetValueCaption(id, "cValue"));
+    }
+
+    [Fact]
+    public void TheFilterEntryEditorWritesLimitsTheRows()
+    {
+        string filter = "<Filter><Condition ID=\"1\" Join=\"\" Field=\"Appointments.Title\" Operator=\"%\" Value=\"ee\" />"
+            + "<Condition ID=\"2\" Join=\"OR\" Field=\"Appointments.Status\" Operator=\"&gt;=\" Value=\"3\" /></Filter>";
+        int id = Definition("Charts", "XColumn, YColumn, Filter", "'Appointments.Title', 'COUNT(Appointments.ID)', '" + filter + "'");
+        DataTable data = Rows(ChartSqlBuilder.Build(id, AppPaths2.LanguageFile, "Appointments.Status > 0"));
+        Assert.Equal(2, data.Rows.Count);
+        Assert.Equal("Dentist", data.Rows[0][0]);
+        Assert.Equal("Meeting", data.Rows[1][0]);
+    }
+
+    [Fact]
+    public void ATableShowsTheChosenColumnsTitledInItsSortOrder()
+    {
+        string columns = "<Columns><Column ID=\"1\" Field=\"Appointments.Title\" /><Column ID=\"2\" Field=\"Appointments.Status\" /></Columns>";
+        string order = "<Columns><Column ID=\"1\" Field=\"Appointments.Status\" State=\"DESC\" /></Columns>";
+        int id = Definition("Reports", "Columns, SortOrder", "'" + columns + "', '" + order + "'");
+        DataTable data = Rows(ReservedEntry.BuildGridSql(id, AppPaths2.LanguageFile, string.Empty, string.Empty, EditMode.Grid));
+        Assert.Equal("Title", data.Columns[0].ColumnName);
+        Assert.Equal("Status", data.Columns[1].ColumnName);
+        Assert.Equal(new object[] { "Dentist", "Meeting", "Meeting", "Gym" }, new object[] { data.Rows[0][0], data.Rows[1][0], data.Rows[2][0], data.Rows[3][0] });
+    }
+
+    [Fact]
+    public void TheColumnChooserReadsBackTheColumnsItWrites()
+    {
+        ListTransferPanel panel = new ListTransferPanel();
+        panel.SourceXml(File.ReadAllText(AppPaths2.iji));
+        panel.SelectedItemsXml("<Columns><Column ID=\"1\" Field=\"Appointments.Notes\" /><Column ID=\"2\" Field=\"Appointments.Title\" /></Columns>");
+        panel.LoadLists();
+        Assert.Equal(2, panel.SelectedCount());
+        panel.BuildSelectedXml();
+        Assert.Equal("<Columns><Column ID=\"1\" Field=\"Appointments.Notes\" /><Column ID=\"2\" Field=\"Appointments.Title\" /></Columns>", panel.SelectedItemsXml());
+    }
+
+    [Fact]
+    public void TheReportTreeKeepsEachNodesDefinition()
+    {
+        DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO tbChartNode (FileID, ReportID, Name, Level, ImageIndex, cOrder, cO_parent) VALUES (" + AppConfig.FirstIndex + ", 5, 'By title', 0, 2, 0, 0)");
+        int node = Convert.ToInt32(DatabaseInitializer.SqliteExecutor.ExecuteScalar("SELECT MAX(ID) FROM tbChartNode"));
+        Assert.Equal(5, SlotIndex.GetSlotValue(node, "-", EditMode.Chart));
+        SlotIndex.SetSlotValue(node, 9, EditMode.Chart);
+        Assert.Equal(9, SlotIndex.GetSlotValue(node, "-", EditMode.Chart));
+        Assert.Equal(4, SlotIndex.GetSlotValue(-1, "4", EditMode.Chart));
+        SlotIndex.ClearSlot(node, EditMode.Chart);
+        Assert.Equal(0, DatabaseInitializer.SqliteExecutor.CountRows("tbChartNode", "ID = " + node));
+    }
+
+    private static string Settings(string name)
+    {
+        XmlBuilder builder = new XmlBuilder();
+        builder.AddEntry("chart_report");
+        builder.AppendValue("chart_report", ResourceStrings.Get(825029092), name, string.Empty);
+        builder.AppendValue("chart_report", ResourceStrings.Get(825029058), "text", name);
+        return builder.GetXml();
+    }
+
+    private static string Data(int rows)
+    {
+        DataSet data = new DataSet("Excel");
+        DataTable table = data.Tables.Add("Book1");
+        table.Columns.Add("Title");
+        table.Columns.Add("Count", typeof(int));
+        for (int i = 0; i < rows; i++)
+            table.Rows.Add("Row " + i, i);
+        StringWriter writer = new StringWriter();
+        data.WriteXml(writer, XmlWriteMode.WriteSchema);
+        return writer.ToString();
+    }
+
+    [Fact]
+    public void APreviewedReportIsPagedAndExportedToPdfAndExcel()
+    {
+        string pdf = Path.GetTempFileName();
+        using (ReportPreviewForm preview = new ReportPreviewForm())
+        {
+            preview.LoadAndShowReport("chart_report", Settings("by title"), pdf, Data(120), ExportSupport.ExportFormat.Pdf);
+            Assert.Equal("By Title", preview.PreparedReport.ReportInfo.Name);
+            Assert.Equal(3, preview.PreparedReport.PreparedPages.Count);
+        }
+        string text = File.ReadAllText(pdf);
+        Assert.StartsWith("%PDF", text);
+        Assert.Contains("(Row 119)", text);
+        string xlsx = Path.GetTempFileName();
+        using (ReportPreviewForm preview = new ReportPreviewForm())
+            preview.LoadAndShowReport("chart_report", Settings("x"), xlsx, Data(2), ExportSupport.ExportFormat.Excel);
+        using (var zip = System.IO.Compression.ZipFile.OpenRead(xlsx))
+            Assert.NotNull(zip.GetEntry("xl/worksheets/sheet1.xml"));
+    }
+
+    [Fact]
+    public void TheSpecimenWatermarkMarksEveryPageWhileValidationIsOn()
+    {
+        using (ReportPreviewForm preview = new ReportPreviewForm())
+        {
+            preview.LoadAndShowReport("chart_report", Settings("x"), string.Empty, Data(60), ExportSupport.ExportFormat.None);
+            FastReport.Report report = preview.PreparedReport;
+            AppConfig.ValidationEnabled = true;
+            try { ReportDialogs.ApplySpecimenWatermark(report); }
+            finally { AppConfig.ValidationEnabled = false; }
+            Assert.All(new[] { report.PreparedPages.GetPage(0), report.PreparedPages.GetPage(1) }, p => Assert.Equal("SPECIMEN", p.Watermark.Text));
+            ReportDialogs.ApplySpecimenWatermark(report);
+            Assert.Equal(ResourceStrings.Get(825094408), report.PreparedPages.GetPage(1).Watermark.Text);
+            Assert.True(report.PreparedPages.GetPage(1).Watermark.Enabled);
+        }
+    }
+}

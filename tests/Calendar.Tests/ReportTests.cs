@@ -82,16 +82,15 @@ public class ReportTests
     }
 
     [Fact]
-    public void TheReportTreeKeepsEachNodesDefinition()
+    public void TheReportTreeFindsEachNodesDefinitionAndDeletesIt()
     {
-        DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO tbChartNode (FileID, ReportID, Name, Level, ImageIndex, cOrder, cO_parent) VALUES (" + AppConfig.FirstIndex + ", 5, 'By title', 0, 2, 0, 0)");
+        int chart = Definition("Charts", "XColumn", "'Appointments.Title'");
+        DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO tbChartNode (FileID, ReportID, Name, Level, ImageIndex, cOrder, cO_parent) VALUES (" + AppConfig.FirstIndex + ", " + chart + ", 'By title', 0, 2, 0, 0)");
         int node = Convert.ToInt32(DatabaseInitializer.SqliteExecutor.ExecuteScalar("SELECT MAX(ID) FROM tbChartNode"));
-        Assert.Equal(5, SlotIndex.GetSlotValue(node, "-", EditMode.Chart));
-        SlotIndex.SetSlotValue(node, 9, EditMode.Chart);
-        Assert.Equal(9, SlotIndex.GetSlotValue(node, "-", EditMode.Chart));
+        Assert.Equal(chart, SlotIndex.GetSlotValue(node, "-", EditMode.Chart));
         Assert.Equal(4, SlotIndex.GetSlotValue(-1, "4", EditMode.Chart));
-        SlotIndex.ClearSlot(node, EditMode.Chart);
-        Assert.Equal(0, DatabaseInitializer.SqliteExecutor.CountRows("tbChartNode", "ID = " + node));
+        SlotIndex.ClearSlot(chart, EditMode.Chart);
+        Assert.Equal(0, DatabaseInitializer.SqliteExecutor.CountRows("Charts", "ID = " + chart));
     }
 
     private static string Settings(string name)

@@ -1,5 +1,5 @@
 // The product's identity, set once at start by Program.Main through Initialize.
-public static class AppInfo
+public static partial class AppInfo
 {
     public static string ProductName = string.Empty;
     public static string ProductCode = string.Empty;
@@ -18,6 +18,8 @@ public static class AppInfo
     public static string Company = string.Empty;
 
     public static string DatabaseFileName { get { return DatabaseFile; } }
+    public static LicenseType amu { get { return Edition; } }
+    public static string amv { get { return ProductBuild; } }
 
     public static string GetEmail() { return Email; }
     public static string GetCompany() { return Company; }

@@ -10,6 +10,8 @@ public partial class MainForm : Form
         DatabaseInitializer.Initialize();
         BraceParser.RunPendingScripts();
         InitializeComponent();
+        InitializeOptionsMenu();
+        AddEditorMenu();
     }
 
     private void InitializeComponent()

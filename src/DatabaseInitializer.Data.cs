@@ -103,7 +103,8 @@ public sealed partial class DatabaseInitializer
         public static int jzw(string table, int id) { return DeleteById(table, id); }
         public static int jzw(string table, string where) { return Delete(table, where); }
         public static object jzw(string table, string column, string where, string order) { return Execute(table, column, where, order); }
-        public static int jzx(string table, string where) { return FindId(table, where); }
+        // The id of the last row that matches where (callers use it for the row they just inserted).
+        public static int jzx(string table, string where) { object value = Execute(table, ResourceStrings.Get(825008235), where, ResourceStrings.Get(825008235) + " DESC"); return value == DBNull.Value ? -1 : Convert.ToInt32(value); }
         public static int jzy(string table, string where) { return FindId(table, where); }
         public static object ods(string sql) { return ExecuteScalar(sql); }
     }

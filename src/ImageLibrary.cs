@@ -563,7 +563,7 @@ public sealed class ImageLibrary : UserControl
                 try
                 {
                     MemoryStream memoryStream = new MemoryStream();
-                    Bitmap bitmap = ImageFit.CreateThumbnail(Color.White, thumbnailSize.Width, thumbnailSize.Height, UiHelpers.GetTempFilePath(), null);
+                    Bitmap bitmap = (Bitmap)ImageFit.CreateThumbnail(Color.White, thumbnailSize.Width, thumbnailSize.Height, UiHelpers.GetTempFilePath(), null);
                     bitmap.Save(memoryStream, System.Drawing.Imaging.ImageFormat.Bmp);
                     byte[] image = memoryStream.GetBuffer();
 

@@ -9,8 +9,9 @@ public sealed class RetryOptions
     public bool ScannerHideUI = false;
     public int ScannerResolution = 150;
     public int ScannerCompression = 75;
-    public int DigitalCameraDeviceNum = 0;
-    public bool IsDigitalCameraShowUI = false;
+    // ScanDialog reads under these names what TwainSettingsForm writes.
+    public int DigitalCameraDeviceNum { get { return ScannerSource; } set { ScannerSource = value; } }
+    public bool IsDigitalCameraShowUI { get { return !ScannerHideUI; } set { ScannerHideUI = !value; } }
     public int ImageSize = 1024;
-    public int JPGCompresion = 75;
+    public int JPGCompresion { get { return ScannerCompression; } set { ScannerCompression = value; } }
 }

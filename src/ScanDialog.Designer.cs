@@ -329,24 +329,24 @@ public sealed partial class ScanDialog
 		// 
 		// separator
 		// 
-		this.separator.Alignment = LineDivider.LineAlignment.Center;
+		this.separator.Alignment( LineDivider.LineAlignment.Center );
 		this.separator.BackColor = System.Drawing.Color.Transparent;
-		this.separator.BottomOffset = 1;
-		this.separator.PrimaryColor = System.Drawing.Color.FromArgb( 50, 0, 0, 0 );
-		this.separator.SecondaryColor = System.Drawing.Color.FromArgb( 50, 255, 255, 255 );
-		this.separator.RenderQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+		this.separator.BottomOffset( 1 );
+		this.separator.PrimaryColor( System.Drawing.Color.FromArgb( 50, 0, 0, 0 ) );
+		this.separator.SecondaryColor( System.Drawing.Color.FromArgb( 50, 255, 255, 255 ) );
+		this.separator.RenderQuality( System.Drawing.Drawing2D.CompositingQuality.HighQuality );
 		this.separator.Dock = System.Windows.Forms.DockStyle.Left;
 		this.separator.Font = new System.Drawing.Font( "Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte)( 0 ) ) );
-		this.separator.LeftOffset = 1;
+		this.separator.LeftOffset( 1 );
 		this.separator.Location = new System.Drawing.Point( 30, 2 );
 		this.separator.Name = "separator";
-		this.separator.Orientation = ImageLayout2.Vertical;
-		this.separator.RightOffset = 1;
+		this.separator.Orientation( ImageLayout2.Vertical );
+		this.separator.RightOffset( 1 );
 		this.separator.Size = new System.Drawing.Size( 8, 22 );
-		this.separator.Smoothing = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+		this.separator.Smoothing( System.Drawing.Drawing2D.SmoothingMode.AntiAlias );
 		this.separator.TabIndex = 211;
 		this.separator.TabStop = false;
-		this.separator.TopOffset = 1;
+		this.separator.TopOffset( 1 );
 		// 
 		// openButton
 		// 

@@ -26,7 +26,7 @@ public sealed partial class TwainSettingsForm
 		System.Windows.Forms.Label label1;
 		System.Windows.Forms.GroupBox groupBox1;
 		System.Windows.Forms.GroupBox groupBox2;
-		System.Resources.ComponentResourceManager res=new System.Resources.ComponentResourceManager(typeof(TwainSettingsForm));
+		System.ComponentModel.ComponentResourceManager res=new System.ComponentModel.ComponentResourceManager(typeof(TwainSettingsForm));
 		this.numericUpDown2=new System.Windows.Forms.NumericUpDown();
 		this.numericUpDown1=new System.Windows.Forms.NumericUpDown();
 		this.checkBox1=new System.Windows.Forms.CheckBox();

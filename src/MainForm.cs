@@ -10,6 +10,7 @@ public partial class MainForm : Form
         DatabaseInitializer.Initialize();
         BraceParser.RunPendingScripts();
         InitializeComponent();
+        AddPicturesMenu();
     }
 
     private void InitializeComponent()

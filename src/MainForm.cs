@@ -12,6 +12,7 @@ public partial class MainForm : Form
         InitializeComponent();
         InitializeOptionsMenu();
         AddEditorMenu();
+        AddPicturesMenu();
     }
 
     private void InitializeComponent()

@@ -99,6 +99,9 @@ public sealed partial class DatabaseInitializer
 
         public static int DeleteWhere(string table, string where) { return Delete(table, where); }
         public static int DeleteRow(string table, int id) { return DeleteById(table, id); }
+        public static int Execute(string table, int id) { return DeleteById(table, id); }
+        // ReportHelper's delete of a calendar's rows: a table the database does not have is skipped.
+        public static int Execute(string table, string where) { return SqliteQueries.ContainsTable(table) ? Delete(table, where) : 0; }
         public static int jzw(string sql) { return Execute(sql); }
         public static int jzw(string table, int id) { return DeleteById(table, id); }
         public static int jzw(string table, string where) { return Delete(table, where); }

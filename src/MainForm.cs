@@ -6,6 +6,7 @@ public partial class MainForm : Form
 {
     public MainForm()
     {
+        InitializeStartup();
         DatabaseInitializer.InitState = DisplayMode.Secure;
         DatabaseInitializer.Initialize();
         BraceParser.RunPendingScripts();
@@ -13,6 +14,7 @@ public partial class MainForm : Form
         InitializeOptionsMenu();
         AddEditorMenu();
         AddPicturesMenu();
+        AddCalendarsMenu();
     }
 
     private void InitializeComponent()

@@ -73,7 +73,7 @@ public partial class MainForm
     // Deletes the open calendar and its rows (after a backup); another one is opened.
     private void DeleteCalendarClicked(object sender, EventArgs e)
     {
-        if (ReportHelper.ReadCount() < 2 || !DialogHelper2.ConfirmYesNo(ResourceStrings.Get(824985044), "Delete the calendar \"" + ReportHelper.ReadText(AppConfig.FirstIndex) + "\" and all its rows?", false))
+        if (AppConfig.FirstIndex == -1 || ReportHelper.ReadCount() < 2 || !DialogHelper2.ConfirmYesNo(ResourceStrings.Get(824985044), "Delete the calendar \"" + ReportHelper.ReadText(AppConfig.FirstIndex) + "\" and all its rows?", false))
             return;
         ReportHelper.Run(AppConfig.FirstIndex);
         OpenActiveCalendar();

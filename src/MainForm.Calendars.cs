@@ -32,6 +32,8 @@ public partial class MainForm
     private void OpenActiveCalendar()
     {
         string table = ResourceStrings.Get(825025265);
+        if (!DatabaseInitializer.SqliteQueries.ContainsTable(table))
+            return; // a database without the update script's tables (the tests' start)
         if (ReportHelper.ReadDefaultCount() == -1)
             DatabaseInitializer.ReaderHelper.SetValue(table, ResourceStrings.Get(825025008), ReportHelper.CreateRecord(), true);
         int id = DatabaseInitializer.SqliteExecutor.FindId(table, ResourceStrings.Get(825025008) + " = 1");
@@ -47,7 +49,6 @@ public partial class MainForm
         ReportHelper.BuildMenu(openCalendarMenuItem, CalendarClicked);
         foreach (ToolStripMenuItem item in openCalendarMenuItem.DropDownItems)
             item.Checked = Convert.ToInt32(item.Name) == AppConfig.FirstIndex;
-        Text = AppInfo.ProductName + " - " + ReportHelper.ReadText(AppConfig.FirstIndex);
     }
 
     private void CalendarClicked(object sender, EventArgs e)

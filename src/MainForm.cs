@@ -6,12 +6,15 @@ public partial class MainForm : Form
 {
     public MainForm()
     {
+        InitializeStartup();
         DatabaseInitializer.InitState = DisplayMode.Secure;
         DatabaseInitializer.Initialize();
         BraceParser.RunPendingScripts();
         InitializeComponent();
         InitializeOptionsMenu();
         AddEditorMenu();
+        AddPicturesMenu();
+        AddCalendarsMenu();
     }
 
     private void InitializeComponent()

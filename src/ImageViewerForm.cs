@@ -146,6 +146,7 @@ public sealed partial class ImageViewerForm : System.Windows.Forms.Form
         if (File.Exists(bigPicFile))
         {
             ImageBox.Load(bigPicFile);
+            ImageBox.Image = new Bitmap(ImageBox.Image); // a 32 bpp copy: libgdiplus (Mono) crashes rotating a drawn 24 bpp picture
         }
         else
         {

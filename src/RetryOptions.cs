@@ -7,7 +7,7 @@ public sealed class RetryOptions
     public int IntervalMs = 100;
     public int ScannerSource = 0;
     public bool ScannerHideUI = false;
-    public int ScannerResolution = 150;
+    public int ScannerResolution = 500;
     public int ScannerCompression = 75;
     // ScanDialog reads under these names what TwainSettingsForm writes.
     public int DigitalCameraDeviceNum { get { return ScannerSource; } set { ScannerSource = value; } }

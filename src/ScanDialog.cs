@@ -250,8 +250,8 @@ public sealed partial class ScanDialog : Form
 			{
 				if ( w > h )
 				{
-					w = sz;
 					h = Convert.ToInt32( (float)( sz ) * (float)( h ) / w );
+					w = sz;
 				}
 				else
 					if ( h > w )

@@ -1,0 +1,187 @@
+using System;
+using System.Collections.Specialized;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+// The picture jobs, driven through the program's own dialogs: a timer acts in each modal window as a user would.
+public class PictureTests : IDisposable
+{
+    private readonly string scanner = Path.Combine(Path.GetTempPath(), "twain-" + Guid.NewGuid().ToString("N"));
+
+    public PictureTests()
+    {
+        TestDatabase.Open();
+        Picture(Path.Combine(scanner, "A Flatbed", "page.jpg"), 800, 600, Color.Blue);
+        Picture(Path.Combine(scanner, "B Camera", "photo.jpg"), 2048, 1536, Color.Red);
+        Environment.SetEnvironmentVariable("SARAFF_TWAIN_FOLDER", scanner);
+        ConfigManager.Config.ScannerSource = 0;
+    }
+
+    public void Dispose()
+    {
+        Environment.SetEnvironmentVariable("SARAFF_TWAIN_FOLDER", null);
+    }
+
+    private static void Picture(string path, int width, int height, Color color)
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        using (Bitmap bitmap = new Bitmap(width, height))
+        {
+            using (Graphics g = Graphics.FromImage(bitmap)) g.Clear(color);
+            bitmap.Save(path, ImageFormat.Jpeg);
+        }
+    }
+
+    private static object Call(object target, string method, params object[] args)
+    {
+        return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+    }
+
+    private static T Field<T>(object target, string name)
+    {
+        return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+    }
+
+    // Runs act on the first open form of type T once it shows (in the modal loop of whoever opened it).
+    private static void WhenShown<T>(Action<T> act) where T : Form
+    {
+        Timer timer = new Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && f.Modal);
+            if (form == null) return;
+            timer.Dispose();
+            act(form);
+        };
+        timer.Start();
+    }
+
+    // Scans through ScanDialog from the source in the settings and gives the caption.
+    private static void ScanWithCaption(string caption)
+    {
+        WhenShown<ScanDialog>(dialog =>
+        {
+            Call(dialog, "scanButton_Click", dialog, EventArgs.Empty);
+            dialog.InputBox.Text = caption;
+            Call(dialog, "Button7_Click", dialog, EventArgs.Empty);
+        });
+    }
+
+    private static ImageLibrary Library()
+    {
+        ImageLibrary library = new ImageLibrary();
+        library.databaseConnection = DatabaseInitializer.ConnectionHolder.Connection;
+        library.categoryId = AppConfig.FirstIndex;
+        library.Tag = TypeContainer.ReservedTypeTwo.GetValue();
+        library.AllowNew(true);
+        library.LoadItems(-1);
+        return library;
+    }
+
+    [Fact]
+    public void PicturesAddedToTheLibraryAreKeptAsThumbnailsAndFilesThenViewedAndDeleted()
+    {
+        ImageLibrary library = Library();
+        ScanWithCaption("First");
+        Call(library, "AddClicked", library, EventArgs.Empty);
+        ScanWithCaption("Second");
+        Call(library, "AddClicked", library, EventArgs.Empty);
+        Assert.Equal(2, library.itemPaths.Count);
+
+        TestDatabase.Reopen();
+        library = Library();
+        Form window = new Form();
+        window.Controls.Add(library);
+        window.Show();
+        Assert.Equal(2, Field<ImageList>(library, "imageList").Images.Count);
+        byte[] stored = (byte[])DatabaseInitializer.SqliteExecutor.ExecuteScalar("SELECT Picture FROM Images WHERE Title = 'Second'");
+        using (Image thumbnail = Image.FromStream(new MemoryStream(stored)))
+            Assert.Equal(new Size(90, 90), thumbnail.Size);
+        int second = Convert.ToInt32(DatabaseInitializer.SqliteExecutor.ExecuteScalar("SELECT ID FROM Images WHERE Title = 'Second'"));
+        string full = ImageUtils.BuildLabel(second, "Image");
+        using (Image picture = Image.FromFile(full))
+            Assert.Equal(new Size(800, 600), picture.Size);
+
+        ListView list = Field<ListView>(library, "listView");
+        list.Items[1].Selected = true;
+        Size shown = Size.Empty;
+        WhenShown<ImageViewerForm>(viewer => { shown = viewer.ImageBox.Image.Size; viewer.Close(); });
+        Call(library, "ShowClicked", library, EventArgs.Empty);
+        Assert.Equal(new Size(800, 600), shown);
+
+        WhenShown<Form>(box => box.DialogResult = DialogResult.Yes);
+        Call(library, "DeleteClicked", library, EventArgs.Empty);
+        Assert.Single(library.itemPaths);
+        Assert.False(File.Exists(full));
+        window.Close();
+    }
+
+    [Fact]
+    public void TheSourceChosenInTheScannerSettingsIsTheOneScanDialogScansFromShrunkToTheConfiguredSize()
+    {
+        WhenShown<TwainSettingsForm>(settings =>
+        {
+            Field<ComboBox>(settings, "comboBox1").SelectedIndex = 1;
+            Call(settings, "OnOk", settings, EventArgs.Empty);
+        });
+        using (TwainSettingsForm settings = new TwainSettingsForm())
+            settings.ShowDialog();
+        Assert.Equal(1, ConfigManager.Config.DigitalCameraDeviceNum);
+
+        ScanWithCaption(string.Empty);
+        string file = DialogHelpers.ImagePrompt.PickImage();
+        using (Bitmap scanned = (Bitmap)ImageProcessor.LoadImageSafe(file))
+        {
+            Assert.Equal(new Size(1024, 768), scanned.Size);
+            Assert.True(scanned.GetPixel(10, 10).R > 200);
+        }
+    }
+
+    [Fact]
+    public void WithNoScannerFolderThereAreNoSourcesAndTheScanButtonHides()
+    {
+        Environment.SetEnvironmentVariable("SARAFF_TWAIN_FOLDER", null);
+        Assert.False(TwainSourceDetector.HasTwainSources());
+        bool scanVisible = true;
+        WhenShown<ScanDialog>(dialog => { scanVisible = Field<Control>(dialog, "scanButton").Visible; dialog.Close(); });
+        Assert.Equal(string.Empty, DialogHelpers.ImagePrompt.PickImage());
+        Assert.False(scanVisible);
+    }
+
+    [Fact]
+    public void TheViewerPagesThroughAListZoomsRotatesAndFits()
+    {
+        StringCollection items = new StringCollection();
+        int[] widths = { 300, 1600 };
+        for (int i = 0; i < widths.Length; i++)
+        {
+            Picture(ImageUtils.BuildLabel(900 + i, "Image"), widths[i], 200, Color.Green);
+            items.Add((900 + i) + "[1]Picture " + i + "[2]");
+        }
+        var seen = new System.Collections.Generic.List<object>();
+        WhenShown<ImageViewerForm>(viewer =>
+        {
+            seen.Add(viewer.ImageBox.Image.Size);
+            Call(viewer, "btn1Forward_Click", viewer, EventArgs.Empty);
+            seen.Add(viewer.currentIndex);
+            seen.Add(viewer.ImageBox.Image.Size);
+            Call(viewer, "toolStripButton2_Click", viewer, EventArgs.Empty);
+            Call(viewer, "btnZoomIn_Click", viewer, EventArgs.Empty);
+            seen.Add(viewer.ImageBox.Size);
+            Call(viewer, "toolStripButton4_Click", viewer, EventArgs.Empty);
+            seen.Add(viewer.ImageBox.Size);
+            Call(viewer, "toolStripButton1_Click", viewer, EventArgs.Empty);
+            seen.Add(viewer.ImageBox.Size);
+            Call(viewer, "btn1Previous_Click", viewer, EventArgs.Empty);
+            seen.Add(viewer.currentIndex);
+            viewer.Close();
+        });
+        DialogHelpers.MessagePrompt.ShowMessage("Pictures", 0, items);
+        Assert.Equal(new object[] { new Size(300, 200), 1, new Size(1600, 200), new Size(3200, 400), new Size(400, 3200), new Size(200, 1600), 0 }, seen);
+    }
+}

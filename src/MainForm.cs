@@ -11,6 +11,8 @@ public partial class MainForm : Form
         BraceParser.RunPendingScripts();
         InitializeComponent();
         AddPicturesMenu();
+        InitializeOptionsMenu();
+        AddEditorMenu();
     }
 
     private void InitializeComponent()

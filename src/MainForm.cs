@@ -10,6 +10,7 @@ public partial class MainForm : Form
         DatabaseInitializer.Initialize();
         BraceParser.RunPendingScripts();
         InitializeComponent();
+        AppHost.MainWindow.Current = this;
     }
 
     private void InitializeComponent()
@@ -17,10 +18,26 @@ public partial class MainForm : Form
         this.mainMenu = new MenuStrip();
         this.fileMenuItem = new ToolStripMenuItem();
         this.exitMenuItem = new ToolStripMenuItem();
+        this.calendarMenuItem = new ToolStripMenuItem(ResourceStrings.Get(824974950));
+        this.statusesMenuItem = new ToolStripMenuItem(ResourceStrings.Get(825032838));
+        this.locationsMenuItem = new ToolStripMenuItem(ResourceStrings.Get(825032935));
+        this.contactsMenuItem = new ToolStripMenuItem(ResourceStrings.Get(825032898));
+        this.reloadMenuItem = new ToolStripMenuItem(ResourceStrings.Get(825048111));
+        this.calendarShortcuts = new ContextMenuStrip();
+        this.locationsShortcutItem = new ToolStripMenuItem(ResourceStrings.Get(825032935));
+        this.contactsShortcutItem = new ToolStripMenuItem(ResourceStrings.Get(825032898));
+        this.reloadShortcutItem = new ToolStripMenuItem(ResourceStrings.Get(825048111));
+        this.calendarToolbar = new ToolStrip();
+        this.contactsToolbarItem = new ToolStripMenuItem(ResourceStrings.Get(825032898));
+        this.reloadToolbarItem = new ToolStripMenuItem(ResourceStrings.Get(825048111));
         this.mainMenu.SuspendLayout();
         this.SuspendLayout();
         // mainMenu
-        this.mainMenu.Items.AddRange(new ToolStripItem[] { this.fileMenuItem });
+        this.mainMenu.Items.AddRange(new ToolStripItem[] { this.fileMenuItem, this.calendarMenuItem });
+        // calendarMenuItem, calendarShortcuts, calendarToolbar: the week view binds its commands to these items
+        this.calendarMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.statusesMenuItem, this.locationsMenuItem, this.contactsMenuItem, this.reloadMenuItem });
+        this.calendarShortcuts.Items.AddRange(new ToolStripItem[] { this.locationsShortcutItem, this.contactsShortcutItem, this.reloadShortcutItem });
+        this.calendarToolbar.Items.AddRange(new ToolStripItem[] { this.contactsToolbarItem, this.reloadToolbarItem });
         this.mainMenu.Name = "mainMenu";
         // fileMenuItem
         this.fileMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.exitMenuItem });
@@ -32,7 +49,9 @@ public partial class MainForm : Form
         this.exitMenuItem.Click += new EventHandler(this.ExitClicked);
         // MainForm
         this.ClientSize = new System.Drawing.Size(1000, 700);
+        this.Controls.Add(this.calendarToolbar);
         this.Controls.Add(this.mainMenu);
+        this.ContextMenuStrip = this.calendarShortcuts;
         this.MainMenuStrip = this.mainMenu;
         this.Name = "MainForm";
         this.StartPosition = FormStartPosition.CenterScreen;
@@ -57,4 +76,16 @@ public partial class MainForm : Form
     private MenuStrip mainMenu;
     private ToolStripMenuItem fileMenuItem;
     private ToolStripMenuItem exitMenuItem;
+    private ToolStripMenuItem calendarMenuItem;
+    internal ToolStripMenuItem statusesMenuItem;
+    internal ToolStripMenuItem locationsMenuItem;
+    internal ToolStripMenuItem contactsMenuItem;
+    internal ToolStripMenuItem reloadMenuItem;
+    private ContextMenuStrip calendarShortcuts;
+    internal ToolStripMenuItem locationsShortcutItem;
+    internal ToolStripMenuItem contactsShortcutItem;
+    internal ToolStripMenuItem reloadShortcutItem;
+    private ToolStrip calendarToolbar;
+    internal ToolStripMenuItem contactsToolbarItem;
+    internal ToolStripMenuItem reloadToolbarItem;
 }

@@ -114,4 +114,27 @@ public class CalendarCoreTests
         AppHost.ItemRepository.DeleteRecurrences(id);
         Assert.Equal(0, AppHost.ItemRepository.CountRecurrences(id));
     }
+
+    [Fact]
+    public void DayTextsBusyDaysAndMoonPhasesFollowTheDays()
+    {
+        DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Labels (Month, Day, Text) VALUES (12, 25, 'Christmas'), (12, 25, 'Holiday'), (1, 25, 'Other')");
+        string[] labels = AppHost.LabelRepository.eif(12);
+        Assert.Equal("Christmas" + Environment.NewLine + "Holiday", labels[24]);
+        Assert.Equal(string.Empty, labels[0]);
+
+        AppHost.AppState.Reload();
+        AppHost.AppState.ColorPalette.SetBusyDays(AppHost.AppState.ColorSlot.B, new[] { "2024-02-29", "2024-03-01" });
+        AppHost.AppState.Reload();
+        bool[][] marks = AppHost.AppState.ColorPalette.ejg(2, 2024);
+        Assert.Equal(29, marks[1].Length);
+        Assert.True(marks[1][28]);
+        Assert.False(marks[0][28] || marks[1][27]);
+        Assert.Equal(Math.Min(2024, DateTime.Today.Year), AppHost.AppState.GetFirstYear());
+        Assert.Equal(Math.Max(2024, DateTime.Today.Year), AppHost.AppState.GetLastYear());
+
+        // full moon on 25 January 2024, new moon on 11 January 2024
+        Assert.InRange(AppHost.MoonPhaseProvider.eic(new DateTime(2024, 1, 25, 18, 0, 0)), 0.48, 0.52);
+        Assert.True(Math.Min(AppHost.MoonPhaseProvider.eic(new DateTime(2024, 1, 11, 12, 0, 0)), 1 - AppHost.MoonPhaseProvider.eic(new DateTime(2024, 1, 11, 12, 0, 0))) < 0.02);
+    }
 }

@@ -14,7 +14,7 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using FastReport;
 using Rendering;
-using DatabaseInitializer;
+using static DatabaseInitializer;
 using System.Diagnostics.CodeAnalysis;
 #endregion
 

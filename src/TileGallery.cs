@@ -8,11 +8,11 @@ using CommonLib.Forms;
 using static CommonLib.WinForm;
 
 /// <summary>   タイル表示用   </summary>
-public sealed class TileGallery
+public sealed partial class TileGallery
 {
 
     // ***** タイル表示設定の格納クラス ***** //
-    public sealed class TileAppearance
+    public sealed partial class TileAppearance
     {
         private string labelText    = string.Empty;     //!< ラベル用文字列
         private Size   tileSize    = new Size(100, 90);//!< terminal上で使用する時のコントロールいサイズ
@@ -44,7 +44,7 @@ public sealed class TileGallery
 
     // ***** タイルのコレクションクラス ***** //
     [DefaultMember("Item")]
-    public sealed class TileCollection : CollectionBase
+    public sealed partial class TileCollection : CollectionBase
     {
         private ItemListControl owner;
         public TileCollection(ItemListControl owner)

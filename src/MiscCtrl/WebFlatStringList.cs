@@ -1213,7 +1213,7 @@ namespace MiscCtrl
         /// <summary>
         /// Regroupe les types décrivant les items.
         /// </summary>
-        public sealed class ItemCollections
+        public sealed partial class ItemCollections
         {
             public ItemCollections()
             {

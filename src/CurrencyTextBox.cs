@@ -273,7 +273,7 @@ public sealed class CurrencyTextBox : TextBox
             }
         }
 
-        if (!TextHelper.hdd(digits))
+        if (!TextHelper.IsNumeric(digits))
         {
             digits = TextHelper.hdb(DecimalPlaces);
         }

@@ -203,7 +203,7 @@ public sealed partial class ScanDialog : Form
 
 			B.Dispose();
 
-			PreviewBox.Image = Image.FromStream( MS );
+			PreviewBox.Image = new Bitmap( Image.FromStream( MS ) ); // a 32 bpp copy, free of MS: libgdiplus (Mono) crashes rotating a drawn 24 bpp picture
 			
 			MS.Dispose();
 
@@ -293,7 +293,7 @@ public sealed partial class ScanDialog : Form
 			b.Dispose();
 			b1.Dispose();
 
-			PreviewBox.Image = Image.FromStream( MS );
+			PreviewBox.Image = new Bitmap( Image.FromStream( MS ) ); // a 32 bpp copy, free of MS: libgdiplus (Mono) crashes rotating a drawn 24 bpp picture
 			
 			MS.Dispose();
 

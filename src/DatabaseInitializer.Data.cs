@@ -40,6 +40,13 @@ public sealed partial class DatabaseInitializer
         }
 
         public static bool odv() { return IsConnected(); }
+
+        // Consultation (read-only) mode: the database file may be read but not written.
+        public static bool IsConsultationMode()
+        {
+            string file = new SQLiteConnectionStringBuilder(ConnectionString).DataSource;
+            return IsConnected() && File.Exists(file) && new FileInfo(file).IsReadOnly;
+        }
     }
 
     public sealed partial class SqliteExecutor

@@ -84,6 +84,9 @@ sealed class ControlsForm : Form
         Add("FlatTreeView", tree);
         Add("DataGridCellPainter", StripedGrid());
         Add("ButtonRenderer.RenderButton", RenderedButton());
+        Add("DataComboPanel", new DataComboPanel());
+        Add("SearchComboBox", new SearchComboBox());
+        Add("FieldHintControl", new FieldHintControl());
     }
 
     private void Add(string name, Control control)

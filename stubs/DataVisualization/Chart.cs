@@ -19,6 +19,18 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             DoubleBuffered = true;
             ResizeRedraw = true;
+            DataPointCollection.Changed += OnPointsChanged;
+        }
+
+        private void OnPointsChanged(object sender, EventArgs e)
+        {
+            if (Series.Any(s => s.Points == sender)) Invalidate();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            DataPointCollection.Changed -= OnPointsChanged;
+            base.Dispose(disposing);
         }
 
         public NamedCollection<ChartArea> ChartAreas { get; } = new NamedCollection<ChartArea>();

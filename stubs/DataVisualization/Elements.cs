@@ -198,6 +198,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class DataPointCollection : List<DataPoint>
     {
+        // Tells the charts that points were added (the real chart redraws when its data changes).
+        internal static event EventHandler Changed;
+        public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
+
         // A point named x (its axis label) with the values y (empty values count as 0).
         public DataPoint AddXY(object x, params object[] y)
         {
@@ -206,6 +210,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 values[i] = y[i] == null || y[i] == DBNull.Value ? 0 : Convert.ToDouble(y[i]);
             DataPoint point = new DataPoint { AxisLabel = Convert.ToString(x), YValues = values };
             Add(point);
+            Changed?.Invoke(this, EventArgs.Empty);
             return point;
         }
     }

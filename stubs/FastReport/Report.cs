@@ -71,7 +71,13 @@ namespace FastReport
             using (Font title = new Font("Tahoma", 16f, FontStyle.Bold, GraphicsUnit.World))
             {
                 g.DrawString(Title, title, Brushes.Black, Margin, Margin - 10);
-                if (Picture != null) g.DrawImage(Picture, Width - Margin - 60, Margin - 20, 60, 40);
+                if (Picture != null && Rows.Count > 0) g.DrawImage(Picture, Width - Margin - 60, Margin - 20, 60, 40);
+                else if (Picture != null)
+                {
+                    // A picture report (the template's picture object alone): the picture fills the page's width.
+                    float scale = Math.Min((Width - 2 * Margin) / Picture.Width, (Height - 2 * Margin - 30) / Picture.Height);
+                    g.DrawImage(Picture, Margin, Margin + 30, Picture.Width * scale, Picture.Height * scale);
+                }
                 for (int r = 0; r < Rows.Count; r++)
                 {
                     float w = (Width - 2 * Margin) / Math.Max(1, Rows[r].Length);

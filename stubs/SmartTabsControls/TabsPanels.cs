@@ -382,9 +382,11 @@ namespace SmartTabsControls
             return new Rectangle(i * t.Width, y, t.Width, StripSize);
         }
 
-        // Shows the selected page over the page area and hides the others.
+        // Shows the selected page over the page area and hides the others (and any child left out of the page order).
         internal void ShowPage()
         {
+            foreach (Control child in Controls)
+                if (panels.Pages.Count > 0 && !panels.Pages.Contains(child)) child.Visible = false;
             for (int i = 0; i < panels.Pages.Count; i++)
             {
                 Control page = panels.Pages[i];

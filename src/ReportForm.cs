@@ -407,7 +407,7 @@ public sealed partial class ReportForm : Form
                     SlotIndex.ClearSlot(reportId, this.viewMode);
                 }
                 this.deletedIds.AddRange(this.pendingDeleteIds);
-                this.treeView.Nodes.Remove(this.treeView.SelectedNode);
+                this.treeView.SelectedNode.Remove();
                 UpdateControls();
             }
         }

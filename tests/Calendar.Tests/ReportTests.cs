@@ -1,6 +1,10 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
 
 // Chart and table definitions, the report tree's tables, and the report preview with its exports.
@@ -17,8 +21,13 @@ public class ReportTests
         DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Appointments (FileID, Title, Status) VALUES (" + (AppConfig.FirstIndex + 7) + ", 'Other file', 1)");
         // The data files ship in the program's help folder.
         Directory.CreateDirectory(PathHelper.GetHelpFolder());
-        foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports")))
-            File.Copy(file, PathHelper.GetHelpFolder() + Path.GetFileName(file), true);
+        string reports = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports");
+        foreach (string file in Directory.GetFiles(reports, "*", SearchOption.AllDirectories))
+        {
+            string target = PathHelper.GetHelpFolder() + file.Substring(reports.Length + 1);
+            Directory.CreateDirectory(Path.GetDirectoryName(target));
+            File.Copy(file, target, true);
+        }
     }
 
     private static int Definition(string table, string fields, string values)
@@ -149,6 +158,91 @@ public class ReportTests
             ReportDialogs.ApplySpecimenWatermark(report);
             Assert.Equal(ResourceStrings.Get(825094408), report.PreparedPages.GetPage(1).Watermark.Text);
             Assert.True(report.PreparedPages.GetPage(1).Watermark.Enabled);
+        }
+    }
+
+    // The report window as the Reports menu opens it; its controls are found by type.
+    private static ReportForm OpenReports(EditMode mode)
+    {
+        ReportForm form = new ReportForm();
+        form.viewMode = mode;
+        form.Show();
+        return form;
+    }
+
+    private static T[] All<T>(Control parent) where T : Control
+    {
+        return parent.Controls.OfType<T>().Concat(parent.Controls.Cast<Control>().SelectMany(c => All<T>(c))).ToArray();
+    }
+
+    private static void Node(string table, int report, string name, int level, int image, int order)
+    {
+        DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO " + table + " (FileID, ReportID, Name, Level, ImageIndex, cOrder, cO_parent) VALUES (" + AppConfig.FirstIndex + ", " + report + ", '" + name + "', " + level + ", " + image + ", 0, " + order + ")");
+    }
+
+    [Fact]
+    public void TheReportTreeIsSavedAndReloadedInItsOrder()
+    {
+        Node("tbChartNode", 0, "Work", 0, 1, 0);
+        Node("tbChartNode", Definition("Charts", "XColumn, YColumn", "'Appointments.Title', 'COUNT(Appointments.ID)'"), "A", 1, 2, 1);
+        Node("tbChartNode", Definition("Charts", "XColumn, YColumn", "'Appointments.Title', 'COUNT(Appointments.ID)'"), "B", 0, 2, 2);
+        using (ReportForm form = OpenReports(EditMode.Chart))
+        {
+            TreeView tree = All<FlatTreeView>(form)[0];
+            tree.SelectedNode = tree.Nodes[0].Nodes[1];
+            tree.ContextMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == "Move up").PerformClick();
+            tree.Nodes[0].Nodes.Add(new TreeNode("New folder") { Name = "-1", Tag = "0", ImageIndex = 1 });
+            form.Close();
+        }
+        using (ReportForm form = OpenReports(EditMode.Chart))
+        {
+            TreeNode root = All<FlatTreeView>(form)[0].Nodes[0];
+            Assert.Equal(new[] { "B", "Work", "New folder" }, root.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Equal("A", root.Nodes[1].Nodes[0].Text);
+        }
+    }
+
+    [Fact]
+    public void TheFilterXmlEntryEditorWritesIsReadBackUnchanged()
+    {
+        string filter = "<Filter><Condition ID=\"1\" Join=\"AND\" Field=\"Appointments.Title\" Operator=\"=\" Value=\"Meeting\" />"
+            + "<Condition ID=\"2\" Join=\"OR\" Field=\"Appointments.Locked\" Operator=\"=\" Value=\"1\" /></Filter>";
+        EntryEditor editor = new EntryEditor();
+        editor.imu(File.ReadAllText(AppPaths2.iji));
+        editor.imt(filter);
+        editor.nwf();
+        editor.imt(string.Empty);
+        editor.nwh();
+        Assert.Equal(filter, editor.imt());
+    }
+
+    [Fact]
+    public void AChartDefinitionIsShownAsPieThenLine()
+    {
+        Node("tbChartNode", Definition("Charts", "ChartType, XColumn, YColumn", "2, 'Appointments.Title', 'COUNT(Appointments.ID)'"), "By title", 0, 2, 0);
+        using (ReportForm form = OpenReports(EditMode.Chart))
+        {
+            TreeView tree = All<FlatTreeView>(form)[0];
+            tree.SelectedNode = tree.Nodes[0].Nodes[0];
+            Chart shown = All<Chart>(form).Single(c => c.Visible);
+            Assert.Equal(SeriesChartType.Pie, shown.Series[0].ChartType);
+            Assert.Equal(new[] { "Dentist", "Gym", "Meeting" }, shown.Series[0].Points.Select(p => p.AxisLabel));
+            CheckBox line = All<CheckBox>(All<ChartToolbar>(form)[0]).Single(b => b.Text == "L");
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(line, new object[] { EventArgs.Empty });
+            shown = All<Chart>(form).Single(c => c.Visible);
+            Assert.Equal(SeriesChartType.Line, shown.Series[0].ChartType);
+            Assert.Equal(new[] { 1.0, 1.0, 2.0 }, shown.Series[0].Points.Select(p => p.YValues[0]));
+        }
+    }
+
+    [Fact]
+    public void AChartPictureIsPreviewedOnItsTemplate()
+    {
+        using (ReportPreviewForm preview = new ReportPreviewForm())
+        {
+            preview.ShowPreview(new Bitmap(300, 200), true, "Chart");
+            Assert.Equal(1, preview.PreparedReport.PreparedPages.Count);
+            Assert.NotNull(((FastReport.PictureObject)preview.PreparedReport.FindObject("PGalerideIstenen")).Image);
         }
     }
 }

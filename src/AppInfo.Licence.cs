@@ -45,4 +45,7 @@ public static partial class AppInfo
 
     // Minutes the program has been running.
     public static double luh() { return (DateTime.Now - Process.GetCurrentProcess().StartTime).TotalMinutes; }
+
+    // True when the program holds a valid licence key (TimelineControl's gate).
+    public static bool luj() { return KeyValidator.CheckKey(AppSettings.LicenseKey); }
 }

@@ -11,14 +11,14 @@ public sealed partial class CalendarView : UserControl {
     ///установка даты в контролах дней недели
     ///</summary>
     public void SetWeek(DateTime date) {
-        CurrentDate = date;
-        int iweek = System.Globalization.CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(CurrentDate, System.Globalization.CalendarWeekRule.FirstFourDayWeek, System.DayOfWeek.Monday);
-        int dow = DateUtil.epi(CurrentDate) - 1;
-        DateTime d1 = CurrentDate.AddDays(-dow);
+        CurrentDate(date);
+        int iweek = System.Globalization.CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(CurrentDate(), System.Globalization.CalendarWeekRule.FirstFourDayWeek, System.DayOfWeek.Monday);
+        int dow = DateUtil.epi(CurrentDate()) - 1;
+        DateTime d1 = CurrentDate().AddDays(-dow);
         DateTime d2 = d1.AddDays(6);
         for (int i = 1; i <= 7; i++) {
             // Изменяем дату в контроле дня календаря
-            ((TimelineControl)(this.Controls.Find((ResourceStrings.kzw(825043655) + i), true)[0])).CurrentDate = d1.AddDays((i - 1));
+            ((TimelineControl)(this.Controls.Find((ResourceStrings.kzw(825043655) + i), true)[0])).CurrentDate(d1.AddDays((i - 1)));
             ((TimelineControl)(this.Controls.Find((ResourceStrings.kzw(825043655) + i), true)[0])).SaveData();
         }
         for (int i = 1; i <= 7; i++) {
@@ -30,7 +30,7 @@ public sealed partial class CalendarView : UserControl {
                         d2.ToString(ResourceStrings.kzw(825038409)), ResourceStrings.kzw(825002488));
         calendarData.Text = this.caption;
         // Изменяем номер текущего периода
-        if ((this.SelectedIndex != iweek)) {
+        if ((this.SelectedIndex() != iweek)) {
             currentWeek = iweek;
             this.UpdateTimeline();
             this.OnWeekChanged(new EventArgs());
@@ -41,7 +41,7 @@ public sealed partial class CalendarView : UserControl {
         string result = string.Empty;
         for (int i = 1; i <= 7; ++i)
         {
-            DateTime curDt = ((TimelineControl)(this.Controls.Find(ResourceStrings.kzw(825043655) + i, true)[0])).CurrentDate;
+            DateTime curDt = ((TimelineControl)(this.Controls.Find(ResourceStrings.kzw(825043655) + i, true)[0])).CurrentDate();
             if (curDt.ToShortDateString() == date.ToShortDateString())
             {
                 result = ResourceStrings.kzw(825043655) + i;
@@ -80,16 +80,16 @@ public sealed partial class CalendarView : UserControl {
     ///выбор элемента по индексу с переходом на нужную неделю
     ///</summary>
     private void SelectDayIndex(int index) {
-        DateTime weekStart = DateUtil.mtq(CurrentDate);
-        DateTime weekEnd = DateUtil.mtt(CurrentDate);
-        CurrentDate = AppHost.CalendarService.ehk(index);
-        if (DateUtil.epi(CurrentDate, weekStart, weekEnd)) {
-            ((TimelineControl)(this.Controls.Find(FindSlotForDate(CurrentDate), true)[0])).SaveData();
+        DateTime weekStart = DateUtil.mtq(CurrentDate());
+        DateTime weekEnd = DateUtil.mtt(CurrentDate());
+        CurrentDate(AppHost.CalendarService.ehk(index));
+        if (DateUtil.epi(CurrentDate(), weekStart, weekEnd)) {
+            ((TimelineControl)(this.Controls.Find(FindSlotForDate(CurrentDate()), true)[0])).SaveData();
         } else {
-            SetWeek(CurrentDate);
+            SetWeek(CurrentDate());
         }
         ClearSlotSelections();
-        ((TimelineControl)(this.Controls.Find(FindSlotForDate(CurrentDate), true)[0])).SelectItem(index);
+        ((TimelineControl)(this.Controls.Find(FindSlotForDate(CurrentDate()), true)[0])).SelectItem(index);
     }
 
     private void HandleRefresh(object sender, EventArgs e) {
@@ -102,7 +102,7 @@ public sealed partial class CalendarView : UserControl {
     private void HandleDaySelected(object sender, DateSource.DaySelectedArgs e) {
         SetWeek(AppHost.CalendarService.ehk(e.frb));
         ClearSlotSelections();
-        ((TimelineControl)(this.Controls.Find(FindSlotForDate(CurrentDate), true)[0])).SelectItem(e.frb);
+        ((TimelineControl)(this.Controls.Find(FindSlotForDate(CurrentDate()), true)[0])).SelectItem(e.frb);
     }
 
     private void HandleWeekRefresh(object sender, EventArgs e) {
@@ -125,7 +125,7 @@ public sealed partial class CalendarView : UserControl {
     }
 
     private void HandleSlotSelected(object sender, TimelineControl.ItemIndexEventArgs e) {
-        SelectDayIndex(e.ItemIndex);
+        SelectDayIndex(e.ItemIndex());
     }
 
     /// <summary>
@@ -154,12 +154,12 @@ public sealed partial class CalendarView : UserControl {
     ///</summary>
     private void UpdateTimeline() {
         DateUtil.TimeOfDay time;
-        if (DateUtil.mtu(CurrentDate, DateTime.Now)) {
+        if (DateUtil.mtu(CurrentDate(), DateTime.Now)) {
             time = new DateUtil.TimeOfDay(DateTime.Now.Hour, DateTime.Now.Minute);
             time.etu(-(calendarHeader.GetViewportSpan().ett() / 2));
             calendarHeader.AnimateToTime(time);
         } else {
-            time = new DateUtil.TimeOfDay(AppHost.CalendarService.ehk(CurrentDate));
+            time = new DateUtil.TimeOfDay(AppHost.CalendarService.ehk(CurrentDate()));
             calendarHeader.AnimateToTime(time);
         }
     }

@@ -16,6 +16,7 @@ public partial class MainForm : Form
         AddPicturesMenu();
         AddCalendarsMenu();
         AddReportMenu();
+        AddWeekView();
         AppHost.MainWindow.Current = this;
     }
 

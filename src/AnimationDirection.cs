@@ -1,0 +1,7 @@
+
+// The way DayTimelineControl2 scrolls towards its target time.
+public enum AnimationDirection
+{
+    Forward,
+    Backward
+}

@@ -1,0 +1,9 @@
+
+// What a CaptionLabel shows of its date.
+public enum DisplayMode2
+{
+    DayOfWeek,
+    MonthName,
+    PreviousDay,
+    NextDay
+}

@@ -1085,7 +1085,7 @@ public sealed class CalendarControl : UserControl
       if ((lintday == 1 && iintDayCount - day > 2) || (day == 1 && lintday <= 3))
       {
         int ltxt = DateUtil.epj(ldt28);
-        DrawingHelper.DrawContentTextAtPoint(g, ltxt.ToString("M00"), new Font(this.GetWeekNumberFont().FontFamily, (float)(rectday.Height * 2), FontStyle.Bold, GraphicsUnit.Pixel), this.GetWeekNumberColor(), this.GetWeekNumberShadowColor(), this.GetWeekNumberShadowOffset(), new Point(rectday.Width - this.GetIconSize().Width - 5 - UiHelpers.MeasureTextWidth("M00", new Font(this.GetWeekNumberFont().FontFamily, (float)(rectday.Height * 2), FontStyle.Bold, GraphicsUnit.Pixel)), rectday.Top), ContentAlignment.TopLeft, this.GetWeekNumberTextHint(), StringTrimming.EllipsisCharacter);
+        DrawingHelper.DrawContentTextAtPoint(g, ltxt.ToString("00"), new Font(this.GetWeekNumberFont().FontFamily, (float)(rectday.Height * 2), FontStyle.Bold, GraphicsUnit.Pixel), this.GetWeekNumberColor(), this.GetWeekNumberShadowColor(), this.GetWeekNumberShadowOffset(), new Point(rectday.Width - this.GetIconSize().Width - 5 - UiHelpers.MeasureTextWidth("M00", new Font(this.GetWeekNumberFont().FontFamily, (float)(rectday.Height * 2), FontStyle.Bold, GraphicsUnit.Pixel)), rectday.Top), ContentAlignment.TopLeft, this.GetWeekNumberTextHint(), StringTrimming.EllipsisCharacter);
       }
     }
       
@@ -1353,6 +1353,8 @@ public sealed class CalendarControl : UserControl
     {
       this.date = date;
     }
+
+    public DateTime GetDate() { return date; }
   }
 
   protected override void Dispose(bool disposing)

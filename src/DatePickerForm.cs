@@ -85,9 +85,9 @@ public sealed class DatePickerForm : Form
 
     private void RefreshSelector()
     {
-        periodSelector.TilesVisible = highlightToday;
-        periodSelector.Half = halfYear;
-        periodSelector.Year = year;
+        periodSelector.TilesVisible(highlightToday);
+        periodSelector.Half(halfYear);
+        periodSelector.Year(year);
         periodSelector.RefreshAll();
     }
 
@@ -646,23 +646,23 @@ public sealed class DatePickerForm : Form
         //
         //lst_view
         //
-        periodSelector.TilesVisible = true;
+        periodSelector.TilesVisible(true);
         periodSelector.BackColor = Color.Transparent;
         periodSelector.Dock = DockStyle.Fill;
-        periodSelector.Half = 1;
+        periodSelector.Half(1);
         periodSelector.Location = new Point(0, 33);
-        periodSelector.RefreshMenuItem = null;
-        periodSelector.ResetMenuItem = null;
-        periodSelector.ReloadMenuItem = null;
-        periodSelector.ExportMenuItem = null;
-        periodSelector.BackupMenuItem = null;
-        periodSelector.ImportMenuItem = null;
-        periodSelector.ShowNumbers = false;
+        periodSelector.RefreshMenuItem(null);
+        periodSelector.ResetMenuItem(null);
+        periodSelector.ReloadMenuItem(null);
+        periodSelector.ExportMenuItem(null);
+        periodSelector.BackupMenuItem(null);
+        periodSelector.ImportMenuItem(null);
+        periodSelector.ShowNumbers(false);
         periodSelector.Name = "lst_view";
         periodSelector.Size = new Size(994, 524);
-        periodSelector.HeaderHeight = 0;
+        periodSelector.HeaderHeight(0);
         periodSelector.TabIndex = 16;
-        periodSelector.Year = 2013;
+        periodSelector.Year(2013);
         periodSelector.AddRangeChangedHandler(new PeriodSelector.RangeChangedHandler(PeriodSelector_RangeChanged));
         //
         //frm_ngay_lich

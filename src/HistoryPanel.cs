@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SQLite;
 using System.Drawing;
 using System.Windows.Forms;
+using calendar;
 
 public sealed partial class HistoryPanel : UserControl
 {

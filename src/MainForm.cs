@@ -17,6 +17,7 @@ public partial class MainForm : Form
         AddCalendarsMenu();
         AddReportMenu();
         AddWeekView();
+        AddHalfYearView();
         AppHost.MainWindow.Current = this;
     }
 

@@ -29,6 +29,8 @@ public sealed class PeriodSelector : UserControl
         {
             this.day = day;
         }
+
+        public DateTime SelectedDate { get { return day; } }
     }
 
     public delegate void RangeChangedHandler(object sender, RangeChangedEventArgs e);

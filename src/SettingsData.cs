@@ -15,6 +15,15 @@ public sealed class SettingsData
 	}
 	public sealed class Defaults
 	{
+		// The grids' column order and widths (comma-separated), read back by CalendarBox.LoadData.
+		public static void SaveGridLayout(string order, string widths)
+		{
+			ValueStore.SetStringValue(AppConfig.FirstIndex, "Grid", "ColumnOrder", order);
+			ValueStore.SetStringValue(AppConfig.FirstIndex, "Grid", "ColumnWidths", widths);
+		}
+		public static void caw(string order, string widths) { SaveGridLayout(order, widths); }
+		public static string GetColumnOrder() { return ValueStore.GetStringValue(AppConfig.FirstIndex, "Grid", "ColumnOrder", string.Empty); }
+		public static string GetColumnWidths() { return ValueStore.GetStringValue(AppConfig.FirstIndex, "Grid", "ColumnWidths", string.Empty); }
 	}
 	public static int LoadIntSetting()
 	{

@@ -8,20 +8,13 @@ public static partial class SyncServices
 {
     public static partial class DateDialog
     {
-        // Asks for a date (a month calendar); DateTime.MinValue when cancelled.
+        // Asks for a date in DatePickerForm (a half-year to pick a day from); DateTime.MinValue when cancelled.
         public static DateTime SelectDate(bool highlightToday)
         {
-            using (Form form = new Form())
+            using (DatePickerForm form = new DatePickerForm())
             {
-                MonthCalendar calendar = new MonthCalendar();
-                calendar.ShowToday = highlightToday;
-                calendar.MaxSelectionCount = 1;
-                calendar.DateSelected += delegate { form.DialogResult = DialogResult.OK; };
-                form.FormBorderStyle = FormBorderStyle.FixedToolWindow;
-                form.StartPosition = FormStartPosition.CenterParent;
-                form.ClientSize = calendar.Size;
-                form.Controls.Add(calendar);
-                return form.ShowDialog() == DialogResult.OK ? calendar.SelectionStart : DateTime.MinValue;
+                form.highlightToday = highlightToday;
+                return form.ShowDialog() == DialogResult.OK ? form.selectedDate : DateTime.MinValue;
             }
         }
     }

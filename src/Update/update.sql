@@ -90,3 +90,9 @@ ENDIF
 IFNOTTABLE(BusyDays)
 SQL{CREATE TABLE BusyDays (ID INTEGER PRIMARY KEY AUTOINCREMENT, Slot INTEGER, Day TEXT)}
 ENDIF
+IFNOTTABLE(History)
+SQL{CREATE TABLE History (ID INTEGER PRIMARY KEY AUTOINCREMENT, FileID INTEGER, ParentID INTEGER, EntryDate DATETIME, Description TEXT)}
+ENDIF
+IFNOTTABLE(Reminders)
+SQL{CREATE VIEW IF NOT EXISTS Reminders AS SELECT a.ID, a.ParentID, a.StartTime AS EntryDate, CAST(strftime('%m%d', a.StartTime) AS INTEGER) AS MonthDay, c.Title AS Category, a.Title, a.Notes AS Subject, strftime('%H:%M', a.StartTime) AS Time, a.Reminder AS Marked, a.Recurring AS Shared FROM Appointments a LEFT JOIN Categories c ON c.ID = a.CategoryID}
+ENDIF

@@ -275,7 +275,14 @@ public sealed partial class DatabaseInitializer
 
         public void Load() { Open(); }
         public void Execute() { Open(); }
-        public void kaw() { Close(); Open(); }
+        // Reads the rows again into the same DataSet, so that grids bound to its table show them.
+        public void kaw()
+        {
+            Close();
+            Adapter.SelectCommand.CommandText = string.Join(" ", Statements.GetLines());
+            Adapter.Fill(Data);
+            CurrentRow = Table.Rows.Count > 0 ? 0 : -1;
+        }
         public int RowCount() { return RecordCount(); }
         public int oed() { return RecordCount(); }
         public object GetField(string column) { return GetValue(column); }

@@ -119,7 +119,12 @@ public sealed class CalendarBox : UserControl
     }
 
     public string GetFilter() { return filter; }
-    public void SetFilter(string value) { filter = value ?? string.Empty; }
+    // The WHERE clause of the rows; a loaded grid reads its rows again.
+    public void SetFilter(string value)
+    {
+        filter = value ?? string.Empty;
+        if (grid.DataSource != null) LoadData();
+    }
     public void SetTableName(string value) { tableName = value; }
     public void SetVisibleColumns(string[] value) { visibleColumns = value; }
     public void SetHiddenColumns(string[] value) { hiddenColumns = value; }

@@ -58,7 +58,7 @@ public sealed class SettingsData
 				text = string.Concat(new string[]
 				{
 					text,
-					" AND paySubject=",
+					" AND paySubject>=",
 					fromDate.Month.ToString("00"),
 					fromDate.Day.ToString("00"),
 					" AND paySubject<=",
@@ -77,7 +77,7 @@ public sealed class SettingsData
 			{
 				text += " AND payType=3 ";
 			}
-			object value = DatabaseInitializer.SqliteExecutor.jzw("tbl_HesabiPardakht ORDER BY payType,id", "id", text + "", string.Empty);
+			object value = DatabaseInitializer.SqliteExecutor.ods(text);
 			bool flag5 = value != DBNull.Value && value != null;
 			if (flag5)
 			{

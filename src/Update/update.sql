@@ -94,5 +94,11 @@ IFNOTTABLE(History)
 SQL{CREATE TABLE History (ID INTEGER PRIMARY KEY AUTOINCREMENT, FileID INTEGER, ParentID INTEGER, EntryDate DATETIME, Description TEXT)}
 ENDIF
 IFNOTTABLE(Reminders)
-SQL{CREATE VIEW IF NOT EXISTS Reminders AS SELECT a.ID, a.ParentID, a.StartTime AS EntryDate, CAST(strftime('%m%d', a.StartTime) AS INTEGER) AS MonthDay, c.Title AS Category, a.Title, a.Notes AS Subject, strftime('%H:%M', a.StartTime) AS Time, a.Reminder AS Marked, a.Recurring AS Shared FROM Appointments a LEFT JOIN Categories c ON c.ID = a.CategoryID}
+SQL{CREATE VIEW IF NOT EXISTS Reminders AS SELECT a.ID, a.FileID, a.ParentID, a.StartTime AS EntryDate, CAST(strftime('%m%d', a.StartTime) AS INTEGER) AS MonthDay, c.Title AS Category, a.Title, a.Notes AS Subject, strftime('%H:%M', a.StartTime) AS Time, a.Reminder AS Marked, a.Recurring AS Shared FROM Appointments a LEFT JOIN Categories c ON c.ID = a.CategoryID}
+ENDIF
+// SettingsData's day counts (CalendarControl's item icons, CalendarForm's tab captions): views of the Reminders.
+IFNOTTABLE(phurti)
+SQL{CREATE TABLE phurti (ID INTEGER PRIMARY KEY AUTOINCREMENT)}
+SQL{CREATE VIEW IF NOT EXISTS tbl_Taarof AS SELECT FileID AS shiftNo, strftime('%m', EntryDate) AS tarikhMah, CAST(strftime('%d', EntryDate) AS INTEGER) AS sysDate, COUNT(*) AS remain FROM Reminders WHERE Marked = 1 GROUP BY 1, 2, 3}
+SQL{CREATE VIEW IF NOT EXISTS tbl_PayAmount AS SELECT FileID AS shiftNo, MonthDay AS paySubject, CASE WHEN Marked = 1 THEN 1 WHEN Shared = 1 THEN 3 ELSE 0 END AS payType FROM Reminders}
 ENDIF

@@ -16,6 +16,8 @@ public partial class MainForm : Form
         AddPicturesMenu();
         AddCalendarsMenu();
         AddReportMenu();
+        AddWeekView();
+        AddHalfYearView();
         AppHost.MainWindow.Current = this;
     }
 

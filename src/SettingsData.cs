@@ -15,6 +15,15 @@ public sealed class SettingsData
 	}
 	public sealed class Defaults
 	{
+		// The grids' column order and widths (comma-separated), read back by CalendarBox.LoadData.
+		public static void SaveGridLayout(string order, string widths)
+		{
+			ValueStore.SetStringValue(AppConfig.FirstIndex, "Grid", "ColumnOrder", order);
+			ValueStore.SetStringValue(AppConfig.FirstIndex, "Grid", "ColumnWidths", widths);
+		}
+		public static void caw(string order, string widths) { SaveGridLayout(order, widths); }
+		public static string GetColumnOrder() { return ValueStore.GetStringValue(AppConfig.FirstIndex, "Grid", "ColumnOrder", string.Empty); }
+		public static string GetColumnWidths() { return ValueStore.GetStringValue(AppConfig.FirstIndex, "Grid", "ColumnWidths", string.Empty); }
 	}
 	public static int LoadIntSetting()
 	{
@@ -49,7 +58,7 @@ public sealed class SettingsData
 				text = string.Concat(new string[]
 				{
 					text,
-					" AND paySubject=",
+					" AND paySubject>=",
 					fromDate.Month.ToString("00"),
 					fromDate.Day.ToString("00"),
 					" AND paySubject<=",
@@ -68,7 +77,7 @@ public sealed class SettingsData
 			{
 				text += " AND payType=3 ";
 			}
-			object value = DatabaseInitializer.SqliteExecutor.jzw("tbl_HesabiPardakht ORDER BY payType,id", "id", text + "", string.Empty);
+			object value = DatabaseInitializer.SqliteExecutor.ods(text);
 			bool flag5 = value != DBNull.Value && value != null;
 			if (flag5)
 			{

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -11,6 +12,9 @@ public class StartTests
     public void MainShowsTheMainWindowTitledFromTheStringTable()
     {
         MethodInfo main = typeof(MainForm).Assembly.GetType("Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+        // The program ships its update script beside its exe; under the test host the exe is the host's.
+        FileHelper.EnsureDirectory(PathHelper.GetConfigFile());
+        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Update", "update.sql"), PathHelper.GetConfigFile() + "update.sql", true);
         string title = null;
         Exception failure = null;
         Thread thread = new Thread(() =>

@@ -165,11 +165,12 @@ public sealed partial class CalendarView
         this.rowPanel.Controls.Add(this.weekPanel);
         this.rowPanel.Dock = DockStyle.Fill;
         this.rowPanel.Name = "rowPanel";
-        this.weekPanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
+        this.rowPanel.Size = new Size(900, 510);
+        this.weekPanel.Dock = DockStyle.Left;
         this.weekPanel.ContextMenuStrip = this.contextMenu;
         this.weekPanel.Location = new Point(0, 0);
         this.weekPanel.Name = "weekPanel";
-        this.weekPanel.Size = new Size(900, 500);
+        this.weekPanel.Size = new Size(899, 510);
         this.weekPanel.Controls.Add(this.dayLabelSeven);
         this.weekPanel.Controls.Add(this.dayBarOne);
         this.weekPanel.Controls.Add(this.dayLabelSix);

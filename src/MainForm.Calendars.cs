@@ -49,6 +49,8 @@ public partial class MainForm
         ReportHelper.BuildMenu(openCalendarMenuItem, CalendarClicked);
         foreach (ToolStripMenuItem item in openCalendarMenuItem.DropDownItems)
             item.Checked = Convert.ToInt32(item.Name) == AppConfig.FirstIndex;
+        if (weekView != null)
+            weekView.RefreshAllSlots();
     }
 
     private void CalendarClicked(object sender, EventArgs e)

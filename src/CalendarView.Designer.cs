@@ -232,6 +232,8 @@ public sealed partial class CalendarView
         this.dayLabelOne.Dock = DockStyle.Left;
         this.dayLabelOne.Name = "dayTimeline1";
         this.dayLabelOne.Size = new Size(140, 396);
+        this.dayLabelOne.ShowHourLabels(false);
+        this.dayLabelOne.ShowHalfHourLabels(false);
         this.dayLabelOne.AddViewChanged(new TimelineControl.ViewChangedHandler(this.HandleSlotChanged));
         this.dayLabelOne.AddSelectionChanged(new TimelineControl.SelectionChangedHandler(this.HighlightMatchingSlot));
         this.dayLabelOne.AddItemPressed(new TimelineControl.ItemPressedHandler(this.HighlightMatchingSlot));
@@ -258,6 +260,8 @@ public sealed partial class CalendarView
         this.dayLabelTwo.Dock = DockStyle.Left;
         this.dayLabelTwo.Name = "dayTimeline2";
         this.dayLabelTwo.Size = new Size(140, 396);
+        this.dayLabelTwo.ShowHourLabels(false);
+        this.dayLabelTwo.ShowHalfHourLabels(false);
         this.dayLabelTwo.AddViewChanged(new TimelineControl.ViewChangedHandler(this.HandleSlotChanged));
         this.dayLabelTwo.AddSelectionChanged(new TimelineControl.SelectionChangedHandler(this.HighlightMatchingSlot));
         this.dayLabelTwo.AddItemPressed(new TimelineControl.ItemPressedHandler(this.HighlightMatchingSlot));
@@ -284,6 +288,8 @@ public sealed partial class CalendarView
         this.dayLabelThree.Dock = DockStyle.Left;
         this.dayLabelThree.Name = "dayTimeline3";
         this.dayLabelThree.Size = new Size(140, 396);
+        this.dayLabelThree.ShowHourLabels(false);
+        this.dayLabelThree.ShowHalfHourLabels(false);
         this.dayLabelThree.AddViewChanged(new TimelineControl.ViewChangedHandler(this.HandleSlotChanged));
         this.dayLabelThree.AddSelectionChanged(new TimelineControl.SelectionChangedHandler(this.HighlightMatchingSlot));
         this.dayLabelThree.AddItemPressed(new TimelineControl.ItemPressedHandler(this.HighlightMatchingSlot));
@@ -310,6 +316,8 @@ public sealed partial class CalendarView
         this.dayLabelFour.Dock = DockStyle.Left;
         this.dayLabelFour.Name = "dayTimeline4";
         this.dayLabelFour.Size = new Size(140, 396);
+        this.dayLabelFour.ShowHourLabels(false);
+        this.dayLabelFour.ShowHalfHourLabels(false);
         this.dayLabelFour.AddViewChanged(new TimelineControl.ViewChangedHandler(this.HandleSlotChanged));
         this.dayLabelFour.AddSelectionChanged(new TimelineControl.SelectionChangedHandler(this.HighlightMatchingSlot));
         this.dayLabelFour.AddItemPressed(new TimelineControl.ItemPressedHandler(this.HighlightMatchingSlot));
@@ -336,6 +344,8 @@ public sealed partial class CalendarView
         this.dayLabelFive.Dock = DockStyle.Left;
         this.dayLabelFive.Name = "dayTimeline5";
         this.dayLabelFive.Size = new Size(140, 396);
+        this.dayLabelFive.ShowHourLabels(false);
+        this.dayLabelFive.ShowHalfHourLabels(false);
         this.dayLabelFive.AddViewChanged(new TimelineControl.ViewChangedHandler(this.HandleSlotChanged));
         this.dayLabelFive.AddSelectionChanged(new TimelineControl.SelectionChangedHandler(this.HighlightMatchingSlot));
         this.dayLabelFive.AddItemPressed(new TimelineControl.ItemPressedHandler(this.HighlightMatchingSlot));
@@ -362,6 +372,8 @@ public sealed partial class CalendarView
         this.dayLabelSix.Dock = DockStyle.Left;
         this.dayLabelSix.Name = "dayTimeline6";
         this.dayLabelSix.Size = new Size(140, 396);
+        this.dayLabelSix.ShowHourLabels(false);
+        this.dayLabelSix.ShowHalfHourLabels(false);
         this.dayLabelSix.AddViewChanged(new TimelineControl.ViewChangedHandler(this.HandleSlotChanged));
         this.dayLabelSix.AddSelectionChanged(new TimelineControl.SelectionChangedHandler(this.HighlightMatchingSlot));
         this.dayLabelSix.AddItemPressed(new TimelineControl.ItemPressedHandler(this.HighlightMatchingSlot));
@@ -388,6 +400,8 @@ public sealed partial class CalendarView
         this.dayLabelSeven.Dock = DockStyle.Fill;
         this.dayLabelSeven.Name = "dayTimeline7";
         this.dayLabelSeven.Size = new Size(140, 396);
+        this.dayLabelSeven.ShowHourLabels(false);
+        this.dayLabelSeven.ShowHalfHourLabels(false);
         this.dayLabelSeven.AddViewChanged(new TimelineControl.ViewChangedHandler(this.HandleSlotChanged));
         this.dayLabelSeven.AddSelectionChanged(new TimelineControl.SelectionChangedHandler(this.HighlightMatchingSlot));
         this.dayLabelSeven.AddItemPressed(new TimelineControl.ItemPressedHandler(this.HighlightMatchingSlot));
@@ -407,6 +421,7 @@ public sealed partial class CalendarView
         this.calendarHeader.Dock = DockStyle.Left;
         this.calendarHeader.Name = "calendarHeader";
         this.calendarHeader.Size = new Size(50, 396);
+        this.calendarHeader.SetRowLineLeft(30);
         this.calendarHeader.AddTimeChanged(new DayTimelineControl2.TimeChangedEventHandler(this.HandleTimelineChanged));
         //
         // footerPanel: today's appointments and their count, and the command buttons

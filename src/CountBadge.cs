@@ -18,7 +18,7 @@ public class CountBadge : Label
     // Counts the day's appointments again.
     public void mzo()
     {
-        if (!active || DesignMode || !DatabaseInitializer.ConnectionHolder.IsConnected())
+        if (!active || DesignMode || !DatabaseInitializer.ConnectionHolder.IsConnected() || !DatabaseInitializer.SqliteQueries.ContainsTable("Appointments"))
             return;
         Text = DatabaseInitializer.SqliteExecutor.CountRows("Appointments", "FileID=" + AppConfig.FirstIndex + " AND date(StartTime)='" + date.ToString("yyyy-MM-dd") + "'").ToString();
     }

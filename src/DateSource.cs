@@ -36,7 +36,7 @@ public class DateSource : ListBox
     public void mys()
     {
         Items.Clear();
-        if (!active || DesignMode || !DatabaseInitializer.ConnectionHolder.IsConnected())
+        if (!active || DesignMode || !DatabaseInitializer.ConnectionHolder.IsConnected() || !DatabaseInitializer.SqliteQueries.ContainsTable("Appointments"))
             return;
         using (SQLiteCommand command = new SQLiteCommand("SELECT ID, StartTime, Title FROM Appointments WHERE FileID=@p0 AND date(StartTime)=@p1 ORDER BY StartTime", DatabaseInitializer.ConnectionHolder.Connection))
         {

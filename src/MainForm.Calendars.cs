@@ -50,7 +50,7 @@ public partial class MainForm
         foreach (ToolStripMenuItem item in openCalendarMenuItem.DropDownItems)
             item.Checked = Convert.ToInt32(item.Name) == AppConfig.FirstIndex;
         if (weekView != null)
-            weekView.RefreshAllSlots();
+            weekView.SetWeek(weekView.CurrentDate());
     }
 
     private void CalendarClicked(object sender, EventArgs e)

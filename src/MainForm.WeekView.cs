@@ -2,20 +2,26 @@ using System;
 using System.Windows.Forms;
 
 // The week view fills the main window; its previous, next and today buttons move it by a week or to this week.
+// It shows its week once a calendar is open (ShowCalendars).
 public partial class MainForm
 {
     internal CalendarView weekView;
 
     private void AddWeekView()
     {
-        weekView = new CalendarView();
-        weekView.Dock = DockStyle.Fill;
-        weekView.Name = "weekView";
-        weekView.AddPreviousClicked(delegate { weekView.SetWeek(weekView.CurrentDate().AddDays(-7)); });
-        weekView.AddNextClicked(delegate { weekView.SetWeek(weekView.CurrentDate().AddDays(7)); });
-        weekView.AddTodayClicked(delegate { weekView.SetWeek(DateTime.Now); });
+        weekView = CreateWeekView();
         Controls.Add(weekView);
         weekView.BringToFront();
-        weekView.SetWeek(DateTime.Now);
+    }
+
+    internal static CalendarView CreateWeekView()
+    {
+        CalendarView view = new CalendarView();
+        view.Dock = DockStyle.Fill;
+        view.Name = "weekView";
+        view.AddPreviousClicked(delegate { view.SetWeek(view.CurrentDate().AddDays(-7)); });
+        view.AddNextClicked(delegate { view.SetWeek(view.CurrentDate().AddDays(7)); });
+        view.AddTodayClicked(delegate { view.SetWeek(DateTime.Now); });
+        return view;
     }
 }

@@ -14,9 +14,9 @@ public partial class MainForm : Form
         InitializeOptionsMenu();
         AddEditorMenu();
         AddPicturesMenu();
+        AddWeekView();
         AddCalendarsMenu();
         AddReportMenu();
-        AddWeekView();
         AppHost.MainWindow.Current = this;
     }
 

@@ -1,33 +1,235 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using TimeOfDay = DateUtil.TimeOfDay;
 
+// The week view as the main window makes it (MainForm.CreateWeekView) over a fresh database.
 public class WeekViewTests
 {
+    static readonly DateTime Monday = new DateTime(2026, 12, 7);
+
     public WeekViewTests()
     {
         TestDatabase.Open();
         AppConfig.FirstIndex = -1;
     }
 
-    static int Add(DateTime start, DateTime end, string title)
+    static object Call(object target, string method, params object[] args)
+    {
+        return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(target, args);
+    }
+
+    static T Field<T>(object target, string name)
+    {
+        return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(target);
+    }
+
+    static int Add(DateTime start, int minutes, string title)
     {
         int id = -1;
         bool changed = false, open = false;
-        AppHost.CalendarService.ehk(ref id, start.Date, new DateUtil.TimeOfDay(start.Hour, start.Minute), new DateUtil.TimeOfDay(end.Hour, end.Minute), ref changed, ref open);
-        AppHost.CalendarService.ehk(id, start.Date, new DateUtil.TimeOfDay(start.Hour, start.Minute), new DateUtil.TimeOfDay(end.Hour, end.Minute), title);
+        TimeOfDay from = new TimeOfDay(start.Hour, start.Minute), to = new TimeOfDay(start.Hour * 60 + start.Minute + minutes);
+        AppHost.CalendarService.ehk(ref id, start.Date, from, to, ref changed, ref open);
+        AppHost.CalendarService.ehk(id, start.Date, from, to, title);
         return id;
     }
 
-    [Fact]
-    public void Debug()
+    static object Row(int id, string column)
     {
-        Add(new DateTime(2026, 12, 9, 13, 0, 0), new DateTime(2026, 12, 9, 14, 0, 0), "Team");
-        CalendarView view = new CalendarView();
-        view.SetWeek(new DateTime(2026, 12, 9));
-        TimelineControl day = (TimelineControl)view.Controls.Find("dayTimeline3", true)[0];
-        DatabaseInitializer.SqliteTable table = (DatabaseInitializer.SqliteTable)typeof(TimelineControl).GetField("table", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(day);
-        System.IO.File.WriteAllText("/tmp/s6/dbg.txt", string.Join("|", table.Statements.GetLines()) + " rows " + table.Data.Tables.Count + " " + day.Title());
+        return DatabaseInitializer.SqliteExecutor.ExecuteScalar("SELECT " + column + " FROM Appointments WHERE ID=" + id);
+    }
+
+    static TimelineControl Day(CalendarView view, int day)
+    {
+        return (TimelineControl)view.Controls.Find("dayTimeline" + day, true)[0];
+    }
+
+    static List<TimelineControl.TimelineItem> Items(CalendarView view, int day)
+    {
+        return Field<TimelineControl.TimelineItemList>(Day(view, day), "items");
+    }
+
+    static void Mouse(TimelineControl day, string handler, MouseButtons button, int x, int y)
+    {
+        Call(day, handler, day, new MouseEventArgs(button, 1, x, y, 0));
+    }
+
+    static int TimeY(TimelineControl day, int hour, int minute)
+    {
+        return (int)Call(day, "GetTimeY", new TimeOfDay(hour, minute));
+    }
+
+    // Answers each message box the program shows with Yes; returns how many it answered.
+    static int AnswerYes(Action action)
+    {
+        int asked = 0;
+        EventHandler idle = delegate
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                if (form.Modal && form.DialogResult == DialogResult.None)
+                {
+                    asked++;
+                    form.DialogResult = DialogResult.Yes;
+                }
+        };
+        Application.Idle += idle;
+        try { action(); }
+        finally { Application.Idle -= idle; }
+        return asked;
+    }
+
+    [Fact]
+    public void BrowsingWeeksShowsEachDaysAppointmentsInItsColumn()
+    {
+        Add(Monday.AddHours(9), 90, "Dentist");
+        Add(Monday.AddDays(9).AddHours(13), 60, "Team meeting");
+        CalendarView view = MainForm.CreateWeekView();
+        view.SetWeek(Monday.AddDays(2));
+        Assert.StartsWith("Week 50 (7 Dec 2026", view.Caption());
+        Assert.Equal("Dentist", Items(view, 1).Single().Title);
+        Assert.Empty(Items(view, 3));
+
+        Call(view.Controls.Find("separatorThree", true)[0], "OnClick", EventArgs.Empty);
+        Assert.StartsWith("Week 51 (14 Dec 2026", view.Caption());
+        Assert.Empty(Items(view, 1));
+        Assert.Equal("Team meeting", Items(view, 3).Single().Title);
+        Assert.Equal(new TimeOfDay(13, 0).ett(), Items(view, 3).Single().Start.ett());
+
+        Call(view.Controls.Find("separatorOne", true)[0], "OnClick", EventArgs.Empty);
+        Call(view.Controls.Find("separatorOne", true)[0], "OnClick", EventArgs.Empty);
+        Assert.StartsWith("Week 49 (30 Nov 2026", view.Caption());
+
+        Call(view.Controls.Find("separatorTwo", true)[0], "OnClick", EventArgs.Empty);
+        Assert.Equal(DateUtil.mtq(DateTime.Today), Day(view, 1).CurrentDate().Date);
+    }
+
+    [Fact]
+    public void DayHeadersShowTheirDates()
+    {
+        CalendarView view = MainForm.CreateWeekView();
+        view.SetWeek(Monday.AddDays(4));
+        for (int day = 1; day <= 7; day++)
+        {
+            DateDisplayControl header = (DateDisplayControl)view.Controls.Find("dayHeader" + day, true)[0];
+            Assert.Equal(Monday.AddDays(day - 1), header.GetDate().Date);
+            Assert.Equal(Monday.AddDays(day - 1).ToString("dd MMMM yyyy"), header.Controls.Find("MonthNameLabel", true)[0].Text);
+        }
+    }
+
+    [Fact]
+    public void ScrollingOneColumnScrollsTheOthersAndTheRuler()
+    {
+        CalendarView view = MainForm.CreateWeekView();
+        view.SetWeek(Monday);
+        TimelineControl first = Day(view, 1);
+        int before = first.ViewStart.ett();
+        Call(first, "TimelineControl_MouseWheel", first, new MouseEventArgs(MouseButtons.None, 0, 10, 10, -120));
+        Assert.Equal(before + 30, first.ViewStart.ett());
+        for (int day = 2; day <= 7; day++)
+            Assert.Equal(first.ViewStart.ett(), Day(view, day).ViewStart.ett());
+        Assert.Equal(first.ViewStart.ett(), ((DayTimelineControl2)view.Controls.Find("calendarHeader", true)[0]).CurrentTime.ett());
+    }
+
+    [Fact]
+    public void HoveringAnAppointmentShowsItsCard()
+    {
+        int id = Add(Monday.AddHours(9), 90, "Dentist");
+        CalendarView view = MainForm.CreateWeekView();
+        using (Form host = new Form())
+        {
+            host.Controls.Add(view);
+            host.Show();
+            view.SetWeek(Monday);
+            TimelineControl day = Day(view, 1);
+            day.HoverIndex = id;
+            for (int tick = 0; tick < 10; tick++)
+                Call(day, "HoverTimer_Tick", day, EventArgs.Empty);
+            EditorPopup card = Field<EditorPopup>(day, "editorPopup");
+            Assert.True(card.Visible);
+            Assert.Equal(new[] { "09:00 - 10:30", "Dentist", "" }, card.Controls.Cast<Control>().Select(c => c.Text).ToArray());
+            card.Hide();
+        }
+    }
+
+    [Fact]
+    public void DraggingAnAppointmentMovesItAndDraggingItsEdgeChangesItsEnd()
+    {
+        int id = Add(Monday.AddHours(9), 90, "Dentist");
+        CalendarView view = MainForm.CreateWeekView();
+        view.SetWeek(Monday);
+        TimelineControl day = Day(view, 1);
+        day.Size = new System.Drawing.Size(140, 1200);
+
+        // the top left corner moves it: an hour (one row) later, the same length
+        int top = TimeY(day, 9, 0);
+        Mouse(day, "TimelineControl_MouseMove", MouseButtons.None, 8, top + 3);
+        Mouse(day, "TimelineControl_MouseDown", MouseButtons.Left, 8, top + 3);
+        Mouse(day, "TimelineControl_MouseMove", MouseButtons.Left, 8, top + 3 + day.RowHeight());
+        Mouse(day, "TimelineControl_MouseUp", MouseButtons.Left, 8, top + 3 + day.RowHeight());
+        Assert.Equal(Monday.AddHours(10), Convert.ToDateTime(Row(id, "StartTime")));
+        Assert.Equal(Monday.AddHours(11.5), Convert.ToDateTime(Row(id, "EndTime")));
+
+        // the bottom edge changes the end only; it cannot end less than the minimum length after the start
+        int bottom = TimeY(day, 11, 30) - 1;
+        Mouse(day, "TimelineControl_MouseMove", MouseButtons.None, 60, bottom);
+        Mouse(day, "TimelineControl_MouseDown", MouseButtons.Left, 60, bottom);
+        Mouse(day, "TimelineControl_MouseMove", MouseButtons.Left, 60, bottom - 2 * day.RowHeight());
+        Mouse(day, "TimelineControl_MouseMove", MouseButtons.Left, 60, bottom + day.RowHeight() / 2);
+        Mouse(day, "TimelineControl_MouseUp", MouseButtons.Left, 60, bottom + day.RowHeight() / 2);
+        Assert.Equal(Monday.AddHours(10), Convert.ToDateTime(Row(id, "StartTime")));
+        Assert.Equal(Monday.AddHours(12), Convert.ToDateTime(Row(id, "EndTime")));
+    }
+
+    [Fact]
+    public void DeletingFromTheContextMenuAsksOnceOrTwiceForARepeatingOne()
+    {
+        int single = Add(Monday.AddHours(8), 60, "Single");
+        int series = Add(Monday.AddHours(12), 60, "Gym");
+        int copy = Add(Monday.AddDays(7).AddHours(12), 60, "Gym");
+        DatabaseInitializer.SqliteExecutor.Execute("UPDATE Appointments SET Recurring=1 WHERE ID=" + series);
+        DatabaseInitializer.SqliteExecutor.Execute("UPDATE Appointments SET ParentID=" + series + " WHERE ID=" + copy);
+        CalendarView view = MainForm.CreateWeekView();
+        view.SetWeek(Monday);
+        TimelineControl day = Day(view, 1);
+        ToolStripItem delete = Field<ToolStripMenuItem>(day, "mContextMenu_DeleteAppt");
+
+        day.SelectedIndex = single;
+        Assert.Equal(1, AnswerYes(delete.PerformClick));
+        day.SelectedIndex = series;
+        Assert.Equal(2, AnswerYes(delete.PerformClick));
+        Assert.Equal(0, DatabaseInitializer.SqliteExecutor.CountRows("Appointments", string.Empty));
+        Assert.Empty(Items(view, 1));
+    }
+
+    [Fact]
+    public void AnAppointmentGetsItsDaysColumnAndAtLeastTheMinimumHeight()
+    {
+        Add(Monday.AddDays(6).AddHours(9), 15, "Short");
+        Add(Monday.AddDays(6).AddHours(11), 120, "Long");
+        CalendarView view = MainForm.CreateWeekView();
+        view.SetWeek(Monday);
+        TimelineControl sunday = Day(view, 7);
+        TimelineControl.TimelineItem shortOne = Items(view, 7)[0], longOne = Items(view, 7)[1];
+        Assert.Equal(sunday.MinimumDurationMinutes(), shortOne.End.ett() - shortOne.Start.ett());
+        Assert.Equal(120, longOne.End.ett() - longOne.Start.ett());
+        Assert.Equal(2 * sunday.RowHeight(), TimeY(sunday, 13, 0) - TimeY(sunday, 11, 0));
+        for (int day = 1; day <= 6; day++)
+            Assert.Empty(Items(view, day));
+    }
+
+    [Fact]
+    public void OverlappingAppointmentsShareTheColumnInLanes()
+    {
+        Add(Monday.AddHours(13), 60, "A");
+        Add(Monday.AddHours(13.5), 90, "B");
+        Add(Monday.AddHours(16), 60, "C");
+        CalendarView view = MainForm.CreateWeekView();
+        view.SetWeek(Monday);
+        List<TimelineControl.TimelineItem> items = Items(view, 1);
+        Assert.Equal(new[] { 2, 2, 1 }, items.Select(i => i.ColumnCount).ToArray());
+        Assert.Equal(new[] { 1, 2, 1 }, items.Select(i => i.ColumnIndex).ToArray());
     }
 }

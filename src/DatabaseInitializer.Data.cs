@@ -282,13 +282,14 @@ public sealed partial class DatabaseInitializer
 
         public void Load() { Open(); }
         public void Execute() { Open(); }
-        // Reads the rows again into the same DataSet, so that grids bound to its table show them.
+        // Reads the rows again into the same table (whatever ToXml named it), so that grids bound to it show them.
         public void kaw()
         {
             Close();
             Adapter.SelectCommand.CommandText = string.Join(" ", Statements.GetLines());
-            Adapter.Fill(Data);
+            Adapter.Fill(Table);
             CurrentRow = Table.Rows.Count > 0 ? 0 : -1;
+            IsLoaded = Table.Rows.Count == 0;
         }
         public int RowCount() { return RecordCount(); }
         public int oed() { return RecordCount(); }

@@ -16,6 +16,7 @@ public partial class MainForm : Form
         AddPicturesMenu();
         AddCalendarsMenu();
         AddReportMenu();
+        AddImportExportMenu();
         AppHost.MainWindow.Current = this;
     }
 

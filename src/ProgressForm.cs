@@ -31,6 +31,20 @@ public sealed class ProgressForm : Form
     public ProgressBar ProgressBar { get { return progressBar; } }
     public Button OkButton { get { return okButton; } }
     public Button AbortButton { get { return cancelButton; } }
+    // The names the export forms give the same parts (their title and speed lines are the detail line).
+    public Label InfoLabel { get { return waitLabel; } }
+    public Label CountLabel { get { return fileLabel; } }
+    public Label TitleLabel { get { return detailLabel; } }
+    public Label SpeedLabel { get { return detailLabel; } }
+    public Panel jxq { get { return ProgressPanel; } }
+    public Label jxm { get { return StatusLabel; } }
+    public Label jxn { get { return DetailLabel; } }
+    public Label jxr { get { return InfoLabel; } }
+    public Button jxs { get { return AbortButton; } }
+    public Label jxl { get { return TitleLabel; } }
+    public Label jxo { get { return CountLabel; } }
+    public Label jxp { get { return SpeedLabel; } }
+    public ProgressBar jxj { get { return ProgressBar; } }
 
     private void InitializeComponent()
     {

@@ -47,7 +47,8 @@ public partial class MainForm
 
     // Adds a new appointment to the open calendar for each row of a delimited file (after the header row
     // when hasHeader), each column of the mapping (<Column Field="column" Header="file's header" />) set to the
-    // row's value under that header of the first row. Values are split at the delimiter as the dialog splits them.
+    // row's value under that header of the first row. Rows are split at the delimiter as the dialog splits them,
+    // and those with more values than headers are left out, as its preview leaves them out.
     internal static int ImportRows(string[] rows, string delimiter, bool hasHeader, string mappingSpec)
     {
         XmlDocument mapping = new XmlDocument { XmlResolver = null };
@@ -58,6 +59,8 @@ public partial class MainForm
         for (int row = hasHeader ? 1 : 0; row < rows.Length; row++)
         {
             string[] values = rows[row].Split(delimiter.ToCharArray());
+            if (values.Length > headers.Length)
+                continue;
             int id = 0;
             bool changed = false, open = false;
             AppHost.CalendarService.ehk(ref id, DateTime.Today, ref changed, ref open);

@@ -1,0 +1,232 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+// Importing delimited files into the appointments (ColumnMappingDialog, then MainForm.ImportRows as the File
+// menu does) and exporting them (ExportDialog), driven as a user would: a timer acts in each modal window.
+public class ImportExportTests
+{
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "import-" + Guid.NewGuid().ToString("N"));
+
+    public ImportExportTests()
+    {
+        TestDatabase.Open();
+        Directory.CreateDirectory(folder);
+    }
+
+    private static object Call(object target, string method, params object[] args)
+    {
+        return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+    }
+
+    private static T Field<T>(object target, string name)
+    {
+        return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+    }
+
+    private static IEnumerable<Control> All(Control parent)
+    {
+        foreach (Control child in parent.Controls)
+        {
+            yield return child;
+            foreach (Control inner in All(child)) yield return inner;
+        }
+    }
+
+    // Shows a window and runs the acts one after the other, each on the modal window that is on top when it comes (after the
+    // tick: Mono fires no tick while one runs); gives the
+    // texts of the message boxes met on the way (a question answered Yes, the others OK).
+    private static List<string> Drive(Action show, params Action<Form>[] acts)
+    {
+        List<string> messages = new List<string>();
+        int next = 0;
+        Form done = null;
+        Timer timer = new Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && f.IsHandleCreated);
+            if (top == null || top == done) return;
+            if (top.GetType().Name == "MessageBoxForm")
+            {
+                messages.Add(Field<string>(top, "msgbox_text"));
+                top.DialogResult = messages.Last().EndsWith("?") ? DialogResult.Yes : DialogResult.OK;
+                done = top;
+            }
+            else if (next < acts.Length)
+            {
+                done = top;
+                Action<Form> act = acts[next++];
+                top.BeginInvoke(act, top);
+            }
+        };
+        timer.Start();
+        try { show(); }
+        finally { timer.Dispose(); }
+        return messages;
+    }
+
+    // Answers a file dialog with a file (Save / Open), or cancels it when file is null.
+    private static void ChooseFile(Form form, string file)
+    {
+        if (file == null) { form.DialogResult = DialogResult.Cancel; return; }
+        All(form).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+        ((Button)form.AcceptButton).PerformClick();
+    }
+
+    private static DataTable Rows(string sql)
+    {
+        DataTable table = new DataTable();
+        new System.Data.SQLite.SQLiteDataAdapter(sql, DatabaseInitializer.ConnectionHolder.Connection).Fill(table);
+        return table;
+    }
+
+    // Maps the file in ColumnMappingDialog (setup acts on it once loaded), confirms and imports as the File menu does.
+    private int Import(string file, Action<ColumnMappingDialog> setup)
+    {
+        using (ColumnMappingDialog dialog = new ColumnMappingDialog())
+        {
+            dialog.SourcePath = file;
+            dialog.MappingXml = MainForm.AppointmentColumns();
+            Drive(() => Assert.Equal(DialogResult.OK, dialog.ShowDialog()), form =>
+            {
+                setup(dialog);
+                Call(dialog, "PreExportConfirm", dialog, EventArgs.Empty);
+                Call(dialog, "cmdOk_Click", Field<Control>(dialog, "cmdOk"), EventArgs.Empty);
+            });
+            return MainForm.ImportRows(dialog.theImportRows, dialog.Delimiter, dialog.HasHeader, dialog.MappingSpec);
+        }
+    }
+
+    [Fact]
+    public void ACsvFileWithAHeaderRowBecomesAppointmentsOfTheOpenCalendar()
+    {
+        string file = Path.Combine(folder, "a.csv");
+        File.WriteAllText(file, "Title;Start;End;Notes\nDentist;2026-12-14 09:00:00;2026-12-14 10:00:00;bring card\nGym;2026-12-15 18:00:00;2026-12-15 19:00:00;\n");
+
+        Assert.Equal(2, Import(file, dialog => { }));
+
+        DataTable rows = Rows("SELECT Title, StartTime, EndTime, Notes FROM Appointments WHERE FileID = " + AppConfig.FirstIndex + " ORDER BY StartTime");
+        Assert.Equal(2, rows.Rows.Count);
+        Assert.Equal(new object[] { "Dentist", new DateTime(2026, 12, 14, 9, 0, 0), new DateTime(2026, 12, 14, 10, 0, 0), "bring card" }, rows.Rows[0].ItemArray);
+        Assert.Equal("Gym", rows.Rows[1]["Title"]);
+    }
+
+    [Fact]
+    public void ATabSeparatedUtf16FileImportsOnceItsCodePageAndSeparatorAreChosen()
+    {
+        string file = Path.Combine(folder, "b.txt");
+        File.WriteAllBytes(file, Encoding.Unicode.GetBytes("Title\tStart\tNotes\nCafé\t2026-12-16 12:00:00\tlunch; dessert\n"));
+
+        int count = Import(file, dialog =>
+        {
+            Field<ComboBox>(dialog, "cboCodPg").SelectedIndex = 1;
+            Field<ComboBox>(dialog, "cboSep").SelectedIndex = 0;
+            Assert.Equal(3, dialog.mappedList.Items.Count);
+        });
+
+        Assert.Equal(1, count);
+        DataTable rows = Rows("SELECT Title, Notes FROM Appointments WHERE FileID = " + AppConfig.FirstIndex);
+        Assert.Equal(new object[] { "Café", "lunch; dessert" }, rows.Rows[0].ItemArray);
+    }
+
+    [Fact]
+    public void HeadersMatchingAColumnTitleAreMappedAndTheRestWaitToBeMappedByHand()
+    {
+        string file = Path.Combine(folder, "c.csv");
+        File.WriteAllText(file, "Title;Start;notes;Room\nGym;2026-12-15 18:00:00;bring towel;B2\n");
+        string spec = null;
+
+        Import(file, dialog =>
+        {
+            ListBox headers = Field<ListBox>(dialog, "lstColHeaders"), columns = Field<ListBox>(dialog, "lstAvbCols");
+            Assert.Equal(new[] { "Title -> Title", "Start -> Start" }, dialog.mappedList.Items.Cast<object>().Select(i => i.ToString()));
+            Assert.Equal(new[] { "notes", "Room" }, headers.Items.Cast<object>().Select(i => i.ToString()));
+            headers.SelectedIndex = 0;
+            columns.SelectedIndex = columns.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf("Notes");
+            Call(dialog, "UpdateTheMappings", dialog, EventArgs.Empty);
+            spec = (string)Call(dialog, "BuildMappingSpec");
+        });
+
+        Assert.Equal("<Columns><Column ID=\"1\" Field=\"Title\" Header=\"Title\" /><Column ID=\"2\" Field=\"StartTime\" Header=\"Start\" />"
+            + "<Column ID=\"3\" Field=\"Notes\" Header=\"notes\" /></Columns>", spec);
+        Assert.Equal(new object[] { "Gym", "bring towel" }, Rows("SELECT Title, Notes FROM Appointments").Rows[0].ItemArray);
+    }
+
+    [Fact]
+    public void RowsAreSplitAtTheSeparatorOnlyQuotesAndAll()
+    {
+        string spec = "<Columns><Column ID=\"1\" Field=\"Title\" Header=\"Gym\" /><Column ID=\"2\" Field=\"Notes\" Header=\"x\" /></Columns>";
+        // No header row: the first row is imported too; a short row leaves the rest unset; a quoted
+        // separator splits the row into more values than headers, and it is left out as in the preview.
+        int count = MainForm.ImportRows(new[] { "Gym,x", "\"Pool\",\"y\"", "Run", "\"Smith, John\",z" }, ",", false, spec);
+
+        Assert.Equal(3, count);
+        DataTable rows = Rows("SELECT Title, Notes FROM Appointments ORDER BY ID");
+        Assert.Equal(new object[] { "Gym", "x", "\"Pool\"", "\"y\"", "Run", "" }, rows.Rows.Cast<DataRow>().SelectMany(r => r.ItemArray));
+    }
+
+    // Opens ExportDialog as the File menu does, chooses the columns in order and the separator, and answers the file dialog.
+    private static List<string> Export(string[] columns, int separator, string file)
+    {
+        using (ExportDialog dialog = new ExportDialog())
+        {
+            dialog.SourceKey = MainForm.AppointmentColumns();
+            dialog.HeaderLine = "Appointments.ID";
+            dialog.FirstField = "FROM Appointments";
+            dialog.SecondField = "WHERE Appointments.FileID = " + AppConfig.FirstIndex;
+            dialog.ThirdField = "ORDER BY Appointments.StartTime";
+            return Drive(() => dialog.ShowDialog(), form =>
+            {
+                ListTransferPanel panel = Field<ListTransferPanel>(dialog, "transferPanel");
+                ListBox selected = Field<ListBox>(panel, "selectedList");
+                // Back to the available list all that is not chosen, then up in the chosen order.
+                for (int i = selected.Items.Count - 1; i >= 0; i--)
+                {
+                    if (!columns.Contains(((ListTransferPanel.ListEntry)selected.Items[i]).bom()))
+                    {
+                        selected.SelectedIndex = i;
+                        Call(panel, "RemoveButton_Click", panel, EventArgs.Empty);
+                    }
+                }
+                foreach (string column in Enumerable.Reverse(columns))
+                {
+                    selected.SelectedIndex = Enumerable.Range(0, selected.Items.Count).First(i => ((ListTransferPanel.ListEntry)selected.Items[i]).bom() == column);
+                    while (selected.SelectedIndex > 0) Call(panel, "MoveUpButton_Click", panel, EventArgs.Empty);
+                }
+                Field<ComboBox>(dialog, "formatComboBox").SelectedIndex = separator;
+                Call(dialog, "OkButton_Click", Field<Control>(dialog, "okButton"), EventArgs.Empty);
+            }, form => ChooseFile(form, file));
+        }
+    }
+
+    [Fact]
+    public void ChosenColumnsAreWrittenInTheChosenOrderAndReadBack()
+    {
+        string file = Path.Combine(folder, "out.csv");
+        DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Appointments (FileID, Title, Status, StartTime) VALUES (" + AppConfig.FirstIndex + ", 'Late', 2, '2026-12-15 10:00:00')");
+        DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Appointments (FileID, Title, Status, StartTime) VALUES (" + AppConfig.FirstIndex + ", 'Early', 1, '2026-12-14 10:00:00')");
+        DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Appointments (FileID, Title, Status, StartTime) VALUES (" + AppConfig.FirstIndex + ", 'Early', 1, '2026-12-14 11:00:00')");
+        DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Appointments (FileID, Title, Status, StartTime) VALUES (" + (AppConfig.FirstIndex + 7) + ", 'Other calendar', 3, '2026-12-13 10:00:00')");
+
+        List<string> messages = Export(new[] { "Status", "Title" }, 1, file);
+
+        // Only the open calendar's rows, by start; the same values twice stay two rows (the SELECT DISTINCT has the ID).
+        Assert.Equal(new[] { "Exported 3 records." }, messages);
+        Assert.Equal(new[] { "Status,Title", "1,Early", "1,Early", "2,Late" }, File.ReadAllLines(file, Encoding.UTF8));
+    }
+
+    [Fact]
+    public void ExportingWithNoFileChosenSaysSoAndWritesNothing()
+    {
+        List<string> messages = Export(new[] { "Title" }, 2, null);
+
+        Assert.Equal(new[] { "No file was selected. Nothing was exported." }, messages);
+        Assert.Empty(Directory.GetFiles(folder));
+    }
+}

@@ -18,6 +18,7 @@ public partial class MainForm : Form
         AddCalendarsMenu();
         AddReportMenu();
         AddHalfYearView();
+        AddImportExportMenu();
         AppHost.MainWindow.Current = this;
     }
 

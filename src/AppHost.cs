@@ -193,9 +193,8 @@ public static partial class AppHost
         }
     }
 
-    // Creating, moving, finding and deleting appointments.
-    // Creating and editing open AppointmentForm once that form is in the build (see README); until then
-    // a new appointment is written with the form's defaults for a new one, and editing does nothing.
+    // Creating, moving, finding and deleting appointments. Creating and editing open AppointmentForm
+    // (for a new one the form adds a placeholder row, and removes it on Cancel).
     public static class CalendarService
     {
         private static DateTime At(DateTime date, DateUtil.TimeOfDay time)
@@ -203,16 +202,29 @@ public static partial class AppHost
             return date.Date.AddMinutes(time.ett());
         }
 
-        // A new appointment on date from start to end; id is its id.
+        // A new appointment on date from start to end (the form writes its row); id is its id.
         public static bool ehk(ref int id, DateTime date, DateUtil.TimeOfDay start, DateUtil.TimeOfDay end, ref bool changed, ref bool open)
         {
-            DateTime from = At(date, start);
-            Execute("INSERT INTO Appointments (FileID, ParentID, CategoryID, Created, Modified, StartTime, EndTime, Title, Notes, Status, Reminder, RemindAtStart, RemindBefore, RemindUnit, ReminderTime, Recurring, RepeatUntil, RepeatEvery, RepeatUnit, Locked) VALUES (@p0, -1, -1, @p1, @p1, @p2, @p3, '', '', 0, 0, 1, 1, 1, @p2, 0, @p4, 1, 1, 0)",
-                AppConfig.FirstIndex, DateTime.Now, from, At(date, end), DateTime.Now.AddDays(10));
-            id = Convert.ToInt32(Scalar("SELECT last_insert_rowid()"));
-            changed = false;
-            open = false;
-            return true;
+            id = -1;
+            return Open(ref id, date, start, end, ref changed, ref open);
+        }
+
+        // Opens AppointmentForm on appointment id (-1: the new placeholder row); true when OK saved it.
+        // changed: rows of a series were written; open: the date moved, so the view goes to it.
+        private static bool Open(ref int id, DateTime date, DateUtil.TimeOfDay start, DateUtil.TimeOfDay end, ref bool changed, ref bool open)
+        {
+            using (AppointmentForm form = new AppointmentForm())
+            {
+                form.RecordId = id;
+                form.SelectedDate = date;
+                form.StartTime = start;
+                form.EndTime = end;
+                bool saved = form.ShowDialog() == System.Windows.Forms.DialogResult.OK;
+                id = form.RecordId;
+                changed = form.HasSaved;
+                open = form.DateChanged;
+                return saved;
+            }
         }
 
         // A new appointment for the day (from midnight).
@@ -221,10 +233,10 @@ public static partial class AppHost
             return ehk(ref id, date, new DateUtil.TimeOfDay(0), new DateUtil.TimeOfDay(0), ref changed, ref open);
         }
 
-        // Edits appointment id: the appointment form's job (not in the build yet).
+        // Edits appointment id in AppointmentForm.
         public static bool ehk(ref int id, ref bool changed, ref bool open)
         {
-            return false;
+            return Open(ref id, FindDay(id), new DateUtil.TimeOfDay(0), new DateUtil.TimeOfDay(0), ref changed, ref open);
         }
 
         // Saves new times (and title) for appointment id on date.

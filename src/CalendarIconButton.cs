@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 
 // The icon of a day header that asks for a date (IconClick).
-public class CalendarIconButton : ImageBox
+public partial class CalendarIconButton : ImageBox
 {
     public delegate void CalendarIconClickHandler(object sender, EventArgs e);
     public event CalendarIconClickHandler IconClick;

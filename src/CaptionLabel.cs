@@ -1,7 +1,7 @@
 using System;
 
 // A label that shows a part of its date (DisplayMode): the weekday, the month, or the day before or after.
-public class CaptionLabel : GradientLabel
+public partial class CaptionLabel : GradientLabel
 {
     public DateTime FirstDay = DateTime.Now;
     public DisplayMode2 DisplayMode = DisplayMode2.DayOfWeek;

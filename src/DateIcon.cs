@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 // The weekday marker of a day header: seven pips, the one of its date's weekday in ColumnColor, the others in RowColor.
-public class DateIcon : Control
+public partial class DateIcon : Control
 {
     public DateTime Date = DateTime.Now;
     public Color ColumnColor = Color.Gold;

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 // A small calendar page with the day of its date (PanelStyle Calendar) or a plain button face (Standard).
-public class DateIconButton : Control
+public partial class DateIconButton : Control
 {
     public DateTime Date = DateTime.Now;
     public Color PanelColor = Color.WhiteSmoke;

@@ -35,105 +35,119 @@ public sealed class DropDownTextBox : UserControl
         this.TabStop = true;
     }
 
-    public bool Editing()
+    public bool Editing
     {
-        var rt = editing;
-        return rt;
-    }
-    
-    public void Editing( bool value )
-    {
-        bool bChanged = false;
-
-        if (editing != value)
-            bChanged = true;
-
-        editing = value;
-
-        if (value == true)
-        {   
-            timeTextBox.Visible = false;
-            readOnlyTextBox.Visible = true;   
-        }
-        else
+        get
         {
-            timeTextBox.Visible = true;
-            readOnlyTextBox.Visible = false;
+            var rt = editing;
+            return rt;
         }
-        
-        if (bChanged == true)
-            OnReadOnlyChanged(new EventArgs());
+        set
+        {
+            bool bChanged = false;
+
+            if (editing != value)
+                bChanged = true;
+
+            editing = value;
+
+            if (value == true)
+            {
+                timeTextBox.Visible = false;
+                readOnlyTextBox.Visible = true;
+            }
+            else
+            {
+                timeTextBox.Visible = true;
+                readOnlyTextBox.Visible = false;
+            }
+
+            if (bChanged == true)
+                OnReadOnlyChanged(new EventArgs());
+        }
     }
 
-    public string Caption()
+    public string Caption
     {
-        var rt = caption;
-        return rt;
+        get
+        {
+            var rt = caption;
+            return rt;
+        }
+        set
+        {
+            caption = value;
+            captionLabel.Text = value;
+        }
+    }
+
+    public bool CaptionVisible
+    {
+        get
+        {
+            var rt = captionVisible;
+            return rt;
+        }
+        set
+        {
+            captionVisible = value;
+            captionLabel.Visible = (value == false ? true : false);
+        }
+    }
+
+    public Font TextFont
+    {
+        get
+        {
+            var rt = textFont;
+            return rt;
+        }
+        set
+        {
+        	textFont = value;
+
+            timeTextBox.Font = value;
+            readOnlyTextBox.Font = value;
+        }
     }
   
-    public void Caption( string value )
+    public int SelectedStart
     {
-        caption = value;
-        captionLabel.Text = value;
+        get
+        {
+            var rt = timeTextBox.GetHours();
+            return rt;
+        }
+        set
+        {
+            timeTextBox.SetHours(value);
+        }
     }
 
-    public bool CaptionVisible()
+    public int SelectedEnd
     {
-        var rt = captionVisible;
-        return rt;
-    }
-  
-    public void CaptionVisible( bool value )
-    {
-        captionVisible = value;
-        captionLabel.Visible = (value == false ? true : false);   
-    }
-
-    public Font TextFont()
-    {
-        var rt = textFont;
-        return rt;
+        get
+        {
+            var rt = timeTextBox.GetMinutes();
+            return rt;
+        }
+        set
+        {
+            timeTextBox.SetMinutes(value);
+        }
     }
     
-    public void TextFont( Font value )
+    public int MaxLength
     {
-    	textFont = value;
-    	
-        timeTextBox.Font = value;  
-        readOnlyTextBox.Font = value;
-    }
-  
-    public int SelectedStart()
-    {
-        var rt = timeTextBox.GetHours();
-        return rt;
-    }
-  
-    public void SelectedStart( int value )
-    {
-        timeTextBox.SetHours(value);
-    }
-
-    public int SelectedEnd()
-    {
-        var rt = timeTextBox.GetMinutes();
-        return rt;
-    }
-  
-    public void SelectedEnd( int value )
-    {
-        timeTextBox.SetMinutes(value);
-    }
-    
-    public int MaxLength()
-    {
-        var rt = timeTextBox.GetTotalMinutes();
-        return rt;
-    }
-       
-    public void MaxLength( int value )
-    {
-        timeTextBox.SetTotalMinutes( value );
+        get
+        {
+            var rt = timeTextBox.GetTotalMinutes();
+            return rt;
+        }
+        set
+        {
+            timeTextBox.SetTotalMinutes( value );
+        }
     }
 
 	#region Events
@@ -151,7 +165,7 @@ public sealed class DropDownTextBox : UserControl
 
     private void OnTimeTextChanged(object obj, EventArgs e)
     {
-        OnValueChanged(new TimeTextBox.TimeChangedEventArgs(SelectedStart(), SelectedEnd()));
+        OnValueChanged(new TimeTextBox.TimeChangedEventArgs(SelectedStart, SelectedEnd));
         SyncReadOnlyText();
     }
 
@@ -168,8 +182,8 @@ public sealed class DropDownTextBox : UserControl
 
         dlg.Location = CommonLib.WinForm.lgq( new Point(x, y), new Size(dlg.Width, dlg.Height) );
         dlg.OwnerControl = this;
-        dlg.Hour = this.SelectedStart();
-        dlg.Minute = this.SelectedEnd();
+        dlg.Hour = this.SelectedStart;
+        dlg.Minute = this.SelectedEnd;
 
         dlg.Show();
     }
@@ -297,6 +311,7 @@ public sealed class DropDownTextBox : UserControl
 		this.dropDownButton.jmc(0);
 		this.dropDownButton.jmb(0);
 		this.dropDownButton.Location = new System.Drawing.Point(272, 17);
+		this.dropDownButton.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
 		this.dropDownButton.Name = ResourceStrings.kzw(825085649);
 		this.dropDownButton.jme((System.Drawing.Bitmap)(resources.GetObject(ResourceStrings.kzw(825085474))));
 		this.dropDownButton.jmi(0);

@@ -131,225 +131,255 @@ public sealed class FileFieldsPanel : UserControl
         SetStyle(ControlStyles.ResizeRedraw, true);
     }
 
-    public bool IsReadOnly()
+    public bool IsReadOnly
     {
-        bool b = _bReadOnly;
-        return b;
-    }
-
-    public void IsReadOnly(bool value)
-    {
-        _bReadOnly = value;
-
-        for (int i = 1; i <= 10; i++)
+        get
         {
-            ((DataComboBox)Controls.Find("DataComboBox" + i.ToString(), false)[0]).ReadOnly = value;
+            bool b = _bReadOnly;
+            return b;
         }
-
-        for (int i = 1; i <= 12; i++)
+        set
         {
-            ((FormattedLabel)Controls.Find("TextBox" + i.ToString(), false)[0]).SetLocked(value);
+            _bReadOnly = value;
+
+            for (int i = 1; i <= 10; i++)
+            {
+                ((DataComboBox)Controls.Find("DataComboBox" + i.ToString(), false)[0]).ReadOnly = value;
+            }
+
+            for (int i = 1; i <= 12; i++)
+            {
+                ((FormattedLabel)Controls.Find("TextBox" + i.ToString(), false)[0]).SetLocked(value);
+            }
+
+            if (value)
+            {
+                txtComments.TabStop = false;
+                txtComments.ReadOnly = IsReadOnly;
+                txtComments.BackColor = Color.WhiteSmoke;
+
+                txtPeripheral.TabStop = false;
+                txtPeripheral.ReadOnly = IsReadOnly;
+                txtPeripheral.BackColor = Color.WhiteSmoke;
+            }
+            else
+            {
+                txtComments.TabStop = true;
+                txtComments.ReadOnly = IsReadOnly;
+                txtComments.BackColor = Color.White;
+
+                txtPeripheral.TabStop = true;
+                txtPeripheral.ReadOnly = IsReadOnly;
+                txtPeripheral.BackColor = Color.White;
+            }
         }
-        
-        if (value)
+    }
+
+    public string FieldNamePrefix
+    {
+        get
         {
-            txtComments.TabStop = false;
-            txtComments.ReadOnly = IsReadOnly();
-            txtComments.BackColor = Color.WhiteSmoke;
-
-            txtPeripheral.TabStop = false;
-            txtPeripheral.ReadOnly = IsReadOnly();
-            txtPeripheral.BackColor = Color.WhiteSmoke;
+            string s = _sFieldNamePrefix;
+            return s;
         }
-        else
+        set
         {
-            txtComments.TabStop = true;
-            txtComments.ReadOnly = IsReadOnly();
-            txtComments.BackColor = Color.White;
-
-            txtPeripheral.TabStop = true;
-            txtPeripheral.ReadOnly = IsReadOnly();
-            txtPeripheral.BackColor = Color.White;
+            _sFieldNamePrefix = value;
+            UpdateFieldNames();
         }
     }
 
-    public string FieldNamePrefix()
+    public bool UseFileIds
     {
-        string s = _sFieldNamePrefix;
-        return s;
+        get
+        {
+            bool b = _bUseFileId;
+            return b;
+        }
+        set
+        {
+            _bUseFileId = value;
+
+            lblPage1.SetUseCurrentKey(value);
+            lblPage2.SetUseCurrentKey(value);
+            lblPage3.SetUseCurrentKey(value);
+            lblPage4.SetUseCurrentKey(value);
+            lblPage5.SetUseCurrentKey(value);
+            lblPage6.SetUseCurrentKey(value);
+            lblPage7.SetUseCurrentKey(value);
+            lblPage8.SetUseCurrentKey(value);
+            lblPage9.SetUseCurrentKey(value);
+            lblPage10.SetUseCurrentKey(value);
+            txtPageLabel.SetUseCurrentKey(value);
+            txtCommentsLabel.SetUseCurrentKey(value);
+
+            dcbPage1.UseFileId = value;
+            dcbPage2.UseFileId = value;
+            dcbPage3.UseFileId = value;
+            dcbPage4.UseFileId = value;
+            dcbPage5.UseFileId = value;
+            dcbPage6.UseFileId = value;
+            dcbPage7.UseFileId = value;
+            dcbPage8.UseFileId = value;
+            dcbPage9.UseFileId = value;
+            dcbPage10.UseFileId = value;
+        }
     }
 
-    public void FieldNamePrefix(string value)
+    public string FieldValue1
     {
-        _sFieldNamePrefix = value;
-        UpdateFieldNames();
+        get
+        {
+            string s = dcbPage1.Text;
+            return s;
+        }
+        set
+        {
+            dcbPage1.Text = value;
+        }
     }
 
-    public bool UseFileIds()
+    public string FieldValue2
     {
-        bool b = _bUseFileId;
-        return b;
+        get
+        {
+            string s = dcbPage2.Text;
+            return s;
+        }
+        set
+        {
+            dcbPage2.Text = value;
+        }
     }
 
-    public void UseFileIds(bool value)
+    public string FieldValue3
     {
-        _bUseFileId = value;
-
-        lblPage1.SetUseCurrentKey(value);
-        lblPage2.SetUseCurrentKey(value);
-        lblPage3.SetUseCurrentKey(value);
-        lblPage4.SetUseCurrentKey(value);
-        lblPage5.SetUseCurrentKey(value);
-        lblPage6.SetUseCurrentKey(value);
-        lblPage7.SetUseCurrentKey(value);
-        lblPage8.SetUseCurrentKey(value);
-        lblPage9.SetUseCurrentKey(value);
-        lblPage10.SetUseCurrentKey(value);
-        txtPageLabel.SetUseCurrentKey(value);
-        txtCommentsLabel.SetUseCurrentKey(value);
-
-        dcbPage1.UseFileId = value;
-        dcbPage2.UseFileId = value;
-        dcbPage3.UseFileId = value;
-        dcbPage4.UseFileId = value;
-        dcbPage5.UseFileId = value;
-        dcbPage6.UseFileId = value;
-        dcbPage7.UseFileId = value;
-        dcbPage8.UseFileId = value;
-        dcbPage9.UseFileId = value;
-        dcbPage10.UseFileId = value;
+        get
+        {
+            string s = dcbPage3.Text;
+            return s;
+        }
+        set
+        {
+            dcbPage3.Text = value;
+        }
     }
 
-    public string FieldValue1()
+    public string FieldValue4
     {
-        string s = dcbPage1.Text;
-        return s;
+        get
+        {
+            string s = dcbPage4.Text;
+            return s;
+        }
+        set
+        {
+            dcbPage4.Text = value;
+        }
     }
 
-    public void FieldValue1(string value)
+    public string FieldValue5
     {
-        dcbPage1.Text = value;
+        get
+        {
+            string s = dcbPage5.Text;
+            return s;
+        }
+        set
+        {
+            dcbPage5.Text = value;
+        }
     }
 
-    public string FieldValue2()
+    public string FieldValue6
     {
-        string s = dcbPage2.Text;
-        return s;
+        get
+        {
+            string s = dcbPage6.Text;
+            return s;
+        }
+        set
+        {
+            dcbPage6.Text = value;
+        }
     }
 
-    public void FieldValue2(string value)
+    public string FieldValue7
     {
-        dcbPage2.Text = value;
+        get
+        {
+            string s = dcbPage7.Text;
+            return s;
+        }
+        set
+        {
+            dcbPage7.Text = value;
+        }
     }
 
-    public string FieldValue3()
+    public string FieldValue8
     {
-        string s = dcbPage3.Text;
-        return s;
+        get
+        {
+            string s = dcbPage8.Text;
+            return s;
+        }
+        set
+        {
+            dcbPage8.Text = value;
+        }
     }
 
-    public void FieldValue3(string value)
+    public string FieldValue9
     {
-        dcbPage3.Text = value;
+        get
+        {
+            string s = dcbPage9.Text;
+            return s;
+        }
+        set
+        {
+            dcbPage9.Text = value;
+        }
     }
 
-    public string FieldValue4()
+    public string FieldValue10
     {
-        string s = dcbPage4.Text;
-        return s;
+        get
+        {
+            string s = dcbPage10.Text;
+            return s;
+        }
+        set
+        {
+            dcbPage10.Text = value;
+        }
     }
 
-    public void FieldValue4(string value)
+    public string NoteText
     {
-        dcbPage4.Text = value;
+        get
+        {
+            string s = txtComments.Text;
+            return s;
+        }
+        set
+        {
+            txtComments.Text = value;
+        }
     }
 
-    public string FieldValue5()
+    public string DetailText
     {
-        string s = dcbPage5.Text;
-        return s;
-    }
-
-    public void FieldValue5(string value)
-    {
-        dcbPage5.Text = value;
-    }
-
-    public string FieldValue6()
-    {
-        string s = dcbPage6.Text;
-        return s;
-    }
-
-    public void FieldValue6(string value)
-    {
-        dcbPage6.Text = value;
-    }
-
-    public string FieldValue7()
-    {
-        string s = dcbPage7.Text;
-        return s;
-    }
-
-    public void FieldValue7(string value)
-    {
-        dcbPage7.Text = value;
-    }
-
-    public string FieldValue8()
-    {
-        string s = dcbPage8.Text;
-        return s;
-    }
-
-    public void FieldValue8(string value)
-    {
-        dcbPage8.Text = value;
-    }
-
-    public string FieldValue9()
-    {
-        string s = dcbPage9.Text;
-        return s;
-    }
-
-    public void FieldValue9(string value)
-    {
-        dcbPage9.Text = value;
-    }
-
-    public string FieldValue10()
-    {
-        string s = dcbPage10.Text;
-        return s;
-    }
-
-    public void FieldValue10(string value)
-    {
-        dcbPage10.Text = value;
-    }
-
-    public string NoteText()
-    {
-        string s = txtComments.Text;
-        return s;
-    }
-
-    public void NoteText(string value)
-    {
-        txtComments.Text = value;
-    }
-
-    public string DetailText()
-    {
-        string s = txtPeripheral.Text;
-        return s;
-    }
-
-    public void DetailText(string value)
-    {
-        txtPeripheral.Text = value;
+        get
+        {
+            string s = txtPeripheral.Text;
+            return s;
+        }
+        set
+        {
+            txtPeripheral.Text = value;
+        }
     }
     
     protected override void OnLoad(EventArgs e)
@@ -412,16 +442,16 @@ public sealed class FileFieldsPanel : UserControl
 
     void UpdateFieldNames()
     {
-        if (FieldNamePrefix() != string.Empty)
+        if (FieldNamePrefix != string.Empty)
         {
             for (int i = 1; i <= 12; i++)
             {
-                ((FormattedLabel)Controls.Find("TextBox" + i.ToString(), false)[0]).SetRawText(FieldNamePrefix() + "Page" + i.ToString());
+                ((FormattedLabel)Controls.Find("TextBox" + i.ToString(), false)[0]).SetRawText(FieldNamePrefix + "Page" + i.ToString());
             }
 
             for (int i = 1; i <= 10; i++)
             {
-                ((DataComboBox)Controls.Find("DataComboBox" + i.ToString(), false)[0]).DataFieldName = FieldNamePrefix() + "Page" + i.ToString();
+                ((DataComboBox)Controls.Find("DataComboBox" + i.ToString(), false)[0]).DataFieldName = FieldNamePrefix + "Page" + i.ToString();
             }
         }
     }

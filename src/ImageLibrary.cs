@@ -83,169 +83,217 @@ public sealed class ImageLibrary : UserControl
         SetStyle(ControlStyles.UserPaint, true);
         Tag = 1;
     }
-    public Shadow ShadowEffect()
+    public Shadow ShadowEffect
     {
-        Shadow value = shadow;
-        return value;
-    }
-    public void ShadowEffect(Shadow value)
-    {
-        shadow = value;
-    }
-    public string Title()
-    {
-        string value = titleLabel.Text;
-        return value;
-    }
-    public void Title(string value)
-    {
-        titleLabel.Text = value;
-    }
-    public bool Locked()
-    {
-        bool value = locked;
-        return value;
-    }
-    public void Locked(bool value)
-    {
-        locked = value;
-        addButton.Visible = !value;
-        editButton.Visible = !value;
-        deleteButton.Visible = !value;
-        addMenuItem.Visible = !value;
-        editMenuItem.Visible = !value;
-        deleteMenuItem.Visible = !value;
-        firstSeparator.Visible = !value;
-    }
-    public bool ShowExtraButton()
-    {
-        bool value = showExtraButton;
-        return value;
-    }
-    public void ShowExtraButton(bool value)
-    {
-        showExtraButton = value;
-        extraButton.Visible = showExtraButton;
-    }
-    public Bitmap UnselectedBackground()
-    {
-        Bitmap value = unselectedBackground;
-        return value;
-    }
-    public void UnselectedBackground(Bitmap value)
-    {
-        unselectedBackground = value;
-    }
-    public Bitmap SelectedBackground()
-    {
-        Bitmap value = selectedBackground;
-        return value;
-    }
-    public void SelectedBackground(Bitmap value)
-    {
-        selectedBackground = value;
-    }
-    public bool AllowNew()
-    {
-        bool value = allowNew;
-        return value;
-    }
-    public void AllowNew(bool value)
-    {
-        allowNew = value;
-    }
-    public bool AllowDefaultGroup()
-    {
-        bool value = allowDefaultGroup;
-        return value;
-    }
-    public void AllowDefaultGroup(bool value)
-    {
-        allowDefaultGroup = value;
-    }
-    public bool ShowHeader()
-    {
-        bool value = showHeader;
-        return value;
-    }
-    public void ShowHeader(bool value)
-    {
-        showHeader = value;
-        headerPanel.Visible = value;
-    }
-    public Size ThumbnailSize()
-    {
-        Size value = thumbnailSize;
-        return value;
-    }
-    public void ThumbnailSize(Size value)
-    {
-        thumbnailSize = value;
-        imageList.ImageSize = value;
-    }
-    public bool ListHidden()
-    {
-        bool value = listHidden;
-        return value;
-    }
-    public void ListHidden(bool value)
-    {
-        listHidden = value;
-        bool visible = !value;
-        if (!visible)
+        get
         {
-            listView.Visible = false;
+            Shadow value = shadow;
+            return value;
         }
-        else
+        set
         {
-            listView.Visible = true;
+            shadow = value;
         }
     }
-    public Point ThumbnailOffset()
+    public string Title
     {
-        Point value = thumbnailOffset;
-        return value;
+        get
+        {
+            string value = titleLabel.Text;
+            return value;
+        }
+        set
+        {
+            titleLabel.Text = value;
+        }
     }
-    public void ThumbnailOffset(Point value)
+    public bool Locked
     {
-        thumbnailOffset = value;
+        get
+        {
+            bool value = locked;
+            return value;
+        }
+        set
+        {
+            locked = value;
+            addButton.Visible = !value;
+            editButton.Visible = !value;
+            deleteButton.Visible = !value;
+            addMenuItem.Visible = !value;
+            editMenuItem.Visible = !value;
+            deleteMenuItem.Visible = !value;
+            firstSeparator.Visible = !value;
+        }
     }
-    public bool CenterThumbnails()
+    public bool ShowExtraButton
     {
-        bool value = centerThumbnails;
-        return value;
+        get
+        {
+            bool value = showExtraButton;
+            return value;
+        }
+        set
+        {
+            showExtraButton = value;
+            extraButton.Visible = showExtraButton;
+        }
     }
-    public void CenterThumbnails(bool value)
+    public Bitmap UnselectedBackground
     {
-        centerThumbnails = value;
+        get
+        {
+            Bitmap value = unselectedBackground;
+            return value;
+        }
+        set
+        {
+            unselectedBackground = value;
+        }
     }
-    public Padding ItemPadding()
+    public Bitmap SelectedBackground
     {
-        Padding value = itemPadding;
-        return value;
+        get
+        {
+            Bitmap value = selectedBackground;
+            return value;
+        }
+        set
+        {
+            selectedBackground = value;
+        }
     }
-    public void ItemPadding(Padding value)
+    public bool AllowNew
     {
-        itemPadding = value;
+        get
+        {
+            bool value = allowNew;
+            return value;
+        }
+        set
+        {
+            allowNew = value;
+        }
     }
-    public Color ListBackColor()
+    public bool AllowDefaultGroup
     {
-        Color value = listBackColor;
-        return value;
+        get
+        {
+            bool value = allowDefaultGroup;
+            return value;
+        }
+        set
+        {
+            allowDefaultGroup = value;
+        }
     }
-    public void ListBackColor(Color value)
+    public bool ShowHeader
     {
-        listBackColor = value;
-        listView.BackColor = value;
+        get
+        {
+            bool value = showHeader;
+            return value;
+        }
+        set
+        {
+            showHeader = value;
+            headerPanel.Visible = value;
+        }
     }
-    public ListViewAlignment ItemAlignment()
+    public Size ThumbnailSize
     {
-        ListViewAlignment value = listView.Alignment;
-        return value;
+        get
+        {
+            Size value = thumbnailSize;
+            return value;
+        }
+        set
+        {
+            thumbnailSize = value;
+            imageList.ImageSize = value;
+        }
     }
-    public void ItemAlignment(ListViewAlignment value)
+    public bool ListHidden
     {
-        listView.Alignment = value;
+        get
+        {
+            bool value = listHidden;
+            return value;
+        }
+        set
+        {
+            listHidden = value;
+            bool visible = !value;
+            if (!visible)
+            {
+                listView.Visible = false;
+            }
+            else
+            {
+                listView.Visible = true;
+            }
+        }
+    }
+    public Point ThumbnailOffset
+    {
+        get
+        {
+            Point value = thumbnailOffset;
+            return value;
+        }
+        set
+        {
+            thumbnailOffset = value;
+        }
+    }
+    public bool CenterThumbnails
+    {
+        get
+        {
+            bool value = centerThumbnails;
+            return value;
+        }
+        set
+        {
+            centerThumbnails = value;
+        }
+    }
+    public Padding ItemPadding
+    {
+        get
+        {
+            Padding value = itemPadding;
+            return value;
+        }
+        set
+        {
+            itemPadding = value;
+        }
+    }
+    public Color ListBackColor
+    {
+        get
+        {
+            Color value = listBackColor;
+            return value;
+        }
+        set
+        {
+            listBackColor = value;
+            listView.BackColor = value;
+        }
+    }
+    public ListViewAlignment ItemAlignment
+    {
+        get
+        {
+            ListViewAlignment value = listView.Alignment;
+            return value;
+        }
+        set
+        {
+            listView.Alignment = value;
+        }
     }
     protected override void OnLoad(EventArgs e)
     {
@@ -255,7 +303,7 @@ public sealed class ImageLibrary : UserControl
     }
     private void UpdateButtons()
     {
-        bool enabled = editingId != -1 || AllowNew();
+        bool enabled = editingId != -1 || AllowNew;
         if (!enabled)
         {
             addButton.Enabled = false;
@@ -364,7 +412,7 @@ public sealed class ImageLibrary : UserControl
     {
         int selectedIndex = 0;
         DatabaseInitializer.SqlStatementBatch batch = new DatabaseInitializer.SqlStatementBatch(ResourceStrings.kzw(825074646));
-        batch.Statements.Add(ResourceStrings.kzw(824995312) + categoryId.ToString() + (AllowDefaultGroup() && editingId == -1 ? string.Empty : ResourceStrings.kzw(825076970) + editingId.ToString()) + ResourceStrings.kzw(825075559) + this.Tag.ToString());
+        batch.Statements.Add(ResourceStrings.kzw(824995312) + categoryId.ToString() + (AllowDefaultGroup && editingId == -1 ? string.Empty : ResourceStrings.kzw(825076970) + editingId.ToString()) + ResourceStrings.kzw(825075559) + this.Tag.ToString());
         batch.Statements.Add(ResourceStrings.kzw(825074543));
         batch.kai();
         string itemText = string.Empty;
@@ -424,31 +472,31 @@ public sealed class ImageLibrary : UserControl
 
         if (listView.Items[e.ItemIndex].Selected)
         {
-            if (SelectedBackground() != null)
+            if (SelectedBackground != null)
             {
-                e.Graphics.DrawImage(SelectedBackground(), e.Bounds.Left + (e.Bounds.Width - SelectedBackground().Width) / 2, e.Bounds.Top);
+                e.Graphics.DrawImage(SelectedBackground, e.Bounds.Left + (e.Bounds.Width - SelectedBackground.Width) / 2, e.Bounds.Top);
             }
         }
         else
         {
-            if (UnselectedBackground() != null)
+            if (UnselectedBackground != null)
             {
-                e.Graphics.DrawImage(UnselectedBackground(), e.Bounds.Left + (e.Bounds.Width - UnselectedBackground().Width) / 2, e.Bounds.Top);
+                e.Graphics.DrawImage(UnselectedBackground, e.Bounds.Left + (e.Bounds.Width - UnselectedBackground.Width) / 2, e.Bounds.Top);
             }
         }
 
-        int offsetX = ThumbnailOffset().X;
-        if (CenterThumbnails())
+        int offsetX = ThumbnailOffset.X;
+        if (CenterThumbnails)
         {
             offsetX = (e.Bounds.Width - imageList.ImageSize.Width) / 2;
         }
-        int offsetY = ThumbnailOffset().Y;
+        int offsetY = ThumbnailOffset.Y;
         e.Graphics.DrawImage(imageList.Images[e.ItemIndex], e.Bounds.Left + offsetX, e.Bounds.Top + offsetY);
 
-        Rectangle textBounds = new Rectangle(e.Bounds.Left + ItemPadding().Left,
-            e.Bounds.Top + ItemPadding().Top,
-            e.Bounds.Width - ItemPadding().Left - ItemPadding().Right,
-            e.Bounds.Height - ItemPadding().Top - ItemPadding().Bottom);
+        Rectangle textBounds = new Rectangle(e.Bounds.Left + ItemPadding.Left,
+            e.Bounds.Top + ItemPadding.Top,
+            e.Bounds.Width - ItemPadding.Left - ItemPadding.Right,
+            e.Bounds.Height - ItemPadding.Top - ItemPadding.Bottom);
 
         string caption = SegmentParser.ExtractSegment(listView.Items[e.ItemIndex].Text, 1);
         DrawingHelper.DrawAlignedText(e.Graphics, caption, Font, ForeColor, Color.FromArgb(30, 0, 0, 0), 1, textBounds,
@@ -552,7 +600,7 @@ public sealed class ImageLibrary : UserControl
     }
     private void EditClicked(object sender, EventArgs e)
     {
-        bool isLocked = Locked();
+        bool isLocked = Locked;
         if (!isLocked)
         {
             bool imageChanged = false;
@@ -625,7 +673,7 @@ public sealed class ImageLibrary : UserControl
     }
     private void DeleteClicked(object sender, EventArgs e)
     {
-        bool skip = Locked();
+        bool skip = Locked;
         if (!skip)
         {
             skip = System.Windows.Forms.MessageBox.Show(ResourceStrings.kzw(825074218) + SelectedItemPath() + ResourceStrings.kzw(825074205), ResourceStrings.kzw(825002063), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) != System.Windows.Forms.DialogResult.Yes;

@@ -23,7 +23,7 @@ public partial class MainForm
             library.databaseConnection = DatabaseInitializer.ConnectionHolder.Connection;
             library.categoryId = AppConfig.FirstIndex;
             library.Tag = TypeContainer.ReservedTypeTwo.GetValue();
-            library.AllowNew(true);
+            library.AllowNew = true;
             library.LoadItems(-1);
             form.Text = "Pictures";
             form.ClientSize = new Size(520, 340);

@@ -31,6 +31,11 @@ public sealed class ProgressForm : Form
     public ProgressBar ProgressBar { get { return progressBar; } }
     public Button OkButton { get { return okButton; } }
     public Button AbortButton { get { return cancelButton; } }
+    // AppointmentForm's names: the count line, the title line, an icon (none drawn) and the buttons
+    public Label CountLabel { get { return waitLabel; } }
+    public Label TitleLabel { get { return fileLabel; } }
+    public readonly PictureBox IconBox = new PictureBox();
+    public Button ButtonPanel { get { return okButton; } }
 
     private void InitializeComponent()
     {

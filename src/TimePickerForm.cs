@@ -97,14 +97,14 @@ public sealed class TimePickerForm : Form
   {
     int num = this.loading ? 1 : 0;
     if (num == 0)
-      ((DropDownTextBox) this.OwnerControl).SelectedStart(Convert.ToInt32(this.hourListBox.Items[this.hourListBox.SelectedIndex]));
+      ((DropDownTextBox) this.OwnerControl).SelectedStart = Convert.ToInt32(this.hourListBox.Items[this.hourListBox.SelectedIndex]);
   }
 
   private void MinuteListBox_SelectedIndexChanged(object sender, EventArgs e)
   {
     int num = this.loading ? 1 : 0;
     if (num == 0)
-      ((DropDownTextBox) this.OwnerControl).SelectedEnd(Convert.ToInt32(this.minuteListBox.Items[this.minuteListBox.SelectedIndex].ToString().Replace(ResourceStrings.kzw(824976143), string.Empty)));
+      ((DropDownTextBox) this.OwnerControl).SelectedEnd = Convert.ToInt32(this.minuteListBox.Items[this.minuteListBox.SelectedIndex].ToString().Replace(ResourceStrings.kzw(824976143), string.Empty));
   }
 
   protected override void Dispose(bool disposing)

@@ -20,7 +20,7 @@ public sealed class TimeTextBox : TextBox
 
         Font = new System.Drawing.Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
         Name = "hd";
-        this.Text = "0:0";
+        this.Text = "00:00";
 
         ResumeLayout(false);
     }

@@ -331,8 +331,9 @@ namespace SmartTabsControls
         public void lss(int value) { TabsHeight = value; }
         public void SetHeaderHeight(int value) { TabsHeight = value; }
 
+        public int OverlapWidth { get; set; }   // the pixels tabs overlap by (AppointmentForm sets 1)
+
         // The index of the page shown.
-        public int OverlapWidth { get { return selectedIndex; } set { SelectPage(value); } }
         public void lsw(int index) { SelectPage(index); }
         public void SetStartIndex(int index) { SelectPage(index); }
         public int lsx() { return selectedIndex; }

@@ -66,6 +66,7 @@ public class CalendarCoreTests
         DateTime day = new DateTime(2024, 3, 12);
         int id = -1;
         bool changed = false, open = false;
+        AppointmentFormTests.WhenShown(form => { }, true);
         Assert.True(AppHost.CalendarService.ehk(ref id, day, new TimeOfDay(9, 30), new TimeOfDay(10, 45), ref changed, ref open));
 
         // read as the week view reads a day

@@ -78,7 +78,7 @@ public class PictureTests : IDisposable
         library.databaseConnection = DatabaseInitializer.ConnectionHolder.Connection;
         library.categoryId = AppConfig.FirstIndex;
         library.Tag = TypeContainer.ReservedTypeTwo.GetValue();
-        library.AllowNew(true);
+        library.AllowNew = true;
         library.LoadItems(-1);
         return library;
     }

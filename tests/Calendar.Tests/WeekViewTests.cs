@@ -32,6 +32,7 @@ public class WeekViewTests
         int id = -1;
         bool changed = false, open = false;
         TimeOfDay from = new TimeOfDay(start.Hour, start.Minute), to = new TimeOfDay(start.Hour * 60 + start.Minute + minutes);
+        AppointmentFormTests.WhenShown(form => { }, true);
         AppHost.CalendarService.ehk(ref id, start.Date, from, to, ref changed, ref open);
         AppHost.CalendarService.ehk(id, start.Date, from, to, title);
         return id;

@@ -123,11 +123,20 @@ public class AppointmentFormTests
     public void WeeklyAppointmentUntilADateHasACopyInEachLaterWeek()
     {
         TestDatabase.Open();
-        int id = Add(Monday, 9 * 60, 10 * 60, form => Weekly(form, Monday.AddDays(21)));
-        string[] copies = Enumerable.Range(1, 3).Select(week => Monday.AddDays(7 * week).ToString("yyyy-MM-dd 09:00")).ToArray();
+        int id = Add(Monday, 9 * 60, 10 * 60, form =>
+        {
+            Field<MiscCtrl.DataComboBox>(form, "cbCategory").Text = "Weekly";
+            Weekly(form, Monday.AddDays(21));
+        });
         Assert.Equal(3, Count("ParentID=" + id));
-        foreach (string start in copies)
-            Assert.Equal(1, Count("ParentID=" + id + " AND strftime('%Y-%m-%d %H:%M', StartTime)='" + start + "'"));
+        // the week view shows a copy on the Monday of each later week up to the until date
+        CalendarView view = MainForm.CreateWeekView();
+        for (int week = 1; week <= 4; week++)
+        {
+            view.SetWeek(Monday.AddDays(7 * week));
+            TimelineControl day = (TimelineControl)view.Controls.Find("dayTimeline1", true)[0];
+            Assert.Equal(week < 4 ? 1 : 0, Field<TimelineControl.TimelineItemList>(day, "items").Count(item => item.Title == "Weekly"));
+        }
     }
 
     [Fact]

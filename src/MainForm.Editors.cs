@@ -18,6 +18,8 @@ public partial class MainForm
         menu.DropDownItems.Add("C&riteria...", null, delegate { EditCriteria(); });
         menu.DropDownItems.Add("&Panel fields...", null, delegate { OrderPanelFields(); });
         menu.DropDownItems.Add("Classi&fier...", null, delegate { PickClassifierNode(); });
+        menu.DropDownItems.Add("Dated &entries...", null, delegate { using (EntryDialog form = new EntryDialog()) form.ShowDialog(this); });
+        menu.DropDownItems.Add("New diary entr&y...", null, delegate { using (EntryEditorForm form = new EntryEditorForm()) form.ShowDialog(this); });
         mainMenu.Items.Add(menu);
     }
 

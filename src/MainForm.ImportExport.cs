@@ -45,7 +45,7 @@ public partial class MainForm
         reloadMenuItem.PerformClick();
     }
 
-    // Adds a new appointment to the open calendar for each row of a delimited file (after the header row
+    // Adds a new appointment (of today, until its columns say otherwise) to the open calendar for each row of a delimited file (after the header row
     // when hasHeader), each column of the mapping (<Column Field="column" Header="file's header" />) set to the
     // row's value under that header of the first row. Rows are split at the delimiter as the dialog splits them,
     // and those with more values than headers are left out, as its preview leaves them out.
@@ -61,9 +61,10 @@ public partial class MainForm
             string[] values = rows[row].Split(delimiter.ToCharArray());
             if (values.Length > headers.Length)
                 continue;
-            int id = 0;
-            bool changed = false, open = false;
-            AppHost.CalendarService.ehk(ref id, DateTime.Today, ref changed, ref open);
+            int id = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824985345));
+            DatabaseInitializer.ReaderHelper.SetValue(ResourceStrings.Get(824985345), ResourceStrings.Get(825023387), id, AppConfig.FirstIndex);
+            DatabaseInitializer.ReaderHelper.SetValue(ResourceStrings.Get(824985345), ResourceStrings.Get(825090368), id, DateTime.Today);
+            DatabaseInitializer.ReaderHelper.SetValue(ResourceStrings.Get(824985345), ResourceStrings.Get(825090167), id, DateTime.Today);
             foreach (XmlNode column in columns)
             {
                 int index = Array.IndexOf(headers, column.Attributes["Header"].Value);

@@ -45,6 +45,8 @@ public sealed class ProgressForm : Form
     public Label jxo { get { return CountLabel; } }
     public Label jxp { get { return SpeedLabel; } }
     public ProgressBar jxj { get { return ProgressBar; } }
+    public readonly PictureBox IconBox = new PictureBox();
+    public Button ButtonPanel { get { return okButton; } }
 
     private void InitializeComponent()
     {

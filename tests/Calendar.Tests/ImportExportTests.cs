@@ -168,7 +168,7 @@ public class ImportExportTests
 
         Assert.Equal(3, count);
         DataTable rows = Rows("SELECT Title, Notes FROM Appointments ORDER BY ID");
-        Assert.Equal(new object[] { "Gym", "x", "\"Pool\"", "\"y\"", "Run", "" }, rows.Rows.Cast<DataRow>().SelectMany(r => r.ItemArray));
+        Assert.Equal(new object[] { "Gym", "x", "\"Pool\"", "\"y\"", "Run", DBNull.Value }, rows.Rows.Cast<DataRow>().SelectMany(r => r.ItemArray));
     }
 
     // Opens ExportDialog as the File menu does, chooses the columns in order and the separator, and answers the file dialog.

@@ -157,8 +157,7 @@ public sealed partial class DatabaseInitializer
             Adapter = new SQLiteDataAdapter(string.Join(" ", Statements.GetLines()), ConnectionHolder.Connection);
             mybuilder = new SQLiteCommandBuilder(Adapter);
             Adapter.Fill(Data);
-            CurrentRow = Table.Rows.Count > 0 ? 0 : -1;
-            IsLoaded = Table.Rows.Count == 0;
+            MoveFirst();
             IsChanged = false;
         }
 
@@ -288,8 +287,7 @@ public sealed partial class DatabaseInitializer
             Close();
             Adapter.SelectCommand.CommandText = string.Join(" ", Statements.GetLines());
             Adapter.Fill(Table);
-            CurrentRow = Table.Rows.Count > 0 ? 0 : -1;
-            IsLoaded = Table.Rows.Count == 0;
+            MoveFirst();
         }
         public int RowCount() { return RecordCount(); }
         public int oed() { return RecordCount(); }

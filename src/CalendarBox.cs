@@ -89,9 +89,10 @@ public sealed class CalendarBox : UserControl
     public int GetSelectedSubId() { return Value(CurrentRow, parentColumn ?? "ParentID"); }
     private GridSelectArgs SelectedArgs() { return new GridSelectArgs(GetSelectedId(), GetSelectedSubId()); }
 
-    // Selects the row of that id (none for -1).
+    // Reads the rows again (EntryDialog's save and delete rely on it) and selects the row of that id (none for -1).
     public void SelectRow(int id)
     {
+        LoadData();
         grid.ClearSelection();
         for (int i = 0; i < grid.Rows.Count; i++)
             if (id != -1 && Value(i, idColumn ?? "ID") == id)

@@ -478,7 +478,7 @@ public sealed class EntryDialog : System.Windows.Forms.Form {
 		columns[1] = ResourceStrings.GetString(825037428);
 		columns[2] = ResourceStrings.GetString(825037313);
 		entryList.SetVisibleColumns(columns);
-		entryList.SetTableName(null);
+		entryList.SetTableName("DatedEntries");
 		entryList.AddSelectHandler(new CalendarBox.GridSelectHandler(UpdateView));
 		entryList.AddNotifyHandler(new CalendarBox.GridNotifyHandler(UpdateView));
 		// 

@@ -240,7 +240,7 @@ public sealed class OutlineEditorForm : Form {
         DeletedIds.Add(Convert.ToInt32(treeView.SelectedNode.Name));
         CollectNodeIds(treeView.SelectedNode, DeletedIds, false);
       }
-      treeView.Nodes.Remove(treeView.SelectedNode);
+      treeView.SelectedNode.Remove();
       UpdateButtonStates();
     }
 

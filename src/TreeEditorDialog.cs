@@ -213,7 +213,7 @@ public sealed class TreeEditorDialog : Form
                     GetTree(tvwProget.SelectedNode, deletedIds, false);
                 }
 
-                tvwProget.Nodes.Remove(tvwProget.SelectedNode);
+                tvwProget.SelectedNode.Remove();
                 SetMenuStatus();
             }
         }

@@ -197,7 +197,7 @@ public sealed class TreeEditorDialog2 : Form
             {
                 this.DelKeys.Add(this.treeview.SelectedNode.Name);
                 this.GetAllNodePaths(this.treeview.SelectedNode, this.DelKeys);
-                this.treeview.Nodes.Remove(this.treeview.SelectedNode);
+                this.treeview.SelectedNode.Remove();
                 SetButtonXs();
             }
         }

@@ -323,7 +323,7 @@ public sealed class TreeEditorForm : Form
             {
                 deletedNodeNames.Add(treeView.SelectedNode.Name);
                 CollectChildNames(treeView.SelectedNode, deletedNodeNames);
-                treeView.Nodes.Remove(treeView.SelectedNode);
+                treeView.SelectedNode.Remove();
 
                 UpdateButtons();
             }

@@ -117,6 +117,14 @@ SQL{ALTER TABLE Lists ADD COLUMN AppointmentPage8 TEXT}
 SQL{ALTER TABLE Lists ADD COLUMN AppointmentPage9 TEXT}
 SQL{ALTER TABLE Lists ADD COLUMN AppointmentPage10 TEXT}
 ENDIF
+// EntryDialog's list: each dated entry with its contact's name and detail (ParentID is the contact).
+IFNOTVIEW(DatedEntries)
+SQL{CREATE VIEW DatedEntries AS SELECT e.ID, e.FileID, e.ContactID AS ParentID, e.EntryDate, e.Title, c.Name, c.Detail, c.Category, e.Notes FROM Entries e JOIN Contacts c ON c.ID = e.ContactID}
+ENDIF
+// SettingsData.LoadIntSetting: the parent id that EntryDialog gives each new entry of a file.
+IFNOTTABLE(sysDate)
+SQL{CREATE TABLE sysDate (shiftNo INTEGER, Hij INTEGER)}
+ENDIF
 IFNOTTABLE(Diary)
 SQL{CREATE TABLE Diary (ID INTEGER PRIMARY KEY AUTOINCREMENT, FileID INTEGER, GroupID INTEGER, EntryDate DATETIME, Description TEXT, Created DATETIME, Modified DATETIME)}
 ENDIF

@@ -113,6 +113,7 @@ public class EditorTests
             tree.SelectedNode = tree.Nodes[0].Nodes[0];
             Answer(DialogResult.Yes);
             Call(form, "OnDeleteClick", null, EventArgs.Empty);
+            Assert.Empty(tree.Nodes[0].Nodes);
             Call(form, "OnOkClick", null, EventArgs.Empty);
         }
         Assert.Equal(0, DatabaseInitializer.SqliteExecutor.CountRows("Departments", string.Empty));
@@ -461,5 +462,45 @@ public class EditorTests
         {
             Assert.Equal("Office", outline.Nodes[0].Nodes[0].Text);
         }
+    }
+
+    [Fact]
+    public void DatedEntriesAreAddedChangedAndDeletedInTheList()
+    {
+        using (EntryDialog form = new EntryDialog())
+        {
+            form.Show();
+            CalendarBox list = Field<CalendarBox>(form, "entryList");
+            Field<TextBox>(form, "nameTextBox").Text = "Anna";
+            Field<TextBox>(form, "detailTextBox").Text = "Birthday";
+            Call(form, "SaveButton_Click", null, EventArgs.Empty);
+            Call(form, "NewButton_Click", null, EventArgs.Empty);
+            Field<TextBox>(form, "nameTextBox").Text = "Ben";
+            Call(form, "SaveButton_Click", null, EventArgs.Empty);
+            Assert.Equal(2, list.RowCount);
+            Field<TextBox>(form, "detailTextBox").Text = "Anniversary";
+            Call(form, "SaveButton_Click", null, EventArgs.Empty);
+            Assert.Equal(2, list.RowCount);
+            Assert.Equal("Anniversary", DatabaseInitializer.SqliteExecutor.Execute("DatedEntries", "Detail", "Name='Ben'", string.Empty));
+            Answer(DialogResult.Yes);
+            Call(form, "DeleteButton_Click", null, EventArgs.Empty);
+            Assert.Equal(1, list.RowCount);
+            Assert.Equal("Anna", DatabaseInitializer.SqliteExecutor.Execute("DatedEntries", "Name", string.Empty, string.Empty));
+        }
+    }
+
+    [Fact]
+    public void ANewDiaryEntryIsKeptOnOkAndDroppedOnCancel()
+    {
+        foreach (bool ok in new[] { false, true })
+            using (EntryEditorForm form = new EntryEditorForm())
+            {
+                form.Show();
+                Field<TextBox>(form, "descriptionTextBox").Text = "Went skiing";
+                if (ok) Call(form, "OnOkClick", Field<Control>(form, "okButton"), EventArgs.Empty);
+                form.Close();
+            }
+        Assert.Equal(1, DatabaseInitializer.SqliteExecutor.CountRows("Diary", string.Empty));
+        Assert.Equal("Went skiing", DatabaseInitializer.SqliteExecutor.Execute("Diary", "Description", string.Empty, string.Empty));
     }
 }

@@ -83,6 +83,7 @@ sealed class ControlsForm : Form
         tree.Nodes.Add("Root").Nodes.Add("Child");
         Add("FlatTreeView", tree);
         Add("DataGridCellPainter", StripedGrid());
+        Add("CellPainter", PaintedGrid());
         Add("ButtonRenderer.RenderButton", RenderedButton());
         Add("DataComboPanel", new DataComboPanel());
         Add("SearchComboBox", new SearchComboBox());
@@ -106,6 +107,20 @@ sealed class ControlsForm : Form
         {
             if (e.RowIndex < 0 || grid.CurrentRow == null) return;
             DataGridCellPainter.PaintStripedCell(e, grid, Color.White, Color.Gainsboro, Color.LightSkyBlue);
+            e.PaintContent(e.CellBounds);
+            e.Handled = true;
+        };
+        return grid;
+    }
+
+    // A grid whose headers and rows CellPainter paints.
+    private static DataGridView PaintedGrid()
+    {
+        var grid = new CustomGrid.ModDataGridView { Size = new Size(220, 120), ColumnCount = 2, RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
+        for (int i = 0; i < 4; i++) grid.Rows.Add("Row " + i, i);
+        grid.CellPainting += (s, e) =>
+        {
+            if (e.RowIndex < 0) CellPainter.PaintHeaderCell(e, grid); else CellPainter.PaintCellWithSelection(e, grid);
             e.PaintContent(e.CellBounds);
             e.Handled = true;
         };

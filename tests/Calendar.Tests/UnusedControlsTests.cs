@@ -72,4 +72,28 @@ public class UnusedControlsTests
         combo.PaperCombo.SelectedIndex = 2;
         Assert.Equal(new SizeF(21f, 29.7f), combo.GetItemSize());
     }
+
+    [Fact]
+    public void CellPainterPaintsTheSelectedRowAndAlternateRowsInTheirOwnColours()
+    {
+        var grid = new CustomGrid.ModDataGridView { ColumnCount = 1, SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect };
+        grid.lhz = grid.lia = Color.Red;
+        grid.lib = grid.lic = Color.Green;
+        grid.lid = grid.lie = Color.Blue;
+        for (int i = 0; i < 3; i++) grid.Rows.Add("Row " + i);
+        grid.Rows[2].Selected = true;
+        using (var bitmap = new Bitmap(10, 10))
+        using (var graphics = Graphics.FromImage(bitmap))
+        {
+            var colours = new Color[3];
+            for (int row = 0; row < 3; row++)
+            {
+                var bounds = new Rectangle(0, 0, 10, 10);
+                CellPainter.PaintCellWithSelection(new System.Windows.Forms.DataGridViewCellPaintingEventArgs(grid, graphics, bounds, bounds, row, 0,
+                    System.Windows.Forms.DataGridViewElementStates.None, null, null, string.Empty, grid.DefaultCellStyle, null, System.Windows.Forms.DataGridViewPaintParts.All), grid);
+                colours[row] = bitmap.GetPixel(5, 5);
+            }
+            Assert.Equal(new[] { Color.Red.ToArgb(), Color.Green.ToArgb(), Color.Blue.ToArgb() }, new[] { colours[0].ToArgb(), colours[1].ToArgb(), colours[2].ToArgb() });
+        }
+    }
 }

@@ -79,7 +79,7 @@ public static partial class AppHost
         public static class Enums
         {
             // The units of the appointment form's "repeat every" list.
-            public enum RecurrenceUnit { Day, Week, Month }
+            public enum RecurrenceUnit { Day, Week, Month, Year }
         }
     }
 
@@ -180,7 +180,7 @@ public static partial class AppHost
             }
         }
 
-        // start moved by count units (Common.Enums.RecurrenceUnit; 3 = years, the form's last choice).
+        // start moved by count units (Common.Enums.RecurrenceUnit).
         internal static DateTime Advance(DateTime start, int count, int unit)
         {
             switch (unit)

@@ -252,6 +252,10 @@ public sealed class AppointmentForm : Form
                 nMaxMonth += Convert.ToInt32(nuEvery.Value);
                 Date_Until_From = Date_Start.AddMonths(nMaxMonth);
                 break;
+              case AppHost.Common.Enums.RecurrenceUnit.Year:
+                nMaxMonth += Convert.ToInt32(nuEvery.Value) * 12;
+                Date_Until_From = Date_Start.AddMonths(nMaxMonth);
+                break;
             }
 
             DateTime_from = Convert.ToDateTime(Connection.GetValue(ResourceStrings.Get(825090368)));

@@ -140,6 +140,18 @@ public class AppointmentFormTests
     }
 
     [Fact]
+    public void YearlyAppointmentHasACopyInEachLaterYear()
+    {
+        TestDatabase.Open();
+        int id = Add(Monday, 9 * 60, 10 * 60, form =>
+        {
+            Weekly(form, Monday.AddYears(2));
+            Field<ComboBox>(form, "cbWhat").SelectedIndex = (int)AppHost.Common.Enums.RecurrenceUnit.Year;
+        });
+        Assert.Equal(2, Count("ParentID=" + id));
+    }
+
+    [Fact]
     public void DeleteOneCopyThenTheSeries()
     {
         TestDatabase.Open();

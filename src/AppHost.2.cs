@@ -196,9 +196,19 @@ public static partial class AppHost
     // The editors of the lists behind the calendar (statuses, locations, contacts).
     public static class DateRules
     {
-        // Opens the list editor (SettingsDialog2) on the list basePath, titled title; not in the build yet (see README).
+        // Opens the list editor (SettingsDialog2) titled title on the list basePath, kept in that folder of the configuration folder.
         public static void Apply(string title, string basePath, bool showHeaders, bool multiSelect, bool allowEditing, bool showCheckBoxes)
         {
+            using (SettingsDialog2 form = new SettingsDialog2())
+            {
+                form.title = title;
+                form.basePath = AppDirectories.ConfigDirectory() + basePath + "/";
+                form.showHeaders = showHeaders;
+                form.multiSelect = multiSelect;
+                form.allowEditing = allowEditing;
+                form.showCheckBoxes = showCheckBoxes;
+                form.ShowDialog();
+            }
         }
 
         public static void ehi(string title, string basePath, bool showHeaders, bool multiSelect, bool allowEditing, bool showCheckBoxes) { Apply(title, basePath, showHeaders, multiSelect, allowEditing, showCheckBoxes); }

@@ -27,7 +27,8 @@ public sealed class ListControl : UserControl
 
     public bool ShowHeaders { get { return grid.ColumnHeadersVisible; } set { grid.ColumnHeadersVisible = value; } }
     public bool MultiSelect { get { return grid.MultiSelect; } set { grid.MultiSelect = value; } }
-    public bool AllowEditing { get { return !grid.ReadOnly; } set { grid.ReadOnly = !value; } }
+    // Without editing in place, a row is edited only through the Add and Edit buttons.
+    public bool AllowEditing { get { return grid.EditMode != DataGridViewEditMode.EditProgrammatically; } set { grid.EditMode = value ? DataGridViewEditMode.EditOnKeystrokeOrF2 : DataGridViewEditMode.EditProgrammatically; } }
     public bool FullRowSelect { get { return grid.SelectionMode == DataGridViewSelectionMode.FullRowSelect; } set { grid.SelectionMode = value ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect; } }
     public bool ShowGridLines { get { return grid.CellBorderStyle != DataGridViewCellBorderStyle.None; } set { grid.CellBorderStyle = value ? DataGridViewCellBorderStyle.Single : DataGridViewCellBorderStyle.None; } }
     public bool AlternateRowColors { get { return !grid.AlternatingRowsDefaultCellStyle.BackColor.IsEmpty; } set { grid.AlternatingRowsDefaultCellStyle.BackColor = value ? Color.WhiteSmoke : Color.Empty; } }
@@ -44,7 +45,7 @@ public sealed class ListControl : UserControl
     public ImageButton ExtraButton { get; set; }
     public ImageButton AddButton { get { return addButton; } set { addButton = value; if (value != null) value.Click += delegate { AddRow(); }; } }
     public ImageButton RemoveButton { get { return removeButton; } set { removeButton = value; if (value != null) value.Click += delegate { RemoveRows(); }; } }
-    public ImageButton EditButton { get { return editButton; } set { editButton = value; if (value != null) value.Click += delegate { if (grid.CurrentCell != null) grid.BeginEdit(true); }; } }
+    public ImageButton EditButton { get { return editButton; } set { editButton = value; if (value != null) value.Click += delegate { if (grid.CurrentCell != null) { grid.Focus(); grid.BeginEdit(true); } }; } }
 
     public int SelectedIndex
     {
@@ -85,8 +86,8 @@ public sealed class ListControl : UserControl
     {
         int row = grid.Rows.Add();
         grid.CurrentCell = grid.Rows[row].Cells[0];
-        if (AllowEditing)
-            grid.BeginEdit(true);
+        grid.Focus();
+        grid.BeginEdit(true);
     }
 
     public void RemoveRows()

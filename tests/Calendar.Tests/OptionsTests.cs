@@ -70,6 +70,35 @@ public class OptionsTests
     }
 
     [Fact]
+    public void EditStatusesOfTheCalendarMenuKeepsAnAddedRowInTheStatusesFolder()
+    {
+        string file = AppDirectories.ConfigDirectory() + "Statuses/Edit statuses.txt";
+        File.Delete(file);
+        ToolStripMenuItem item = new ToolStripMenuItem();
+        new PeriodSelector().ImportMenuItem(item);
+        EventHandler edit = null;
+        edit = (sender, e) =>
+        {
+            foreach (Form form in Application.OpenForms)
+            {
+                if (form is SettingsDialog2)
+                {
+                    Application.Idle -= edit;
+                    ListControl list = Field<ListControl>(form, "listControl");
+                    list.AddRow();
+                    list.Grid.EditingControl.Text = "Tentative";
+                    list.SaveChanges();
+                    form.Close();
+                    return;
+                }
+            }
+        };
+        Application.Idle += edit;
+        item.PerformClick();
+        Assert.Equal(new[] { "=Tentative" }, File.ReadAllLines(file));
+    }
+
+    [Fact]
     public void ItemsUntickedInSettingsFormAreWrittenBackToItsXml()
     {
         using (SettingsForm form = new SettingsForm())

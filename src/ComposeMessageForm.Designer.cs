@@ -436,8 +436,8 @@ public sealed class ComposeMessageForm : System.Windows.Forms.Form
 		this.comboBoxPriority.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 		this.comboBoxPriority.FormattingEnabled = true;
 		this.comboBoxPriority.Items.AddRange(new object[] {
-            "Low",
             "Normal",
+            "Low",
             "High"});
 		this.comboBoxPriority.Location = new System.Drawing.Point(1, 431);
 		this.comboBoxPriority.Name = "comboBoxPriority";

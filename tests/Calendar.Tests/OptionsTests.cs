@@ -163,10 +163,12 @@ public class OptionsTests
     {
         string picture = Path.GetTempFileName();
         new Bitmap(20, 10).Save(picture);
-        using (ComposeMessageForm form = new ComposeMessageForm { FromAddress = "me@example.org", ToAddress = "you@example.org", Subject = "Hello", ImagePath = picture })
+        using (ComposeMessageForm form = new ComposeMessageForm { FromAddress = "me@example.org", ToAddress = "you@example.org", Subject = "Hello", ImagePath = picture, Priority = MailPriority.Normal })
         {
             form.Show();
             Assert.Equal("you@example.org", Field<TextBox>(form, "textBoxTo").Text);
+            Assert.Equal("Normal", Field<ComboBox>(form, "comboBoxPriority").Text);
+            Field<ComboBox>(form, "comboBoxPriority").Text = "Low";
             Field<TextBox>(form, "textBoxTo").Text = "other@example.org";
             Field<ListBox>(form, "listBoxAttachments").Items.Add(picture);
             Call(form, "buttonOk_Click");
@@ -174,6 +176,7 @@ public class OptionsTests
             Assert.Equal("other@example.org", form.ToAddress);
             Assert.Equal("me@example.org", form.FromAddress);
             Assert.Equal(new[] { picture }, form.Attachments);
+            Assert.Equal(MailPriority.Low, form.Priority);
         }
     }
 

@@ -355,7 +355,7 @@ public sealed class YearPickerForm : Form
         bu02.TextHoverShadowColor = Color.FromArgb(40, 0, 0, 0);
         bu02.TextHoverShadowDepth = 1;
         bu02.TextTrimming = StringTrimming.EllipsisCharacter;
-        tt.SetToolTip(bu02, ResourceStrings.Get(825047866));
+        tt.SetToolTip(bu02, ResourceStrings.Get(825048059));
         bu02.Click +=new EventHandler(Down);
         //
         // bu010
@@ -419,7 +419,7 @@ public sealed class YearPickerForm : Form
         bu010.TextHoverShadowColor = Color.FromArgb(40, 0, 0, 0);
         bu010.TextHoverShadowDepth = 1;
         bu010.TextTrimming = StringTrimming.EllipsisCharacter;
-        tt.SetToolTip(bu010, ResourceStrings.Get(825048059));
+        tt.SetToolTip(bu010, ResourceStrings.Get(825047866));
         bu010.Click +=new EventHandler(Up);
         //
         // cl00

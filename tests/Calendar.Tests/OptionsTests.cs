@@ -99,6 +99,23 @@ public class OptionsTests
     }
 
     [Fact]
+    public void ScheduleOptionsTemplatesKeepTheLinesOfEachListedValueList()
+    {
+        Directory.CreateDirectory(PathHelper.GetTemplatesFolder());
+        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates", "Notes.xml"), PathHelper.GetTemplatesFolder() + "Notes.xml", true);
+        using (OptionsDialog3 form = new OptionsDialog3(0))
+        {
+            form.Show();
+            ItemNotesEditor editor = Field<ItemNotesEditor>(form, "notesEditor");
+            ListBox items = Field<ListBox>(editor, "lstItems");
+            Assert.Equal(13, items.Items.Count);
+            Field<TextBox>(editor, "txtNotes").Lines = new[] { "Dentist", "Gym" };
+            items.SelectedIndex = 1;
+        }
+        Assert.Equal(new[] { "Dentist", "Gym" }, LineStore.LoadLines("AppointmentTitle", -1));
+    }
+
+    [Fact]
     public void ItemsUntickedInSettingsFormAreWrittenBackToItsXml()
     {
         using (SettingsForm form = new SettingsForm())

@@ -24,9 +24,7 @@ public partial class MainForm
         halfYearView.Dock = DockStyle.Fill;
         halfYearView.TilesVisible(true);
         halfYearView.ShowNumbers(true);
-        halfYearView.ImportMenuItem(statusesMenuItem);
-        halfYearView.ExportMenuItem(locationsMenuItem);
-        halfYearView.BackupMenuItem(contactsMenuItem);
+        // The week view binds the Calendar menu's list editors (CalendarView.BindSettings, when it loads with the window).
         halfYearView.ReloadMenuItem(reloadMenuItem);
         halfYearView.Year(DateTime.Today.Year);
         halfYearView.Half(DateUtil.GetHalf(DateTime.Today));
@@ -75,7 +73,7 @@ public partial class MainForm
         menu.DropDownItems.Add("&Year planner...", null, delegate { ShowYearPlanner(); });
         mainMenu.Items.Add(menu);
         ShowDay(DateTime.Today);
-        ShowHalfYear(true);
+        Load += delegate { ShowHalfYear(true); };
     }
 
     // Shows the half-year view, or the week view in its place.

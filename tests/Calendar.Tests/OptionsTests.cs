@@ -70,31 +70,39 @@ public class OptionsTests
     }
 
     [Fact]
-    public void EditStatusesOfTheCalendarMenuKeepsAnAddedRowInTheStatusesFolder()
+    public void EditStatusesOfTheCalendarMenuOpensTheListEditorOnceAndKeepsAnAddedRow()
     {
-        string file = AppDirectories.ConfigDirectory() + "Statuses/Edit statuses.txt";
-        File.Delete(file);
-        ToolStripMenuItem item = new ToolStripMenuItem();
-        new PeriodSelector().ImportMenuItem(item);
-        EventHandler edit = null;
-        edit = (sender, e) =>
+        string file = null;
+        int opened = 0;
+        EventHandler edit = (sender, e) =>
         {
             foreach (Form form in Application.OpenForms)
             {
-                if (form is SettingsDialog2)
+                if (form is SettingsDialog2 && form.Visible)
                 {
-                    Application.Idle -= edit;
                     ListControl list = Field<ListControl>(form, "listControl");
-                    list.AddRow();
-                    list.Grid.EditingControl.Text = "Tentative";
-                    list.SaveChanges();
+                    if (opened++ == 0)
+                    {
+                        list.AddRow();
+                        list.Grid.EditingControl.Text = "Tentative";
+                        list.SaveChanges();
+                    }
                     form.Close();
                     return;
                 }
             }
         };
-        Application.Idle += edit;
-        item.PerformClick();
+        StartTests.RunProgram(main =>
+        {
+            file = AppDirectories.ConfigDirectory() + "Statuses/Edit statuses.txt";
+            File.Delete(file);
+            Application.Idle += edit;
+            main.statusesMenuItem.PerformClick();
+            main.ShowHalfYear(false);
+            main.statusesMenuItem.PerformClick();
+            Application.Idle -= edit;
+        });
+        Assert.Equal(2, opened);
         Assert.Equal(new[] { "=Tentative" }, File.ReadAllLines(file));
     }
 

@@ -7,21 +7,18 @@ using Xunit;
 
 public class StartTests
 {
-    // Program.Main, as the program starts: the splash, then the main window titled from the string table.
-    [Fact]
-    public void MainShowsTheMainWindowTitledFromTheStringTable()
+    // Runs Program.Main as the program starts (the splash, then the main window) and hands the main window,
+    // once shown, to whenShown; the main window is closed after it.
+    public static void RunProgram(Action<MainForm> whenShown)
     {
         MethodInfo main = typeof(MainForm).Assembly.GetType("Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
-        // The program ships its update script beside its exe; under the test host the exe is the host's.
-        FileHelper.EnsureDirectory(PathHelper.GetConfigFile());
-        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Update", "update.sql"), PathHelper.GetConfigFile() + "update.sql", true);
-        string title = null;
+        TestDatabase.ShipUpdateScript();
         Exception failure = null;
         Thread thread = new Thread(() =>
         {
             try
             {
-                Application.Idle += CloseMainFormWhenShown;
+                Application.Idle += WhenMainFormShown;
                 main.Invoke(null, null);
             }
             catch (Exception e)
@@ -34,20 +31,26 @@ public class StartTests
         Assert.True(thread.Join(60000));
         Assert.Null(failure);
 
-        void CloseMainFormWhenShown(object sender, EventArgs e)
+        void WhenMainFormShown(object sender, EventArgs e)
         {
             foreach (Form form in Application.OpenForms)
             {
                 if (form is MainForm && form.Visible)
                 {
-                    Application.Idle -= CloseMainFormWhenShown;
-                    title = form.Text;
+                    Application.Idle -= WhenMainFormShown;
+                    whenShown((MainForm)form);
                     form.Close();
                     return;
                 }
             }
         }
+    }
 
+    [Fact]
+    public void MainShowsTheMainWindowTitledFromTheStringTable()
+    {
+        string title = null;
+        RunProgram(form => title = form.Text);
         Assert.Equal(ResourceStrings.Get(825013509), title);
         Assert.False(string.IsNullOrEmpty(title));
     }

@@ -16,6 +16,13 @@ static class TestDatabase
         return file;
     }
 
+    // The program ships its update script beside its exe; under the test host the exe is the host's.
+    public static void ShipUpdateScript()
+    {
+        FileHelper.EnsureDirectory(PathHelper.GetConfigFile());
+        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Update", "update.sql"), PathHelper.GetConfigFile() + "update.sql", true);
+    }
+
     public static void Reopen()
     {
         DatabaseInitializer.ConnectionHolder.CloseConnection();

@@ -1,21 +1,12 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static TestReflection;
 
 // AppointmentForm as the week view opens it: through AppHost.CalendarService's add and edit calls.
 public class AppointmentFormTests
 {
-    static T Field<T>(object o, string name)
-    {
-        return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-    }
-
-    static void Call(object o, string name, params object[] args)
-    {
-        o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
-    }
 
     // Drives the form once it is shown: act fills it, then OK (ok) or Cancel is clicked.
     internal static void WhenShown(Action<AppointmentForm> act, bool ok)

@@ -4,22 +4,13 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static TestReflection;
 
 public class EditorTests
 {
     public EditorTests()
     {
         TestDatabase.Open();
-    }
-
-    static object Call(object target, string method, params object[] args)
-    {
-        return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(target, args);
-    }
-
-    static T Field<T>(object target, string name)
-    {
-        return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(target);
     }
 
     // Answers the next message box the program shows.

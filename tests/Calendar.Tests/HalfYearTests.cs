@@ -1,24 +1,14 @@
 using System;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static TestReflection;
 
 public class HalfYearTests
 {
     public HalfYearTests()
     {
         TestDatabase.Open();
-    }
-
-    static object Call(object target, string method, params object[] args)
-    {
-        return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(target, args);
-    }
-
-    static T Field<T>(object target, string name)
-    {
-        return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(target);
     }
 
     // Runs act on the first open form of type T (named name, if given) when the program waits for input (a modal dialog).

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
+using static TestReflection;
 
 // Importing delimited files into the appointments (ColumnMappingDialog, then MainForm.ImportRows as the File
 // menu does) and exporting them (ExportDialog), driven as a user would: a timer acts in each modal window.
@@ -18,16 +18,6 @@ public class ImportExportTests
     {
         TestDatabase.Open();
         Directory.CreateDirectory(folder);
-    }
-
-    private static object Call(object target, string method, params object[] args)
-    {
-        return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
-    }
-
-    private static T Field<T>(object target, string name)
-    {
-        return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
     }
 
     private static IEnumerable<Control> All(Control parent)

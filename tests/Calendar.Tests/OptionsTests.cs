@@ -9,17 +9,13 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static TestReflection;
 
 public class OptionsTests
 {
     public OptionsTests()
     {
         TestDatabase.Open();
-    }
-
-    static T Field<T>(object form, string name)
-    {
-        return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
     }
 
     static void Call(object form, string name)

@@ -4,9 +4,9 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static TestReflection;
 
 // The picture jobs, driven through the program's own dialogs: a timer acts in each modal window as a user would.
 public class PictureTests : IDisposable
@@ -35,16 +35,6 @@ public class PictureTests : IDisposable
             using (Graphics g = Graphics.FromImage(bitmap)) g.Clear(color);
             bitmap.Save(path, ImageFormat.Jpeg);
         }
-    }
-
-    private static object Call(object target, string method, params object[] args)
-    {
-        return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
-    }
-
-    private static T Field<T>(object target, string name)
-    {
-        return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
     }
 
     // Runs act on the first open form of type T once it shows (in the modal loop of whoever opened it).

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using TimeOfDay = DateUtil.TimeOfDay;
+using static TestReflection;
 
 // The week view as the main window makes it (MainForm.CreateWeekView) over a fresh database.
 public class WeekViewTests
@@ -20,11 +21,6 @@ public class WeekViewTests
     static object Call(object target, string method, params object[] args)
     {
         return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(target, args);
-    }
-
-    static T Field<T>(object target, string name)
-    {
-        return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(target);
     }
 
     static int Add(DateTime start, int minutes, string title)

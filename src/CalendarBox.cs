@@ -120,12 +120,8 @@ public sealed class CalendarBox : UserControl
     }
 
     public string GetFilter() { return filter; }
-    // The WHERE clause of the rows; a loaded grid reads its rows again.
-    public void SetFilter(string value)
-    {
-        filter = value ?? string.Empty;
-        if (grid.DataSource != null) LoadData();
-    }
+    // The WHERE clause of the rows, read by the next LoadData or SelectRow.
+    public void SetFilter(string value) { filter = value ?? string.Empty; }
     public void SetTableName(string value) { tableName = value; }
     public void SetVisibleColumns(string[] value) { visibleColumns = value; }
     public void SetHiddenColumns(string[] value) { hiddenColumns = value; }

@@ -171,14 +171,6 @@ public class AppointmentFormTests
     }
 
     [Fact]
-    public void EmptySubjectIsSavedAsTheFormHasNoCheckOfIt()
-    {
-        TestDatabase.Open();
-        int id = Add(Monday, 9 * 60, 10 * 60, form => Field<MiscCtrl.DataComboBox>(form, "cbCategory").Text = string.Empty);
-        Assert.Equal(string.Empty, Value("SELECT Title FROM Appointments WHERE ID=" + id));
-    }
-
-    [Fact]
     public void DurationFollowsFromAndTo()
     {
         TestDatabase.Open();

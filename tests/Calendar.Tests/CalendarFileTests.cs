@@ -88,6 +88,7 @@ public class CalendarFileTests
         byte[] bytes = Guid.NewGuid().ToByteArray();
         try
         {
+            Directory.CreateDirectory(AppDirectories.DataDirectory());
             File.WriteAllBytes(data, bytes);
             Assert.True(PresetFileManager.ExportWithDialog(zip, false, true));
             Assert.True(ArchiveService.ExtractArchive(zip, folder, false));

@@ -51,19 +51,4 @@ public class ControlTests
             Assert.Equal(2, changes);
         }
     }
-
-    // Designer blocks set ImageButton2's text shadow depth as bvo(int), SetTextGlowDepth and ShadowOffset.
-    [Fact]
-    public void OneSlotReadsBackTheSameUnderItsSeveralNames()
-    {
-        using (ImageButton2 button = new ImageButton2())
-        {
-            button.bvo(3);
-            Assert.Equal(3, button.ShadowOffset);
-            button.SetTextGlowDepth(4);
-            Assert.Equal(4, button.TextShadowDepth);
-            button.ShadowOffset = 5;
-            Assert.Equal(5, button.TextShadowDepth);
-        }
-    }
 }

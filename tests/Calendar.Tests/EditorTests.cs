@@ -320,7 +320,7 @@ public class EditorTests
         foreach (string name in new[] { "classifier-tree.xml", "classifier-grid.xml" })
         {
             string shipped = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Plugins", name);
-            if (!System.IO.File.Exists(PathHelper.GetPluginsFolder() + name)) System.IO.File.Copy(shipped, PathHelper.GetPluginsFolder() + name);
+            System.IO.File.Copy(shipped, PathHelper.GetPluginsFolder() + name, true);
         }
         using (NodePickerDialog form = new NodePickerDialog { treeFileName = "classifier-tree.xml", gridFileName = "classifier-grid.xml" })
         {

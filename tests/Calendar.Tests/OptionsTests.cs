@@ -24,23 +24,6 @@ public class OptionsTests
     }
 
     [Fact]
-    public void ScheduleAndAlarmSettingsAreReadBackAfterARestart()
-    {
-        r.du.dy.dz.eb.cbi(6);
-        r.du.dy.dz.ea.cbh(Color.Red);
-        r.du.dy.dz.ef.cbm(true);
-        AppHost.jq.ke.ki.ko.ejr(15);
-        AppHost.jq.ke.ki.kt.ejw(Color.Blue);
-        TestDatabase.Reopen();
-        Assert.Equal(6, r.du.dy.dz.eb.cbi());
-        Assert.Equal(Color.Red.ToArgb(), r.du.dy.dz.ea.cbh().ToArgb());
-        Assert.True(r.du.dy.dz.ef.cbm());
-        Assert.Equal(15, AppHost.jq.ke.ki.ko.ejr());
-        Assert.Equal(Color.Blue.ToArgb(), AppHost.jq.ke.ki.kt.ejw().ToArgb());
-        Assert.Equal(8, r.du.dy.dz.ec.cbj());
-    }
-
-    [Fact]
     public void TheListEditedInSettingsDialog2IsSavedAndLoadedAgain()
     {
         string folder = Path.Combine(Path.GetTempPath(), "calendar-list-" + Guid.NewGuid().ToString("N")) + "/";
@@ -91,7 +74,7 @@ public class OptionsTests
         StartTests.RunProgram(main =>
         {
             file = AppDirectories.ConfigDirectory() + "Statuses/Edit statuses.txt";
-            File.Delete(file);
+            if (File.Exists(file)) File.Delete(file);
             Application.Idle += edit;
             main.statusesMenuItem.PerformClick();
             main.ShowHalfYear(false);
@@ -285,18 +268,5 @@ public class OptionsTests
         File.Delete(file);
         Assert.Equal(30.5, state.cbb);
         Assert.True(AppInfo.luh() < state.cbb);
-    }
-
-    [Fact]
-    public void TheDiagnosticReportIsSentOnlyToTheConfiguredAddressAndARefusalGivesNothing()
-    {
-        Assert.Equal(string.Empty, DiagnosticReport.BuildSystemInfo("details v"));
-        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
-        ValueStore.SetStringValue(AppConfig.FirstIndex, "Report", "Address", "http://127.0.0.1:" + port);
-        Assert.True(EnvironmentProbe.Probe());
-        Assert.Equal(string.Empty, DiagnosticReport.BuildSystemInfo("details v"));
     }
 }

@@ -13,6 +13,9 @@ static class TestDatabase
         DatabaseInitializer.ConnectionHolder.Connect(ResourceStrings.Get(824995901) + file + ResourceStrings.Get(824995850));
         DatabaseInitializer.ConnectionHolder.Connect();
         BraceParser.RunScriptFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Update", "update.sql"));
+        // File dialogs open in an empty folder of their own: else Mono's opens the last folder used (kept in
+        // ~/.mono/mwf_config by earlier runs), and closing it hangs while it makes thumbnails of pictures there.
+        DialogHelper2.DefaultDirectory = Directory.CreateDirectory(file + ".files").FullName;
         return file;
     }
 

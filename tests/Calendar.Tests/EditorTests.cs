@@ -338,23 +338,54 @@ public class EditorTests
         }
     }
 
-    [Fact]
-    public void TreeWithNodeImagesKeepsANewNodeAndItsImage()
+    // Picks the file in the next file dialog the program shows.
+    static void PickFile(string path)
     {
+        EventHandler pick = null;
+        pick = (sender, e) =>
+        {
+            foreach (Form open in Application.OpenForms)
+            {
+                if (open.GetType().Name == "DialogForm" && open.Visible)
+                {
+                    Application.Idle -= pick;
+                    open.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                    open.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                    return;
+                }
+            }
+        };
+        Application.Idle += pick;
+    }
+
+    [Fact]
+    public void TreeWithNodeImagesTakesANewNodeOnlyWithItsPicture()
+    {
+        string picture = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "node-image.png");
+        using (Bitmap image = new Bitmap(16, 16))
+        {
+            image.SetPixel(3, 3, Color.Red);
+            image.Save(picture);
+        }
+        int round = 0;
         EventHandler fill = null;
         fill = (sender, e) =>
         {
             foreach (Form open in Application.OpenForms)
             {
-                if (open is ImageChooserForm && open.Visible)
+                if (open is ImageChooserForm && open.Visible && open.DialogResult == DialogResult.None)
                 {
-                    Application.Idle -= fill;
                     ImageChooserForm chooser = (ImageChooserForm)open;
                     chooser.PathTextBox.Text = "Garden";
-                    Bitmap image = new Bitmap(16, 16);
-                    image.SetPixel(3, 3, Color.Red);
-                    chooser.PreviewBox.Image = image;
-                    chooser.DialogResult = DialogResult.OK;
+                    if (round++ < 2)
+                    {
+                        ((Button)(round == 1 ? chooser.AcceptButton : chooser.CancelButton)).PerformClick(); // with no picture OK is off
+                        return;
+                    }
+                    Application.Idle -= fill;
+                    PickFile(picture);
+                    Call(chooser, "OnPreviewClick", chooser.PreviewBox, EventArgs.Empty);
+                    ((Button)chooser.AcceptButton).PerformClick();
                     return;
                 }
             }
@@ -363,6 +394,7 @@ public class EditorTests
         using (TreeEditorForm form = new TreeEditorForm())
         {
             form.Show();
+            Call(form, "newRootMenuItem_Click", null, EventArgs.Empty);
             Call(form, "newRootMenuItem_Click", null, EventArgs.Empty);
             Call(form, "okButton_Click", null, EventArgs.Empty);
         }

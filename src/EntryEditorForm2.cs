@@ -523,6 +523,7 @@ public sealed class EntryEditorForm2 : Form
         cmbfields.Size = new System.Drawing.Size(300, 22);
         cmbfields.TabIndex = 1;
         cmbfields.TextChanged += new EventHandler(FieldChanged);
+        cmbfields.SelectedIndexChanged += new EventHandler(FieldChanged);
         // 
         // lblcriterion
         // 

@@ -253,12 +253,12 @@ public class EditorTests
     public void CriteriaBuilderTurnsItsRowsIntoCriteriaLinesAndBack()
     {
         DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Categories (FileID, Title) VALUES (" + AppConfig.FirstIndex + ", 'Meeting')");
-        string[] fields = { "Title=Categories.Title", "Notes=Categories.Notes" };
+        string[] fields = { "Notes=Categories.Notes", "Title=Categories.Title" };
         string[] criteria;
         using (EntryEditorForm2 form = new EntryEditorForm2 { FieldNames = fields, EntryValues = new string[0] })
         {
             form.Show();
-            Call(form, "FieldChanged", null, EventArgs.Empty); // the field list's TextChanged, which Mono does not raise on a selection
+            Field<ComboBox>(form, "cmbfields").SelectedIndex = 1;
             ComboBox value = Field<ComboBox>(form, "cmbcriteria");
             Assert.Contains("Meeting", value.Items.Cast<object>());
             value.Text = "Meeting";

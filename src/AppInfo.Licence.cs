@@ -29,19 +29,8 @@ public static partial class AppInfo
         return id;
     }
 
-    // The system key shown to the user: the machine code that activation is asked for; empty where
-    // the system does not answer the WMI query that makes it (Mono).
-    public static string anb()
-    {
-        try
-        {
-            return StringCipher.DecodeChars(LicenseKeyBuilder.BuildSerialKey());
-        }
-        catch (NotImplementedException)
-        {
-            return string.Empty;
-        }
-    }
+    // The system key shown to the user: the machine code that activation is asked for.
+    public static string anb() { return StringCipher.DecodeChars(LicenseKeyBuilder.BuildSerialKey()); }
 
     // Minutes the program has been running.
     public static double luh() { return (DateTime.Now - Process.GetCurrentProcess().StartTime).TotalMinutes; }

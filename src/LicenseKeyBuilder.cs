@@ -3,6 +3,7 @@ using System;
 using System.Data.SQLite;
 using System.IO;
 using System.Management;
+using ManagementObject = Wmi.ManagementObject; // the stand-in for WMI's disk query (stubs/Wmi)
 
 public sealed class LicenseKeyBuilder
 {

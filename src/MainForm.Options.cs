@@ -25,7 +25,7 @@ public partial class MainForm
         menu.DropDownItems.Add("&Mail server...", null, delegate { ShowMailServerSettings(); });
         menu.DropDownItems.Add("&Send by e-mail...", null, delegate { SendByMail(); });
         menu.DropDownItems.Add(new ToolStripSeparator());
-        menu.DropDownItems.Add("&Activation...", null, delegate { ShowActivation(); });
+        menu.DropDownItems.Add("&Activation...", null, delegate { DialogLauncher.ShowFirstPanel(); });
         menu.DropDownItems.Add("T&rial status...", null, delegate { DialogLauncher.ShowSecondPanel(); });
         mainMenu.Items.Add(menu);
         Shown += delegate { BeginInvoke(new MethodInvoker(delegate { ShowTip(false); })); };
@@ -110,14 +110,5 @@ public partial class MainForm
         string from = ValueStore.GetStringValue(AppConfig.FirstIndex, ResourceStrings.GetString(825095058), ResourceStrings.GetString(825095153), string.Empty);
         StringCollection files = new StringCollection();
         MailHelper.SendMailWithAttachments(from, string.Empty, AppInfo.ProductName, string.Empty, ref files, folder, picture, picture, picture, this);
-    }
-
-    // Activation starts from the machine code (WMI); where the system gives none (Mono) it cannot open.
-    private void ShowActivation()
-    {
-        if (AppInfo.anb() == string.Empty)
-            MessageBox.Show(this, "The machine code cannot be read on this system (WMI is not available), so activation cannot open.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-        else
-            DialogLauncher.ShowFirstPanel();
     }
 }

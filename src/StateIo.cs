@@ -1,8 +1,6 @@
-using System.Globalization;
-using System.IO;
-
-// The trial state that ProgressDialog reads: a file in the configuration folder, named by the product's
-// seed, holding the trial's minutes. With no file the trial has no minutes.
+// Stands in for the licence server that ProgressDialog asks for the trial state (the maker's server, which
+// cannot be had): like any licence server's stand-in it refuses, so the trial has no minutes, whatever a
+// file in the configuration folder says.
 public static class StateIo
 {
     public struct DownloadState
@@ -15,17 +13,14 @@ public static class StateIo
         }
     }
 
-    // The state file of a product seed.
+    // Where the state of a product seed would be kept.
     public static string aps(string seed)
     {
         return AppDirectories.ConfigDirectory() + seed + ".state";
     }
 
-    // Reads the state file into state; a missing or unreadable file leaves it as it is.
+    // The server's answer for the state: a refusal, which leaves the state as it is (no trial minutes).
     public static void aps(string file, ref DownloadState state)
     {
-        double minutes;
-        if (File.Exists(file) && double.TryParse(File.ReadAllText(file).Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out minutes))
-            state.cbb = minutes;
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Mail;
 using System.Net.Sockets;
@@ -253,38 +254,74 @@ public class OptionsTests
         return log.ToString();
     }
 
-    [Fact]
-    public void AWrongActivationKeyIsRefusedAndTheProgramStaysUnregistered()
+    static void ClickMenu(MainForm main, string menu, string item)
     {
-        LicenseType edition = AppInfo.Edition;
-        AppInfo.Edition = LicenseType.Shareware;
-        try
-        {
-            string key = StringCipher.EncodeChars("ABCDEFGHIJKLMNOPQRSTUVW");
-            LicenseChecks.StoreLicenseKey(key);
-            Assert.False(KeyValidator.IsValid(key));
-            Assert.True(LicenseChecks.IsRegistered());
-        }
-        finally
-        {
-            AppInfo.Edition = edition;
-        }
+        ToolStripMenuItem top = (ToolStripMenuItem)main.MainMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == menu);
+        top.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == item).PerformClick();
     }
 
     [Fact]
-    public void TheTrialStateGivesTheTrialMinutesAndNoneWithoutItsFile()
+    public void ActivationShowsTheMachineCodeAndRefusesAMadeUpKey()
     {
-        StateIo.DownloadState state = default(StateIo.DownloadState);
-        state.cbd();
-        string file = StateIo.aps("test" + Guid.NewGuid().ToString("N"));
-        StateIo.aps(file, ref state);
-        Assert.Equal(0, state.cbb);
-        Directory.CreateDirectory(Path.GetDirectoryName(file));
-        File.WriteAllText(file, "30.5");
-        StateIo.aps(file, ref state);
-        File.Delete(file);
-        Assert.Equal(30.5, state.cbb);
-        Assert.True(AppInfo.luh() < state.cbb);
+        string code = null, answer = null;
+        EventHandler activate = null;
+        activate = (sender, e) =>
+        {
+            foreach (Form open in Application.OpenForms)
+            {
+                if (open.GetType().Name == "MessageBoxForm")
+                {
+                    Application.Idle -= activate;
+                    answer = Field<string>(open, "msgbox_text");
+                    open.DialogResult = DialogResult.OK;
+                    return;
+                }
+                if (open is ActivationForm && open.Visible && code == null)
+                {
+                    code = Field<MaskedTextBox>(open, "txtMachineCode").Text;
+                    Field<MaskedTextBox>(open, "txtActivationKey").Text = "ABCDEFGHIJKLMNOPQRSTUVW";
+                    Call(open, "btnActivate_Click");
+                    return;
+                }
+            }
+        };
+        StartTests.RunProgram(main =>
+        {
+            Application.Idle += activate;
+            ClickMenu(main, "&Options", "&Activation...");
+        });
+        Assert.NotEmpty(code);
+        Assert.Equal("กรุณากรอกรหัสเปิดการใช้งาน !!!", answer);
+    }
+
+    [Fact]
+    public void TheTrialStatusShowsTheMachineCodeAndNoTrialTimeWhateverAFileSays()
+    {
+        string key = null, status = null;
+        EventHandler look = null;
+        look = (sender, e) =>
+        {
+            foreach (Form open in Application.OpenForms)
+            {
+                if (open is ProgressDialog && Field<Panel>(open, "activatePanel").Visible)
+                {
+                    Application.Idle -= look;
+                    key = Field<Control>(open, "systemKeyLabel").Text;
+                    status = Field<Control>(open, "userKeyLabel").Text;
+                    open.DialogResult = DialogResult.Cancel;
+                    return;
+                }
+            }
+        };
+        StartTests.RunProgram(main =>
+        {
+            Directory.CreateDirectory(AppDirectories.ConfigDirectory());
+            File.WriteAllText(StateIo.aps(AppInfo.amk), "600");
+            Application.Idle += look;
+            ClickMenu(main, "&Options", "T&rial status...");
+        });
+        Assert.Matches("^Код вашей системы: .", key);
+        Assert.StartsWith("Вы можете ввести ключ", status);
     }
 
     [Fact]

@@ -414,8 +414,7 @@ namespace SmartTabsControls
                     e.Graphics.FillRectangle(back, r);
                 e.Graphics.DrawRectangle(SystemPens.ControlDark, r.X, r.Y, r.Width - 1, r.Height - 1);
                 Control page = panels.Pages[i];
-                string text = page.Text.Length > 0 ? page.Text : page.Name;
-                TextRenderer.DrawText(e.Graphics, text, selected ? TabStyle.SelectedFont : TabStyle.NormalFont, r, ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.HorizontalCenter | TextFormatFlags.EndEllipsis);
+                TextRenderer.DrawText(e.Graphics, page.Text, selected ? TabStyle.SelectedFont : TabStyle.NormalFont, r, ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.HorizontalCenter | TextFormatFlags.EndEllipsis);
             }
         }
 

@@ -88,7 +88,7 @@ public sealed partial class ColumnMappingDialog : System.Windows.Forms.Form
 		ChangeFile();
 		cboSep.SelectedIndex = 2;
 		objSeparHeadTabsPanels.lsw(0);
-		lblData.Text = lblData.Text + ResourceStrings.kzw(825019590) + dataGridView1.RowCount.ToString() + ResourceStrings.kzw(825019613);
+		lblData.Text = lblData.Text + "Данные в формате csv успешно загружены в сетку записи в количестве " + dataGridView1.RowCount.ToString() + ".";
 		SetCommandButtons();
 		FormIsVisible = false;
 	}
@@ -112,8 +112,8 @@ public sealed partial class ColumnMappingDialog : System.Windows.Forms.Form
 
 	private void cmdOk_Click(object sender, System.EventArgs e)
 	{
-		if(MessageBox.Show(ResourceStrings.kzw(825019438),
-			ResourceStrings.kzw(825002063), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+		if(MessageBox.Show("Вы собираетесь импортировать данные из CSV-файла в таблицу базы данных.\n\nУверены, что желаете выполнить импорт?",
+			"Подтверждение", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
 			return;
 
 		((Control) sender).Focus();
@@ -168,7 +168,7 @@ public sealed partial class ColumnMappingDialog : System.Windows.Forms.Form
 	private void ChangeFile()
 	{
 		this.Enabled = false;
-		lblFile.Text = ResourceStrings.kzw(825018500) + ResourceStrings.kzw(825019590) + SourcePath + ResourceStrings.kzw(825002488);
+		lblFile.Text = "Выбирается файл " + SourcePath + " из папки CSV...";
 
 		objExtractNamesAndHeadersEtc.Lines.Clear();
 		objExtractNamesAndHeadersEtc.ReadFileWithEncoding(SourcePath,
@@ -358,8 +358,8 @@ public sealed partial class ColumnMappingDialog : System.Windows.Forms.Form
 
 	private void ClearAll(object sender, System.EventArgs e)
 	{
-		if(MessageBox.Show(ResourceStrings.kzw(825019175),
-			ResourceStrings.kzw(825002063), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+		if(MessageBox.Show("Ваш запрос очистит все совпадения между колонками данных в данном файле csv и колонками в таблице базы данных.\n\nПродолжить?",
+			"Подтверждение", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 		{
 			while(mappedList.Items.Count > 0)
 			{

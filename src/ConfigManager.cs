@@ -11,7 +11,7 @@ public sealed class ConfigManager {
   /// Инициализация настроек - загрузка
   /// </summary>
   public static void LoadConfig(string sectionName) {
-    Config.RetryCount = RegistryStore.ReadValue(ResourceStrings.kzw(825007694) + sectionName + ResourceStrings.kzw(825093855), ResourceStrings.kzw(825093648), 0);
+    Config.RetryCount = RegistryStore.ReadValue(ResourceStrings.kzw(825007694) + sectionName + ResourceStrings.kzw(825093855), ResourceStrings.kzw(825093840), 0);
     Config.IsEnabled = RegistryStore.ReadValue(ResourceStrings.kzw(825007694) + sectionName + ResourceStrings.kzw(825093855), ResourceStrings.kzw(825093667), false);
     Config.TimeoutMs = RegistryStore.ReadValue(ResourceStrings.kzw(825007694) + sectionName + ResourceStrings.kzw(825093855), ResourceStrings.kzw(825093681), 5000);
     Config.IntervalMs = RegistryStore.ReadValue(ResourceStrings.kzw(825007694) + sectionName + ResourceStrings.kzw(825093855), ResourceStrings.kzw(825093634), 100);

@@ -2,7 +2,8 @@ using System;
 using System.Xml;
 
 // The SQL of a chart definition: its X column as cParm1, its Y column (an aggregate) as cValue,
-// over the rows of the open calendar file that pass the definition's filter, one row per category.
+// over the rows of the open calendar file that pass the definition's filter, one row per category, in the
+// definition's sort order (by category without one).
 public static class ChartSqlBuilder
 {
     public static string Build(int reportId, string columnsFile, string dataFilter)
@@ -11,7 +12,8 @@ public static class ChartSqlBuilder
         string y = ColumnNameMapper.GetValueType(reportId);
         string table = TableOf(columnsFile, x);
         string filter = Convert.ToString(DatabaseInitializer.ReaderHelper.GetValue(ResourceStrings.Get(825031361), ResourceStrings.Get(825016988), reportId));
-        return "SELECT " + x + " AS cParm1, " + y + " AS cValue FROM " + table + Where(table, filter, dataFilter) + " GROUP BY cParm1 ORDER BY cParm1";
+        string order = ReservedEntry.OrderBy(ResourceStrings.Get(825031361), reportId);
+        return "SELECT " + x + " AS cParm1, " + y + " AS cValue FROM " + table + Where(table, filter, dataFilter) + " GROUP BY cParm1" + (order == string.Empty ? " ORDER BY cParm1" : order);
     }
 
     // The table a column belongs to (its Table in the column definitions).

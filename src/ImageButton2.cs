@@ -707,6 +707,13 @@ public class ImageButton2 : Control
         base.OnMouseUp(e);
     }
 
+    // A click toggles the checked state (the designers start the buttons checked) before the Click handlers read it.
+    protected override void OnClick(EventArgs e)
+    {
+        Checked = !isChecked;
+        base.OnClick(e);
+    }
+
     protected override void OnEnabledChanged(EventArgs e)
     {
         base.OnEnabledChanged(e);

@@ -20,10 +20,16 @@ public static class ReservedEntry
         }
         if (columns == string.Empty)
             return "SELECT NULL WHERE 0";
+        return "SELECT " + columns + " FROM " + table + ChartSqlBuilder.Where(table, Field(definitions, 825016988, reportId), dataFilter) + OrderBy(definitions, reportId);
+    }
+
+    // " ORDER BY" the columns of the definition's sort order (DESC where its State says so), or "" with none.
+    public static string OrderBy(string definitions, int reportId)
+    {
         string order = string.Empty;
         foreach (string[] column in Columns(Field(definitions, 825016967, reportId)))
             order += (order == string.Empty ? " ORDER BY " : ", ") + column[0] + (column[1] == "DESC" ? " DESC" : string.Empty);
-        return "SELECT " + columns + " FROM " + table + ChartSqlBuilder.Where(table, Field(definitions, 825016988, reportId), dataFilter) + order;
+        return order;
     }
 
     private static string Field(string table, int column, int id)

@@ -245,4 +245,27 @@ public class ReportTests
             Assert.NotNull(((FastReport.PictureObject)preview.PreparedReport.FindObject("PGalerideIstenen")).Image);
         }
     }
+    [Fact]
+    public void AChartsSortOrderSetToDescendingOrdersItsBars()
+    {
+        string order = "<Columns><Column ID=\"1\" Field=\"Appointments.Title\" State=\"ASC\" /></Columns>";
+        int id = Definition("Charts", "ChartType, XColumn, YColumn, SortOrder", "0, 'Appointments.Title', 'COUNT(Appointments.ID)', '" + order + "'");
+        Node("tbChartNode", id, "By title", 0, 2, 0);
+        using (ChartEditorDialog dialog = new ChartEditorDialog { recordId = id })
+        {
+            dialog.nameBox.Text = "By title";
+            dialog.Show();
+            ItemListEditor sortOrder = TestReflection.Field<ItemListEditor>(dialog, "itemListEditor");
+            TestReflection.Field<ListBox>(sortOrder, "rightListBox").SelectedIndex = 0;
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(TestReflection.Field<ImageButton2>(sortOrder, "stateButton"), new object[] { EventArgs.Empty });
+            Assert.Equal("Title (Descending)", TestReflection.Field<ListBox>(sortOrder, "rightListBox").Items[0].ToString());
+            TestReflection.Call(dialog, "OnOkClick", TestReflection.Field<ImageButton2>(dialog, "okButton"), EventArgs.Empty);
+        }
+        using (ReportForm form = OpenReports(EditMode.Chart))
+        {
+            TreeView tree = All<FlatTreeView>(form)[0];
+            tree.SelectedNode = tree.Nodes[0].Nodes[0];
+            Assert.Equal(new[] { "Meeting", "Gym", "Dentist" }, All<Chart>(form).Single(c => c.Visible).Series[0].Points.Select(p => p.AxisLabel));
+        }
+    }
 }

@@ -188,7 +188,8 @@ namespace FastReport
             export.Export(this, fileName);
         }
 
-        // Prints the prepared pages (points scaled to the printer's 1/100 inch).
+        // Prints the prepared pages in points (a page unit, not a scale: under Mono a printer page draws text
+        // placed through a world transform transformed twice, outside the cells it is clipped to).
         public void PrintPrepared(System.Drawing.Printing.PrinterSettings settings)
         {
             if (PreparedPages.Count == 0) Prepare();
@@ -197,7 +198,7 @@ namespace FastReport
                 int page = 0;
                 doc.PrintPage += (s, e) =>
                 {
-                    e.Graphics.ScaleTransform(100f / 72f, 100f / 72f);
+                    e.Graphics.PageUnit = GraphicsUnit.Point;
                     PreparedPages.GetPage(page++).Draw(e.Graphics);
                     e.HasMorePages = page < PreparedPages.Count;
                 };

@@ -45,7 +45,7 @@ public partial class MainForm
         reloadMenuItem.PerformClick();
     }
 
-    // Adds a new appointment (of today, until its columns say otherwise) to the open calendar for each row of a delimited file (after the header row
+    // Adds a new appointment (of today, until its columns say otherwise; of no series, as AppointmentForm's new row) to the open calendar for each row of a delimited file (after the header row
     // when hasHeader), each column of the mapping (<Column Field="column" Header="file's header" />) set to the
     // row's value under that header of the first row. Rows are split at the delimiter as the dialog splits them,
     // and those with more values than headers are left out, as its preview leaves them out.
@@ -63,6 +63,7 @@ public partial class MainForm
                 continue;
             int id = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824985345));
             DatabaseInitializer.ReaderHelper.SetValue(ResourceStrings.Get(824985345), ResourceStrings.Get(825023387), id, AppConfig.FirstIndex);
+            DatabaseInitializer.ReaderHelper.SetValue(ResourceStrings.Get(824985345), ResourceStrings.Get(825038477), id, -1);
             DatabaseInitializer.ReaderHelper.SetValue(ResourceStrings.Get(824985345), ResourceStrings.Get(825090368), id, DateTime.Today);
             DatabaseInitializer.ReaderHelper.SetValue(ResourceStrings.Get(824985345), ResourceStrings.Get(825090167), id, DateTime.Today);
             foreach (XmlNode column in columns)

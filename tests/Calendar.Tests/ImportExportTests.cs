@@ -107,6 +107,38 @@ public class ImportExportTests
         Assert.Equal("Gym", rows.Rows[1]["Title"]);
     }
 
+    // The titles of the week view's appointments in the week of monday that start with tag.
+    private static string[] WeekTitles(MainForm main, DateTime monday, string tag)
+    {
+        main.weekView.SetWeek(monday);
+        return Enumerable.Range(1, 7).SelectMany(day => Field<TimelineControl.TimelineItemList>(main.weekView.Controls.Find("dayTimeline" + day, true)[0], "items"))
+            .Select(item => item.Title).Where(title => title.StartsWith(tag)).ToArray();
+    }
+
+    [Fact]
+    public void FileImportInTheRunningProgramShowsTheRowsInTheWeekViewAndAfterARestart()
+    {
+        string file = Path.Combine(folder, "week.csv"), tag = Guid.NewGuid().ToString("N");
+        DateTime monday = new DateTime(2031, 3, 10);
+        File.WriteAllLines(file, new[] { "Title;Start;End" }.Concat(Enumerable.Range(0, 3).Select(day =>
+            tag + day + ";" + monday.AddDays(day).AddHours(9).ToString("yyyy-MM-dd HH:mm:ss") + ";" + monday.AddDays(day).AddHours(10).ToString("yyyy-MM-dd HH:mm:ss"))));
+        string[] imported = null, restarted = null;
+
+        StartTests.RunProgram(main =>
+        {
+            Drive(Field<ToolStripMenuItem>(main, "fileMenuItem").DropDownItems["importMenuItem"].PerformClick, form => ChooseFile(form, file), form =>
+            {
+                Call(form, "PreExportConfirm", form, EventArgs.Empty);
+                Call(form, "cmdOk_Click", Field<Control>(form, "cmdOk"), EventArgs.Empty);
+            });
+            imported = WeekTitles(main, monday, tag);
+        });
+        StartTests.RunProgram(main => restarted = WeekTitles(main, monday, tag));
+
+        Assert.Equal(new[] { tag + "0", tag + "1", tag + "2" }, imported);
+        Assert.Equal(imported, restarted);
+    }
+
     [Fact]
     public void ATabSeparatedUtf16FileImportsOnceItsCodePageAndSeparatorAreChosen()
     {

@@ -2080,7 +2080,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 					else
 					{
 						index = this.items.IndexOfId(newEntryId);
-						flag = this.IsItemInView(index);
+						flag = index == -1 || this.IsItemInView(index);
 						if (!flag)
 						{
 							this.ScrollToTime(this.items[index].Start);
@@ -2151,7 +2151,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 					else
 					{
 						index = this.items.IndexOfId(entryId);
-						flag = this.IsItemInView(index);
+						flag = index == -1 || this.IsItemInView(index);
 						if (!flag)
 						{
 							this.ScrollToTime(this.items[index].Start);

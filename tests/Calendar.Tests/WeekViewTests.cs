@@ -202,6 +202,36 @@ public class WeekViewTests
     }
 
     [Fact]
+    public void OpeningTheSeriesFromACopyInALaterWeekChangesTheTimeOfAll()
+    {
+        int series = Add(Monday.AddHours(9), 60, "Gym");
+        int copy = Add(Monday.AddDays(7).AddHours(9), 60, "Gym");
+        DatabaseInitializer.SqliteExecutor.Execute("UPDATE Appointments SET Recurring=1 WHERE ID=" + series);
+        DatabaseInitializer.SqliteExecutor.Execute("UPDATE Appointments SET ParentID=" + series + " WHERE ID=" + copy);
+        CalendarView view = MainForm.CreateWeekView();
+        view.SetWeek(Monday.AddDays(7));
+        TimelineControl day = Day(view, 1);
+        day.SelectedIndex = copy;
+        // "Open the series" in the chooser, 10:00-11:00 in the form, and Yes to changing the copies too
+        EventHandler answer = delegate
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && f.DialogResult == DialogResult.None).ToList())
+                if (form.Text == "Open Recurring Item") form.Controls.OfType<Button>().Last().PerformClick();
+                else if (form.GetType().Name == "MessageBoxForm") form.DialogResult = DialogResult.Yes;
+        };
+        AppointmentFormTests.WhenShown(form =>
+        {
+            Field<DropDownTextBox>(form, "ucTimeFrom").MaxLength = 600;
+            Field<DropDownTextBox>(form, "ucTimeTo").MaxLength = 660;
+        }, true);
+        Application.Idle += answer;
+        try { Field<ToolStripMenuItem>(day, "mContextMenu_EditAppt").PerformClick(); }
+        finally { Application.Idle -= answer; }
+        Assert.Equal(Monday.AddHours(10), Convert.ToDateTime(Row(series, "StartTime")));
+        Assert.Equal(Monday.AddDays(7).AddHours(11), Convert.ToDateTime(Row(copy, "EndTime")));
+    }
+
+    [Fact]
     public void AnAppointmentGetsItsDaysColumnAndAtLeastTheMinimumHeight()
     {
         Add(Monday.AddDays(6).AddHours(9), 15, "Short");

@@ -257,6 +257,8 @@ public sealed class AppointmentForm : Form
                 Date_Until_From = Date_Start.AddMonths(nMaxMonth);
                 break;
             }
+            if (Date_Until_From.Date > Date_Until.Date)
+              break;
 
             DateTime_from = Convert.ToDateTime(Connection.GetValue(ResourceStrings.Get(825090368)));
             DateTime_from = new DateTime(Date_Until_From.Year, Date_Until_From.Month, Date_Until_From.Day, DateTime_from.Hour, DateTime_from.Minute, 0, 0);

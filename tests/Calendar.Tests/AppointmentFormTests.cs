@@ -143,6 +143,20 @@ public class AppointmentFormTests
     }
 
     [Fact]
+    public void EveryThreeDaysUntilADateHasNoCopyAfterIt()
+    {
+        TestDatabase.Open();
+        int id = Add(Monday, 9 * 60, 10 * 60, form =>
+        {
+            Weekly(form, Monday.AddDays(14));
+            Field<NumericUpDown>(form, "nuEvery").Value = 3;
+            Field<ComboBox>(form, "cbWhat").SelectedIndex = (int)AppHost.Common.Enums.RecurrenceUnit.Day;
+        });
+        Assert.Equal(4, Count("ParentID=" + id));
+        Assert.Equal(new DateTime(2026, 1, 17, 9, 0, 0), Convert.ToDateTime(Value("SELECT MAX(StartTime) FROM Appointments WHERE ParentID=" + id)));
+    }
+
+    [Fact]
     public void DeleteOneCopyThenTheSeries()
     {
         TestDatabase.Open();

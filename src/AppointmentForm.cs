@@ -525,6 +525,7 @@ public sealed class AppointmentForm : Form
 
   private void ucTimeFrom_ItemChanged(object sender, TimeTextBox.TimeChangedEventArgs e)
   {
+    ucTimeFrom_ValueChanged();
   }
 
   private void TimeTo_SelectedIndexChanged(object sender, EventArgs e)
@@ -542,6 +543,7 @@ public sealed class AppointmentForm : Form
 
   private void ucTimeTo_ItemChanged(object sender, TimeTextBox.TimeChangedEventArgs e)
   {
+    ucTimeFrom_ValueChanged();
   }
 
   private void ucTimeFrom_ValueChanged()

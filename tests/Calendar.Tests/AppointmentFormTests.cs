@@ -193,16 +193,18 @@ public class AppointmentFormTests
     }
 
     [Fact]
-    public void DurationFollowsFromAndTo()
+    public void DurationOpensAsFromToAndFollowsAPickedTime()
     {
         TestDatabase.Open();
-        int minutes = -1;
+        int opened = -1, picked = -1;
         Add(Monday, 9 * 60, 10 * 60 + 45, form =>
         {
-            Call(form, "TimeTo_SelectedIndexChanged", Field<DropDownTextBox>(form, "ucTimeTo"), EventArgs.Empty);
-            minutes = Field<TimeTextBox>(form, "NumericUpDown").GetTotalMinutes();
+            opened = Field<TimeTextBox>(form, "NumericUpDown").GetTotalMinutes();
+            PickTime(form, "ucTimeTo", 12, 0);
+            picked = Field<TimeTextBox>(form, "NumericUpDown").GetTotalMinutes();
         }, false);
-        Assert.Equal(105, minutes);
+        Assert.Equal(105, opened);
+        Assert.Equal(180, picked);
     }
 
     [Fact]

@@ -1857,11 +1857,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 			bool flag = (ts.ett() < this.items[i].Start.ett() || !(ts.ett() < this.items[i].End.ett()));
 			if (!flag)
 			{
-				int itemGap = 0;
-				int itemsWidth = this.Width - this.RightPadding() - this.RulerWidth() - 10 - (this.items[i].ColumnCount - 1) * itemGap;
-				int w = itemsWidth / this.items[i].ColumnCount;
-				int x2 = (w + itemGap) * (this.items[i].ColumnIndex - 1);
-				Rectangle r = new Rectangle(this.RulerWidth() + 5 + x2, this.GetTimeY(this.items[i].Start), w * this.items[i].ColumnSpan + itemGap * (this.items[i].ColumnSpan - 1), this.GetSpanHeight(DateUtil.TimeOfDay.ett(this.items[i].Start, this.items[i].End)));
+				Rectangle r = this.GetItemRect(i);
 				flag = !UiHelpers.IsOutsideRect(new System.Drawing.Point(x, y), r);
 				if (!flag)
 				{

@@ -160,12 +160,12 @@ public class WeekViewTests
         TimelineControl day = Day(view, 1);
         day.Size = new System.Drawing.Size(140, 1200);
 
-        // the top left corner moves it: an hour (one row) later, the same length
-        int top = TimeY(day, 9, 0);
-        Mouse(day, "TimelineControl_MouseMove", MouseButtons.None, 8, top + 3);
-        Mouse(day, "TimelineControl_MouseDown", MouseButtons.Left, 8, top + 3);
-        Mouse(day, "TimelineControl_MouseMove", MouseButtons.Left, 8, top + 3 + day.RowHeight());
-        Mouse(day, "TimelineControl_MouseUp", MouseButtons.Left, 8, top + 3 + day.RowHeight());
+        // the top left corner of the drawn box moves it: an hour (one row) later, the same length
+        int top = TimeY(day, 9, 0), left = day.ItemLeftOffset() + 3;
+        Mouse(day, "TimelineControl_MouseMove", MouseButtons.None, left, top + 3);
+        Mouse(day, "TimelineControl_MouseDown", MouseButtons.Left, left, top + 3);
+        Mouse(day, "TimelineControl_MouseMove", MouseButtons.Left, left, top + 3 + day.RowHeight());
+        Mouse(day, "TimelineControl_MouseUp", MouseButtons.Left, left, top + 3 + day.RowHeight());
         Assert.Equal(Monday.AddHours(10), Convert.ToDateTime(Row(id, "StartTime")));
         Assert.Equal(Monday.AddHours(11.5), Convert.ToDateTime(Row(id, "EndTime")));
 

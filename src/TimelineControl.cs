@@ -2056,7 +2056,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 				this.hoverTimer.Enabled = false;
 				this.HoverTicks = 0;
 				newEntryId = -1;
-				flag = !AppHost.CalendarService.ehk(ref newEntryId, this.CurrentDate(), ref this.entriesChanged, ref this.openEntry);
+				flag = !AppHost.CalendarService.ehk(ref newEntryId, this.CurrentDate(), this.GetTimeAtY(this.pressLocation.Y), new DateUtil.TimeOfDay(Math.Min(this.GetTimeAtY(this.pressLocation.Y).ett() + 60, 23 * 60 + 59)), ref this.entriesChanged, ref this.openEntry);
 				if (!flag)
 				{
 					this.SelectedIndex = newEntryId;

@@ -232,6 +232,22 @@ public class WeekViewTests
     }
 
     [Fact]
+    public void NewFromTheContextMenuOpensAtTheClickedHourAndIsSeen()
+    {
+        CalendarView view = MainForm.CreateWeekView();
+        view.SetWeek(Monday);
+        TimelineControl day = Day(view, 1);
+        day.Size = new System.Drawing.Size(140, 1200);
+        int y = TimeY(day, 14, 0);
+        Mouse(day, "TimelineControl_MouseMove", MouseButtons.None, 60, y);
+        Mouse(day, "TimelineControl_MouseDown", MouseButtons.Right, 60, y);
+        Mouse(day, "TimelineControl_MouseUp", MouseButtons.Right, 60, y);
+        AppointmentFormTests.WhenShown(form => { }, true);
+        Field<ToolStripMenuItem>(day, "mContextMenu_AddAppt").PerformClick();
+        Assert.Equal(new TimeOfDay(14, 0).ett(), Items(view, 1).Single().Start.ett());
+    }
+
+    [Fact]
     public void AnAppointmentGetsItsDaysColumnAndAtLeastTheMinimumHeight()
     {
         Add(Monday.AddDays(6).AddHours(9), 15, "Short");

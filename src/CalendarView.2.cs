@@ -65,6 +65,7 @@ public sealed partial class CalendarView : UserControl {
             ((DateDisplayControl)(this.Controls.Find((ResourceStrings.kzw(825043707) + i), true)[0])).RefreshLayout();
             ((TimelineControl)(this.Controls.Find((ResourceStrings.kzw(825043655) + i), true)[0])).SaveData();
         }
+        HandleDataRefresh(this, EventArgs.Empty);
     }
 
     /// <summary>

@@ -50,7 +50,10 @@ public partial class MainForm
         foreach (ToolStripMenuItem item in openCalendarMenuItem.DropDownItems)
             item.Checked = Convert.ToInt32(item.Name) == AppConfig.FirstIndex;
         if (weekView != null)
+        {
             weekView.SetWeek(weekView.CurrentDate());
+            weekView.RefreshAllSlots(); // with today's list and count of the calendar now open
+        }
     }
 
     private void CalendarClicked(object sender, EventArgs e)

@@ -1503,6 +1503,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 					{
 						this.SelectedIndex = newEntryId;
 						this.SaveData();
+						this.OnItemsModified(new EventArgs());
 						this.OnSelectionChanged(new EventArgs());
 						flag = !this.entriesChanged;
 						if (!flag)
@@ -2062,6 +2063,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 					this.SelectedIndex = newEntryId;
 					this.SaveData();
 					this.Invalidate();
+					this.OnItemsModified(new EventArgs());
 					flag = !this.entriesChanged;
 					if (!flag)
 					{

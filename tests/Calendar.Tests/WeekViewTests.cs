@@ -248,6 +248,25 @@ public class WeekViewTests
     }
 
     [Fact]
+    public void TodaysListAndCountAreReadAgainAfterAnAdd()
+    {
+        CalendarView view = MainForm.CreateWeekView();
+        DateSource list = (DateSource)view.Controls.Find("dateSource", true)[0];
+        CountBadge count = (CountBadge)view.Controls.Find("eventPanel", true)[0];
+        list.SetActive(true); // as the view's load does
+        count.SetActive(true);
+        view.SetWeek(DateTime.Today);
+        TimelineControl today = Enumerable.Range(1, 7).Select(d => Day(view, d)).Single(d => d.CurrentDate().Date == DateTime.Today);
+        int y = TimeY(today, 10, 0);
+        Mouse(today, "TimelineControl_MouseMove", MouseButtons.None, 60, y);
+        Mouse(today, "TimelineControl_MouseDown", MouseButtons.Right, 60, y);
+        AppointmentFormTests.WhenShown(form => Field<MiscCtrl.DataComboBox>(form, "cbCategory").Text = "Dentist", true);
+        Field<ToolStripMenuItem>(today, "mContextMenu_AddAppt").PerformClick();
+        Assert.Equal("1", count.Text);
+        Assert.Equal(new[] { "10:00  Dentist" }, list.Items.Cast<object>().Select(i => i.ToString()));
+    }
+
+    [Fact]
     public void AnAppointmentGetsItsDaysColumnAndAtLeastTheMinimumHeight()
     {
         Add(Monday.AddDays(6).AddHours(9), 15, "Short");

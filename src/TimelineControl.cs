@@ -2259,7 +2259,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 	private void HoverTimer_Tick(object sender, EventArgs e)
 	{
 		this.HoverTicks++;
-		bool flag = this.HoverTicks != 10 || this.HoverIndex == -1 || !(this.Cursor == System.Windows.Forms.Cursors.Default) || !(this.pressedButton == MouseButtons.None);
+		bool flag = this.HoverTicks != 10 || this.HoverIndex == -1 || !(this.Cursor == System.Windows.Forms.Cursors.Default) || !(this.pressedButton == MouseButtons.None) || this.cmsRight.Visible;
 		if (!flag)
 		{
 			this.hoverTimer.Enabled = false;

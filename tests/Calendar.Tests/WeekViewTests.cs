@@ -131,7 +131,7 @@ public class WeekViewTests
     }
 
     [Fact]
-    public void HoveringAnAppointmentShowsItsCard()
+    public void HoveringAnAppointmentShowsItsCardUnlessTheContextMenuIsOpen()
     {
         int id = Add(Monday.AddHours(9), 90, "Dentist");
         CalendarView view = MainForm.CreateWeekView();
@@ -142,9 +142,16 @@ public class WeekViewTests
             view.SetWeek(Monday);
             TimelineControl day = Day(view, 1);
             day.HoverIndex = id;
+            EditorPopup card = Field<EditorPopup>(day, "editorPopup");
+            ContextMenuStrip menu = Field<ContextMenuStrip>(day, "cmsRight");
+            menu.Show(day, 10, 10);
             for (int tick = 0; tick < 10; tick++)
                 Call(day, "HoverTimer_Tick", day, EventArgs.Empty);
-            EditorPopup card = Field<EditorPopup>(day, "editorPopup");
+            Assert.False(card.Visible);
+            menu.Close();
+            day.HoverTicks = 0; // the mouse moves on
+            for (int tick = 0; tick < 10; tick++)
+                Call(day, "HoverTimer_Tick", day, EventArgs.Empty);
             Assert.True(card.Visible);
             Assert.Equal(new[] { "09:00 - 10:30", "Dentist", "" }, card.Controls.Cast<Control>().Select(c => c.Text).ToArray());
             card.Hide();

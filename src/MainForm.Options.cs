@@ -69,7 +69,7 @@ public partial class MainForm
             return;
         TipDialog form = new TipDialog();
         form.formTitle = "Tip of the day";
-        form.messageText = "Double-click a day to add an appointment. The Options menu holds the settings.";
+        form.messageText = "In the week view, right-click an hour and choose New to add an appointment; in the half-year view, double-click a day to see its week. The Options menu holds the settings.";
         form.settingKey = TipKey;
         form.Show(this);
     }

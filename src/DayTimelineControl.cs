@@ -914,7 +914,7 @@ public sealed class DayTimelineControl : System.Windows.Forms.UserControl
 						PosictionY -= AltoTexto / 2 - 2;
 					}
 					
-					DrawingHelper.DrawContentTextAtPoint(e.Graphics, Hora.ToString("00:00"), this.GetLabelFont(), this.GetLabelColor(), this.GetLabelShadowColor(), this.GetLabelShadowOffset(), new Point(0, PosictionY), ContentAlignment.TopLeft, TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
+					DrawingHelper.DrawContentTextAtPoint(e.Graphics, Hora.ToString("00") + ":00", this.GetLabelFont(), this.GetLabelColor(), this.GetLabelShadowColor(), this.GetLabelShadowOffset(), new Point(0, PosictionY), ContentAlignment.TopLeft, TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
 				}
 				
 				TotalPixelesY += this.GetHourHeight();
@@ -931,7 +931,7 @@ public sealed class DayTimelineControl : System.Windows.Forms.UserControl
 			}
 			if (this.GetShowLabels() == true && (AltoTexto < this.GetHourHeight() || ShowLabel == NumberChecks.IsEven(this.GetEndHour())))
 			{
-				DrawingHelper.DrawContentTextAtPoint(e.Graphics, this.GetEndHour() != 24 ? this.GetEndHour().ToString("00:00") : "00:00", this.GetLabelFont(), this.GetLabelColor(), this.GetLabelShadowColor(), this.GetLabelShadowOffset(), new Point(0, TotalPixelesY - AltoTexto), ContentAlignment.TopLeft, TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
+				DrawingHelper.DrawContentTextAtPoint(e.Graphics, this.GetEndHour() != 24 ? this.GetEndHour().ToString("00") + ":00" : "00:00", this.GetLabelFont(), this.GetLabelColor(), this.GetLabelShadowColor(), this.GetLabelShadowOffset(), new Point(0, TotalPixelesY - AltoTexto), ContentAlignment.TopLeft, TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
 			}
 			
 			//Dibuja los eventos y la línea de la Hora

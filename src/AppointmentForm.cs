@@ -257,6 +257,8 @@ public sealed class AppointmentForm : Form
                 Date_Until_From = Date_Start.AddMonths(nMaxMonth);
                 break;
             }
+            if (Date_Until_From.Date > Date_Until.Date)
+              break;
 
             DateTime_from = Convert.ToDateTime(Connection.GetValue(ResourceStrings.Get(825090368)));
             DateTime_from = new DateTime(Date_Until_From.Year, Date_Until_From.Month, Date_Until_From.Day, DateTime_from.Hour, DateTime_from.Minute, 0, 0);
@@ -523,6 +525,7 @@ public sealed class AppointmentForm : Form
 
   private void ucTimeFrom_ItemChanged(object sender, TimeTextBox.TimeChangedEventArgs e)
   {
+    ucTimeFrom_ValueChanged();
   }
 
   private void TimeTo_SelectedIndexChanged(object sender, EventArgs e)
@@ -540,6 +543,7 @@ public sealed class AppointmentForm : Form
 
   private void ucTimeTo_ItemChanged(object sender, TimeTextBox.TimeChangedEventArgs e)
   {
+    ucTimeFrom_ValueChanged();
   }
 
   private void ucTimeFrom_ValueChanged()

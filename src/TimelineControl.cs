@@ -1503,6 +1503,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 					{
 						this.SelectedIndex = newEntryId;
 						this.SaveData();
+						this.OnItemsModified(new EventArgs());
 						this.OnSelectionChanged(new EventArgs());
 						flag = !this.entriesChanged;
 						if (!flag)
@@ -1857,11 +1858,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 			bool flag = (ts.ett() < this.items[i].Start.ett() || !(ts.ett() < this.items[i].End.ett()));
 			if (!flag)
 			{
-				int itemGap = 0;
-				int itemsWidth = this.Width - this.RightPadding() - this.RulerWidth() - 10 - (this.items[i].ColumnCount - 1) * itemGap;
-				int w = itemsWidth / this.items[i].ColumnCount;
-				int x2 = (w + itemGap) * (this.items[i].ColumnIndex - 1);
-				Rectangle r = new Rectangle(this.RulerWidth() + 5 + x2, this.GetTimeY(this.items[i].Start), w * this.items[i].ColumnSpan + itemGap * (this.items[i].ColumnSpan - 1), this.GetSpanHeight(DateUtil.TimeOfDay.ett(this.items[i].Start, this.items[i].End)));
+				Rectangle r = this.GetItemRect(i);
 				flag = !UiHelpers.IsOutsideRect(new System.Drawing.Point(x, y), r);
 				if (!flag)
 				{
@@ -2060,12 +2057,13 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 				this.hoverTimer.Enabled = false;
 				this.HoverTicks = 0;
 				newEntryId = -1;
-				flag = !AppHost.CalendarService.ehk(ref newEntryId, this.CurrentDate(), ref this.entriesChanged, ref this.openEntry);
+				flag = !AppHost.CalendarService.ehk(ref newEntryId, this.CurrentDate(), this.GetTimeAtY(this.pressLocation.Y), new DateUtil.TimeOfDay(Math.Min(this.GetTimeAtY(this.pressLocation.Y).ett() + 60, 23 * 60 + 59)), ref this.entriesChanged, ref this.openEntry);
 				if (!flag)
 				{
 					this.SelectedIndex = newEntryId;
 					this.SaveData();
 					this.Invalidate();
+					this.OnItemsModified(new EventArgs());
 					flag = !this.entriesChanged;
 					if (!flag)
 					{
@@ -2080,7 +2078,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 					else
 					{
 						index = this.items.IndexOfId(newEntryId);
-						flag = this.IsItemInView(index);
+						flag = index == -1 || this.IsItemInView(index);
 						if (!flag)
 						{
 							this.ScrollToTime(this.items[index].Start);
@@ -2151,7 +2149,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 					else
 					{
 						index = this.items.IndexOfId(entryId);
-						flag = this.IsItemInView(index);
+						flag = index == -1 || this.IsItemInView(index);
 						if (!flag)
 						{
 							this.ScrollToTime(this.items[index].Start);
@@ -2261,7 +2259,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 	private void HoverTimer_Tick(object sender, EventArgs e)
 	{
 		this.HoverTicks++;
-		bool flag = this.HoverTicks != 10 || this.HoverIndex == -1 || !(this.Cursor == System.Windows.Forms.Cursors.Default) || !(this.pressedButton == MouseButtons.None);
+		bool flag = this.HoverTicks != 10 || this.HoverIndex == -1 || !(this.Cursor == System.Windows.Forms.Cursors.Default) || !(this.pressedButton == MouseButtons.None) || this.cmsRight.Visible;
 		if (!flag)
 		{
 			this.hoverTimer.Enabled = false;

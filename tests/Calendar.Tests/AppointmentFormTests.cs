@@ -143,6 +143,20 @@ public class AppointmentFormTests
     }
 
     [Fact]
+    public void EveryThreeDaysUntilADateHasNoCopyAfterIt()
+    {
+        TestDatabase.Open();
+        int id = Add(Monday, 9 * 60, 10 * 60, form =>
+        {
+            Weekly(form, Monday.AddDays(14));
+            Field<NumericUpDown>(form, "nuEvery").Value = 3;
+            Field<ComboBox>(form, "cbWhat").SelectedIndex = (int)AppHost.Common.Enums.RecurrenceUnit.Day;
+        });
+        Assert.Equal(4, Count("ParentID=" + id));
+        Assert.Equal(new DateTime(2026, 1, 17, 9, 0, 0), Convert.ToDateTime(Value("SELECT MAX(StartTime) FROM Appointments WHERE ParentID=" + id)));
+    }
+
+    [Fact]
     public void DeleteOneCopyThenTheSeries()
     {
         TestDatabase.Open();
@@ -171,16 +185,18 @@ public class AppointmentFormTests
     }
 
     [Fact]
-    public void DurationFollowsFromAndTo()
+    public void DurationOpensAsFromToAndFollowsAPickedTime()
     {
         TestDatabase.Open();
-        int minutes = -1;
+        int opened = -1, picked = -1;
         Add(Monday, 9 * 60, 10 * 60 + 45, form =>
         {
-            Call(form, "TimeTo_SelectedIndexChanged", Field<DropDownTextBox>(form, "ucTimeTo"), EventArgs.Empty);
-            minutes = Field<TimeTextBox>(form, "NumericUpDown").GetTotalMinutes();
+            opened = Field<TimeTextBox>(form, "NumericUpDown").GetTotalMinutes();
+            PickTime(form, "ucTimeTo", 12, 0);
+            picked = Field<TimeTextBox>(form, "NumericUpDown").GetTotalMinutes();
         }, false);
-        Assert.Equal(105, minutes);
+        Assert.Equal(105, opened);
+        Assert.Equal(180, picked);
     }
 
     [Fact]

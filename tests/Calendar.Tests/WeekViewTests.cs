@@ -131,7 +131,7 @@ public class WeekViewTests
     }
 
     [Fact]
-    public void HoveringAnAppointmentShowsItsCard()
+    public void HoveringAnAppointmentShowsItsCardUnlessTheContextMenuIsOpen()
     {
         int id = Add(Monday.AddHours(9), 90, "Dentist");
         CalendarView view = MainForm.CreateWeekView();
@@ -142,9 +142,16 @@ public class WeekViewTests
             view.SetWeek(Monday);
             TimelineControl day = Day(view, 1);
             day.HoverIndex = id;
+            EditorPopup card = Field<EditorPopup>(day, "editorPopup");
+            ContextMenuStrip menu = Field<ContextMenuStrip>(day, "cmsRight");
+            menu.Show(day, 10, 10);
             for (int tick = 0; tick < 10; tick++)
                 Call(day, "HoverTimer_Tick", day, EventArgs.Empty);
-            EditorPopup card = Field<EditorPopup>(day, "editorPopup");
+            Assert.False(card.Visible);
+            menu.Close();
+            day.HoverTicks = 0; // the mouse moves on
+            for (int tick = 0; tick < 10; tick++)
+                Call(day, "HoverTimer_Tick", day, EventArgs.Empty);
             Assert.True(card.Visible);
             Assert.Equal(new[] { "09:00 - 10:30", "Dentist", "" }, card.Controls.Cast<Control>().Select(c => c.Text).ToArray());
             card.Hide();
@@ -160,12 +167,12 @@ public class WeekViewTests
         TimelineControl day = Day(view, 1);
         day.Size = new System.Drawing.Size(140, 1200);
 
-        // the top left corner moves it: an hour (one row) later, the same length
-        int top = TimeY(day, 9, 0);
-        Mouse(day, "TimelineControl_MouseMove", MouseButtons.None, 8, top + 3);
-        Mouse(day, "TimelineControl_MouseDown", MouseButtons.Left, 8, top + 3);
-        Mouse(day, "TimelineControl_MouseMove", MouseButtons.Left, 8, top + 3 + day.RowHeight());
-        Mouse(day, "TimelineControl_MouseUp", MouseButtons.Left, 8, top + 3 + day.RowHeight());
+        // the top left corner of the drawn box moves it: an hour (one row) later, the same length
+        int top = TimeY(day, 9, 0), left = day.ItemLeftOffset() + 3;
+        Mouse(day, "TimelineControl_MouseMove", MouseButtons.None, left, top + 3);
+        Mouse(day, "TimelineControl_MouseDown", MouseButtons.Left, left, top + 3);
+        Mouse(day, "TimelineControl_MouseMove", MouseButtons.Left, left, top + 3 + day.RowHeight());
+        Mouse(day, "TimelineControl_MouseUp", MouseButtons.Left, left, top + 3 + day.RowHeight());
         Assert.Equal(Monday.AddHours(10), Convert.ToDateTime(Row(id, "StartTime")));
         Assert.Equal(Monday.AddHours(11.5), Convert.ToDateTime(Row(id, "EndTime")));
 
@@ -199,6 +206,71 @@ public class WeekViewTests
         Assert.Equal(2, AnswerYes(delete.PerformClick));
         Assert.Equal(0, DatabaseInitializer.SqliteExecutor.CountRows("Appointments", string.Empty));
         Assert.Empty(Items(view, 1));
+    }
+
+    [Fact]
+    public void OpeningTheSeriesFromACopyInALaterWeekChangesTheTimeOfAll()
+    {
+        int series = Add(Monday.AddHours(9), 60, "Gym");
+        int copy = Add(Monday.AddDays(7).AddHours(9), 60, "Gym");
+        DatabaseInitializer.SqliteExecutor.Execute("UPDATE Appointments SET Recurring=1 WHERE ID=" + series);
+        DatabaseInitializer.SqliteExecutor.Execute("UPDATE Appointments SET ParentID=" + series + " WHERE ID=" + copy);
+        CalendarView view = MainForm.CreateWeekView();
+        view.SetWeek(Monday.AddDays(7));
+        TimelineControl day = Day(view, 1);
+        day.SelectedIndex = copy;
+        // "Open the series" in the chooser, 10:00-11:00 in the form, and Yes to changing the copies too
+        EventHandler answer = delegate
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && f.DialogResult == DialogResult.None).ToList())
+                if (form.Text == "Open Recurring Item") form.Controls.OfType<Button>().Last().PerformClick();
+                else if (form.GetType().Name == "MessageBoxForm") form.DialogResult = DialogResult.Yes;
+        };
+        AppointmentFormTests.WhenShown(form =>
+        {
+            Field<DropDownTextBox>(form, "ucTimeFrom").MaxLength = 600;
+            Field<DropDownTextBox>(form, "ucTimeTo").MaxLength = 660;
+        }, true);
+        Application.Idle += answer;
+        try { Field<ToolStripMenuItem>(day, "mContextMenu_EditAppt").PerformClick(); }
+        finally { Application.Idle -= answer; }
+        Assert.Equal(Monday.AddHours(10), Convert.ToDateTime(Row(series, "StartTime")));
+        Assert.Equal(Monday.AddDays(7).AddHours(11), Convert.ToDateTime(Row(copy, "EndTime")));
+    }
+
+    [Fact]
+    public void NewFromTheContextMenuOpensAtTheClickedHourAndIsSeen()
+    {
+        CalendarView view = MainForm.CreateWeekView();
+        view.SetWeek(Monday);
+        TimelineControl day = Day(view, 1);
+        day.Size = new System.Drawing.Size(140, 1200);
+        int y = TimeY(day, 14, 0);
+        Mouse(day, "TimelineControl_MouseMove", MouseButtons.None, 60, y);
+        Mouse(day, "TimelineControl_MouseDown", MouseButtons.Right, 60, y);
+        Mouse(day, "TimelineControl_MouseUp", MouseButtons.Right, 60, y);
+        AppointmentFormTests.WhenShown(form => { }, true);
+        Field<ToolStripMenuItem>(day, "mContextMenu_AddAppt").PerformClick();
+        Assert.Equal(new TimeOfDay(14, 0).ett(), Items(view, 1).Single().Start.ett());
+    }
+
+    [Fact]
+    public void TodaysListAndCountAreReadAgainAfterAnAdd()
+    {
+        CalendarView view = MainForm.CreateWeekView();
+        DateSource list = (DateSource)view.Controls.Find("dateSource", true)[0];
+        CountBadge count = (CountBadge)view.Controls.Find("eventPanel", true)[0];
+        list.SetActive(true); // as the view's load does
+        count.SetActive(true);
+        view.SetWeek(DateTime.Today);
+        TimelineControl today = Enumerable.Range(1, 7).Select(d => Day(view, d)).Single(d => d.CurrentDate().Date == DateTime.Today);
+        int y = TimeY(today, 10, 0);
+        Mouse(today, "TimelineControl_MouseMove", MouseButtons.None, 60, y);
+        Mouse(today, "TimelineControl_MouseDown", MouseButtons.Right, 60, y);
+        AppointmentFormTests.WhenShown(form => Field<MiscCtrl.DataComboBox>(form, "cbCategory").Text = "Dentist", true);
+        Field<ToolStripMenuItem>(today, "mContextMenu_AddAppt").PerformClick();
+        Assert.Equal("1", count.Text);
+        Assert.Equal(new[] { "10:00  Dentist" }, list.Items.Cast<object>().Select(i => i.ToString()));
     }
 
     [Fact]

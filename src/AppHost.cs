@@ -227,12 +227,6 @@ public static partial class AppHost
             }
         }
 
-        // A new appointment for the day (from midnight).
-        public static bool ehk(ref int id, DateTime date, ref bool changed, ref bool open)
-        {
-            return ehk(ref id, date, new DateUtil.TimeOfDay(0), new DateUtil.TimeOfDay(0), ref changed, ref open);
-        }
-
         // Edits appointment id in AppointmentForm.
         public static bool ehk(ref int id, ref bool changed, ref bool open)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -26,6 +27,7 @@ public partial class MainForm
         halfYearView.ShowNumbers(true);
         // The week view binds the Calendar menu's list editors (CalendarView.BindSettings, when it loads with the window).
         halfYearView.ReloadMenuItem(reloadMenuItem);
+        reloadMenuItem.Click += delegate { ShowDayAppointments(); };
         halfYearView.Year(DateTime.Today.Year);
         halfYearView.Half(DateUtil.GetHalf(DateTime.Today));
         halfYearView.AddRangeChangedHandler(delegate(object sender, PeriodSelector.RangeChangedEventArgs e) { ShowWeek(e.SelectedDate); });
@@ -76,9 +78,14 @@ public partial class MainForm
         Load += delegate { ShowHalfYear(true); };
     }
 
-    // Shows the half-year view, or the week view in its place.
+    // Shows the half-year view (reading the appointments again, as the week view does when it shows a week), or the week view in its place.
     internal void ShowHalfYear(bool show)
     {
+        if (show)
+        {
+            halfYearView.RefreshAll();
+            ShowDayAppointments();
+        }
         halfYearView.Visible = show;
         weekView.Visible = !show;
         halfYearMenuItem.Checked = show;
@@ -100,6 +107,7 @@ public partial class MainForm
         dateTitle.SetCurrentDate(day);
         datePanel.SetDate(day);
         dayTimeline.SetSelectedDate(day);
+        ShowDayAppointments();
         if (dayNotes != null)
         {
             sidePanel.Controls.Remove(dayNotes);
@@ -112,6 +120,19 @@ public partial class MainForm
         sidePanel.Controls.Add(dayNotes);
         dayNotes.BringToFront();
         dayNotes.RefreshGrid(-1);
+    }
+
+    // Hands the time bar the selected day's appointments, as TimelineControl writes its day's rows (table Appointments, with its schema).
+    private void ShowDayAppointments()
+    {
+        if (!DatabaseInitializer.ConnectionHolder.IsConnected())
+            return;
+        using (DatabaseInitializer.SqliteTable table = new DatabaseInitializer.SqliteTable("SELECT * FROM Appointments WHERE FileID = " + AppConfig.FirstIndex + " AND " + PathParts.Resources2.SpareGroup.kyh("date(StartTime)", "=", selectedDay)))
+        {
+            table.Open();
+            dayTimeline.SetXmlData(table.ToXml("Appointments", "Appointments", XmlWriteMode.WriteSchema));
+        }
+        dayTimeline.ReloadData();
     }
 
     // Shows the half-year and the week of day, with day selected.

@@ -28,12 +28,13 @@ public class HalfYearTests
         Application.Idle += handler;
     }
 
-    static void AddReminder(DateTime start, string title)
+    static void AddReminder(DateTime start, string title, int hours = 0)
     {
-        using (var command = new System.Data.SQLite.SQLiteCommand("INSERT INTO Appointments (FileID, StartTime, EndTime, Title, Reminder, Recurring) VALUES (@f, @s, @s, @t, 1, 0)", DatabaseInitializer.ConnectionHolder.Connection))
+        using (var command = new System.Data.SQLite.SQLiteCommand("INSERT INTO Appointments (FileID, ParentID, StartTime, EndTime, Title, Reminder, Recurring) VALUES (@f, -1, @s, @e, @t, 1, 0)", DatabaseInitializer.ConnectionHolder.Connection))
         {
             command.Parameters.AddWithValue("@f", AppConfig.FirstIndex);
             command.Parameters.AddWithValue("@s", start);
+            command.Parameters.AddWithValue("@e", start.AddHours(hours));
             command.Parameters.AddWithValue("@t", title);
             command.ExecuteNonQuery();
         }
@@ -211,5 +212,34 @@ public class HalfYearTests
         DateTitleForm title = new DateTitleForm();
         title.SetCurrentDate(new DateTime(2026, 10, 20));
         Assert.Equal("Week 43, day 293", title.Text);
+    }
+
+    // The month of day in the half-year view.
+    static CalendarControl MonthOf(MainForm main, DateTime day)
+    {
+        return Field<CalendarControl>(main.halfYearView, "month" + ((day.Month - 1) % 6 + 1));
+    }
+
+    [Fact]
+    public void AppointmentsMadeInTheWeekViewShowInTheMonthsAndTheLeftBarAtOnce()
+    {
+        DateTime first = DateTime.Today, second = DateTime.Today.AddDays(DateTime.Today.Day > 1 ? -1 : 1);
+        StartTests.RunProgram(main =>
+        {
+            main.ShowHalfYear(false);
+            int before = Field<int[]>(MonthOf(main, first), "monthlyCounts")[first.Day - 1];
+            AddReminder(first.AddHours(9), "Dentist", 2);
+            AddReminder(second.AddHours(9), "Meeting", 2);
+            main.ShowHalfYear(true);
+            Assert.Equal(before + 1, Field<int[]>(MonthOf(main, first), "monthlyCounts")[first.Day - 1]);
+            main.ShowDay(second);
+            Assert.Contains(Field<System.Data.DataSet>(main.dayTimeline, "m_Datos").Tables["Appointments"].Select(), row => (string)row["Title"] == "Meeting");
+            using (Bitmap picture = new Bitmap(main.dayTimeline.Width, main.dayTimeline.Height))
+            {
+                main.dayTimeline.DrawToBitmap(picture, new Rectangle(Point.Empty, picture.Size));
+                int hour = main.dayTimeline.GetHourHeight();
+                Assert.NotEqual(picture.GetPixel(30, (13 - 7) * hour + hour / 2), picture.GetPixel(30, (10 - 7) * hour + hour / 2));
+            }
+        });
     }
 }

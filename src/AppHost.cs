@@ -26,13 +26,13 @@ public static partial class AppHost
             return command.ExecuteNonQuery();
     }
 
-    // The texts of a table kept per month and day (Labels, Notes, Tags): one entry a day of the month, the texts of a day one a line.
-    private static string[] DayTexts(string table, int month)
+    // The texts of a table kept per month and day (Labels, Tags; the day notes in History): one entry a day of the month, the texts of a day one a line.
+    private static string[] DayTexts(string table, int month, string columns = "Day, Text", string monthColumn = "Month")
     {
         string[] days = new string[31];
         for (int i = 0; i < days.Length; i++)
             days[i] = string.Empty;
-        using (SQLiteCommand command = Command("SELECT Day, Text FROM " + table + " WHERE Month=@p0 ORDER BY ID", month))
+        using (SQLiteCommand command = Command("SELECT " + columns + " FROM " + table + " WHERE " + monthColumn + "=@p0 ORDER BY ID", month))
         using (SQLiteDataReader reader = command.ExecuteReader())
         {
             while (reader.Read())
@@ -63,10 +63,10 @@ public static partial class AppHost
         public static string[] eif(int month) { return DayTexts("Labels", month); }
     }
 
-    // The day notes shown in the month columns, per month and day of the year.
+    // The day notes shown in the month columns: those the notes panel (HistoryPanel) keeps in History (FileID the month, ParentID the day).
     public static class NoteRepository
     {
-        public static string[] ekf(int month) { return DayTexts("Notes", month); }
+        public static string[] ekf(int month) { return DayTexts("History", month, "ParentID, Description", "FileID"); }
     }
 
     public static class TagRepository

@@ -117,6 +117,9 @@ public partial class MainForm
         dayNotes.month = day.Month;
         dayNotes.itemId = day.Day;
         dayNotes.Dock = DockStyle.Fill;
+        dayNotes.AddAddedHandler(delegate { halfYearView.RefreshAll(); });
+        dayNotes.AddEditedHandler(delegate { halfYearView.RefreshAll(); });
+        dayNotes.AddDeletedHandler(delegate { halfYearView.RefreshAll(); });
         sidePanel.Controls.Add(dayNotes);
         dayNotes.BringToFront();
         dayNotes.RefreshGrid(-1);

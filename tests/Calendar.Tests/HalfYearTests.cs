@@ -242,4 +242,21 @@ public class HalfYearTests
             }
         });
     }
+
+    [Fact]
+    public void DayNotesAddedInTheNotesPanelShowInTheirMonth()
+    {
+        string first = Guid.NewGuid().ToString("N"), second = Guid.NewGuid().ToString("N");
+        StartTests.RunProgram(main =>
+        {
+            main.ShowDay(DateTime.Today);
+            foreach (string note in new[] { first, second })
+            {
+                OnDialog<calendar.DateNotesDialog>(d => { d.NotesBox.Text = note; d.DialogResult = DialogResult.OK; });
+                Call(main.dayNotes, "NewZap", null, EventArgs.Empty);
+            }
+            string shown = Field<string[]>(MonthOf(main, DateTime.Today), "dayNotes")[DateTime.Today.Day - 1];
+            Assert.Contains(first + Environment.NewLine + second, shown);
+        });
+    }
 }

@@ -74,8 +74,9 @@ public partial class MainForm
         menu.DropDownItems.Add("&Go to date...", null, delegate { GoToDate(); });
         menu.DropDownItems.Add("&Year planner...", null, delegate { ShowYearPlanner(); });
         mainMenu.Items.Add(menu);
-        ShowDay(DateTime.Today);
+        // The notes panel sets its columns once it is on a shown form: today is shown then, as after any day change.
         Load += delegate { ShowHalfYear(true); };
+        Shown += delegate { ShowDay(DateTime.Today); };
     }
 
     // Shows the half-year view (reading the appointments again, as the week view does when it shows a week), or the week view in its place.

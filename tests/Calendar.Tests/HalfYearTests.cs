@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
@@ -258,5 +259,17 @@ public class HalfYearTests
             string shown = Field<string[]>(MonthOf(main, DateTime.Today), "dayNotes")[DateTime.Today.Day - 1];
             Assert.Contains(first + Environment.NewLine + second, shown);
         });
+    }
+
+    [Fact]
+    public void TheNotesPanelShowsDateAndDescriptionFromTheStart()
+    {
+        string[] shown = null;
+        StartTests.RunProgram(main =>
+        {
+            DataGridView grid = Field<DataGridView>(main.dayNotes, "dgv_Zap");
+            shown = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToArray();
+        });
+        Assert.Equal(new[] { "Date", "Description" }, shown);
     }
 }

@@ -74,6 +74,7 @@ public partial class MainForm
         menu.DropDownItems.Add("&Go to date...", null, delegate { GoToDate(); });
         menu.DropDownItems.Add("&Year planner...", null, delegate { ShowYearPlanner(); });
         mainMenu.Items.Add(menu);
+        ApplySchedule();
         // The notes panel sets its columns once it is on a shown form: today is shown then, as after any day change.
         Load += delegate { ShowHalfYear(true); };
         Shown += delegate { ShowDay(DateTime.Today); };

@@ -13,7 +13,7 @@ public class HalfYearTests
     }
 
     // Runs act on the first open form of type T (named name, if given) when the program waits for input (a modal dialog).
-    static void OnDialog<T>(Action<T> act, string name = null) where T : Form
+    internal static void OnDialog<T>(Action<T> act, string name = null) where T : Form
     {
         EventHandler handler = null;
         handler = (sender, e) =>
@@ -239,7 +239,8 @@ public class HalfYearTests
             {
                 main.dayTimeline.DrawToBitmap(picture, new Rectangle(Point.Empty, picture.Size));
                 int hour = main.dayTimeline.GetHourHeight();
-                Assert.NotEqual(picture.GetPixel(30, (13 - 7) * hour + hour / 2), picture.GetPixel(30, (10 - 7) * hour + hour / 2));
+                int start = main.dayTimeline.GetStartHour();
+                Assert.NotEqual(picture.GetPixel(30, (13 - start) * hour + hour / 2), picture.GetPixel(30, (10 - start) * hour + hour / 2));
             }
         });
     }

@@ -299,4 +299,36 @@ public class OptionsTests
         Assert.True(EnvironmentProbe.Probe());
         Assert.Equal(string.Empty, DiagnosticReport.BuildSystemInfo("details v"));
     }
+
+    static ToolStripMenuItem MenuItem(MainForm main, string menu, string item)
+    {
+        foreach (ToolStripMenuItem top in main.MainMenuStrip.Items)
+            if (top.Text == menu)
+                foreach (ToolStripItem entry in top.DropDownItems)
+                    if (entry.Text == item)
+                        return (ToolStripMenuItem)entry;
+        return null;
+    }
+
+    [Fact]
+    public void ScheduleHoursSetInScheduleOptionsAreTheWeekViewsHoursAfterARestart()
+    {
+        StartTests.RunProgram(main =>
+        {
+            HalfYearTests.OnDialog<OptionsDialog3>(form =>
+            {
+                Field<NumericUpDown>(form, "firstStartHourUpDown").Value = 8;
+                Field<NumericUpDown>(form, "firstEndHourUpDown").Value = 18;
+                Call(form, "OnOkClick");
+            });
+            MenuItem(main, "&Options", "&Schedule options...").PerformClick();
+        });
+        int[] hours = null;
+        StartTests.RunProgram(main =>
+        {
+            TimelineControl day = Field<TimelineControl>(main.weekView, "dayLabelOne");
+            hours = new[] { day.StartHour(), day.EndHour(), Field<DayTimelineControl2>(main.weekView, "calendarHeader").GetStartHour() };
+        });
+        Assert.Equal(new[] { 8, 18, 8 }, hours);
+    }
 }

@@ -82,6 +82,15 @@ public partial class MainForm : Form
         Close();
     }
 
+    // File > Exit and the window's close ask first while "Confirm before closing the program" (OptionsDialog3) is ticked.
+    protected override void OnFormClosing(FormClosingEventArgs e)
+    {
+        base.OnFormClosing(e);
+        if (!e.Cancel && !RegistryStore.ReadValue(AppConfig.DefaultRoot + @"\Messages", "HideExitConfirmation", false)
+            && MessageBox.Show(this, "Close the program?", Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            e.Cancel = true;
+    }
+
     private MenuStrip mainMenu;
     private ToolStripMenuItem fileMenuItem;
     private ToolStripMenuItem exitMenuItem;

@@ -331,4 +331,20 @@ public class OptionsTests
         });
         Assert.Equal(new[] { 8, 18, 8 }, hours);
     }
+
+    [Fact]
+    public void ExitAsksFirstWhileConfirmBeforeClosingIsTicked()
+    {
+        bool asked = false, open = false;
+        StartTests.RunProgram(main =>
+        {
+            HalfYearTests.OnDialog<OptionsDialog3>(form => { Field<CheckBox>(form, "messageCheckBox2").Checked = true; Call(form, "OnOkClick"); });
+            MenuItem(main, "&Options", "&Schedule options...").PerformClick();
+            HalfYearTests.OnDialog<Form>(box => { asked = true; box.DialogResult = DialogResult.No; }, "MessageBoxForm");
+            MenuItem(main, "&File", "E&xit").PerformClick();
+            open = main.Visible;
+        });
+        Assert.True(asked);
+        Assert.True(open);
+    }
 }

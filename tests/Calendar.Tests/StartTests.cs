@@ -39,7 +39,10 @@ public class StartTests
                 {
                     Application.Idle -= WhenMainFormShown;
                     whenShown((MainForm)form);
+                    EventHandler confirm = (s, a) => { foreach (Form box in Application.OpenForms) if (box.GetType().Name == "MessageBoxForm" && box.Visible) { box.DialogResult = DialogResult.Yes; return; } };
+                    Application.Idle += confirm; // "Close the program?" while the confirmation is ticked
                     form.Close();
+                    Application.Idle -= confirm;
                     return;
                 }
             }

@@ -14,7 +14,7 @@ public partial class MainForm
 
     private void InitializeOptionsMenu()
     {
-        ToolStripMenuItem menu = new ToolStripMenuItem("&Options");
+        ToolStripMenuItem menu = new ToolStripMenuItem("&Options") { Name = "optionsMenuItem" };
         AddSettingsItems(menu);
         menu.DropDownItems.Add("&Value list...", null, delegate { ShowListEditor(); });
         menu.DropDownItems.Add("&Enabled items...", null, delegate { ShowEnabledItems(); });
@@ -45,10 +45,7 @@ public partial class MainForm
     // Ticks the main menu's entries that are enabled; the ticks are kept in the settings.
     private void ShowEnabledItems()
     {
-        string xml = "<Items>";
-        foreach (ToolStripItem item in mainMenu.Items)
-            xml += "<Item name=\"" + item.Name + "\"><Title>" + item.Text.Replace("&", string.Empty) + "</Title><Checked>True</Checked></Item>";
-        xml = ValueStore.GetStringValue(AppConfig.FirstIndex, "EnabledItems", "Xml", xml + "</Items>");
+        string xml = EnabledItemsXml();
         using (SettingsForm form = new SettingsForm())
         {
             form.SectionName = xml;
@@ -60,6 +57,24 @@ public partial class MainForm
             ValueStore.SetIntValue(AppConfig.FirstIndex, "EnabledItems", "Count", form.SelectedCount);
             ValueStore.SetBoolValue(AppConfig.FirstIndex, "EnabledItems", "Default", form.CheckedByDefault);
         }
+        ApplyEnabledItems();
+    }
+
+    // The kept ticks (at first all of the main menu's entries, ticked).
+    private string EnabledItemsXml()
+    {
+        string xml = "<Items>";
+        foreach (ToolStripItem item in mainMenu.Items)
+            xml += "<Item name=\"" + item.Name + "\"><Title>" + item.Text.Replace("&", string.Empty) + "</Title><Checked>True</Checked></Item>";
+        return ValueStore.GetStringValue(AppConfig.FirstIndex, "EnabledItems", "Xml", xml + "</Items>");
+    }
+
+    // Shows the main menu's entries ticked in Enabled items and hides those unticked (at start and after OK).
+    private void ApplyEnabledItems()
+    {
+        string xml = EnabledItemsXml();
+        foreach (ToolStripItem item in mainMenu.Items)
+            item.Visible = XmlValueHelper.GetValue("Items", "Item", xml, item.Name, "Checked") != "False";
     }
 
     // The tip (beside the window, not blocking it) shown at start until "don't show again" is ticked; always from the menu.

@@ -19,6 +19,7 @@ public partial class MainForm : Form
         AddReportMenu();
         AddHalfYearView();
         AddImportExportMenu();
+        ApplyEnabledItems();
         AppHost.MainWindow.Current = this;
     }
 
@@ -45,6 +46,7 @@ public partial class MainForm : Form
         this.mainMenu.Items.AddRange(new ToolStripItem[] { this.fileMenuItem, this.calendarMenuItem });
         // calendarMenuItem, calendarShortcuts, calendarToolbar: the week view binds its commands to these items
         this.calendarMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.statusesMenuItem, this.locationsMenuItem, this.contactsMenuItem, this.reloadMenuItem });
+        this.calendarMenuItem.Name = "calendarMenuItem";
         this.calendarShortcuts.Items.AddRange(new ToolStripItem[] { this.locationsShortcutItem, this.contactsShortcutItem, this.reloadShortcutItem });
         this.calendarToolbar.Items.AddRange(new ToolStripItem[] { this.contactsToolbarItem, this.reloadToolbarItem });
         this.mainMenu.Name = "mainMenu";

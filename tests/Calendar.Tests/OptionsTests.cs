@@ -347,4 +347,23 @@ public class OptionsTests
         Assert.True(asked);
         Assert.True(open);
     }
+
+    [Fact]
+    public void AnItemUntickedInEnabledItemsIsGoneFromTheMenuAlsoAfterARestart()
+    {
+        Action<MainForm, bool> tick = (main, on) =>
+        {
+            HalfYearTests.OnDialog<SettingsForm>(form =>
+            {
+                CheckedListBox list = Field<CheckedListBox>(form, "checkedListItems");
+                list.SetItemChecked(list.Items.IndexOf("Reports"), on);
+                Call(form, "buttonOk_Click");
+            });
+            MenuItem(main, "&Options", "&Enabled items...").PerformClick();
+        };
+        bool[] shown = new bool[3];
+        StartTests.RunProgram(main => { tick(main, false); shown[0] = main.MainMenuStrip.Items["reportsMenuItem"].Available; });
+        StartTests.RunProgram(main => { shown[1] = main.MainMenuStrip.Items["reportsMenuItem"].Available; tick(main, true); shown[2] = main.MainMenuStrip.Items["reportsMenuItem"].Available; });
+        Assert.Equal(new[] { false, false, true }, shown);
+    }
 }

@@ -19,6 +19,7 @@ public partial class MainForm : Form
         AddReportMenu();
         AddHalfYearView();
         AddImportExportMenu();
+        ApplyEnabledItems();
         AppHost.MainWindow.Current = this;
     }
 
@@ -45,6 +46,7 @@ public partial class MainForm : Form
         this.mainMenu.Items.AddRange(new ToolStripItem[] { this.fileMenuItem, this.calendarMenuItem });
         // calendarMenuItem, calendarShortcuts, calendarToolbar: the week view binds its commands to these items
         this.calendarMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.statusesMenuItem, this.locationsMenuItem, this.contactsMenuItem, this.reloadMenuItem });
+        this.calendarMenuItem.Name = "calendarMenuItem";
         this.calendarShortcuts.Items.AddRange(new ToolStripItem[] { this.locationsShortcutItem, this.contactsShortcutItem, this.reloadShortcutItem });
         this.calendarToolbar.Items.AddRange(new ToolStripItem[] { this.contactsToolbarItem, this.reloadToolbarItem });
         this.mainMenu.Name = "mainMenu";
@@ -80,6 +82,15 @@ public partial class MainForm : Form
     private void ExitClicked(object sender, EventArgs e)
     {
         Close();
+    }
+
+    // File > Exit and the window's close ask first while "Confirm before closing the program" (OptionsDialog3) is ticked.
+    protected override void OnFormClosing(FormClosingEventArgs e)
+    {
+        base.OnFormClosing(e);
+        if (!e.Cancel && !RegistryStore.ReadValue(AppConfig.DefaultRoot + @"\Messages", "HideExitConfirmation", false)
+            && MessageBox.Show(this, "Close the program?", Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            e.Cancel = true;
     }
 
     private MenuStrip mainMenu;

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
@@ -12,7 +13,7 @@ public class HalfYearTests
     }
 
     // Runs act on the first open form of type T (named name, if given) when the program waits for input (a modal dialog).
-    static void OnDialog<T>(Action<T> act, string name = null) where T : Form
+    internal static void OnDialog<T>(Action<T> act, string name = null) where T : Form
     {
         EventHandler handler = null;
         handler = (sender, e) =>
@@ -28,12 +29,13 @@ public class HalfYearTests
         Application.Idle += handler;
     }
 
-    static void AddReminder(DateTime start, string title)
+    static void AddReminder(DateTime start, string title, int hours = 0)
     {
-        using (var command = new System.Data.SQLite.SQLiteCommand("INSERT INTO Appointments (FileID, StartTime, EndTime, Title, Reminder, Recurring) VALUES (@f, @s, @s, @t, 1, 0)", DatabaseInitializer.ConnectionHolder.Connection))
+        using (var command = new System.Data.SQLite.SQLiteCommand("INSERT INTO Appointments (FileID, ParentID, StartTime, EndTime, Title, Reminder, Recurring) VALUES (@f, -1, @s, @e, @t, 1, 0)", DatabaseInitializer.ConnectionHolder.Connection))
         {
             command.Parameters.AddWithValue("@f", AppConfig.FirstIndex);
             command.Parameters.AddWithValue("@s", start);
+            command.Parameters.AddWithValue("@e", start.AddHours(hours));
             command.Parameters.AddWithValue("@t", title);
             command.ExecuteNonQuery();
         }
@@ -211,5 +213,64 @@ public class HalfYearTests
         DateTitleForm title = new DateTitleForm();
         title.SetCurrentDate(new DateTime(2026, 10, 20));
         Assert.Equal("Week 43, day 293", title.Text);
+    }
+
+    // The month of day in the half-year view.
+    static CalendarControl MonthOf(MainForm main, DateTime day)
+    {
+        return Field<CalendarControl>(main.halfYearView, "month" + ((day.Month - 1) % 6 + 1));
+    }
+
+    [Fact]
+    public void AppointmentsMadeInTheWeekViewShowInTheMonthsAndTheLeftBarAtOnce()
+    {
+        DateTime first = DateTime.Today, second = DateTime.Today.AddDays(DateTime.Today.Day > 1 ? -1 : 1);
+        StartTests.RunProgram(main =>
+        {
+            main.ShowHalfYear(false);
+            int before = Field<int[]>(MonthOf(main, first), "monthlyCounts")[first.Day - 1];
+            AddReminder(first.AddHours(9), "Dentist", 2);
+            AddReminder(second.AddHours(9), "Meeting", 2);
+            main.ShowHalfYear(true);
+            Assert.Equal(before + 1, Field<int[]>(MonthOf(main, first), "monthlyCounts")[first.Day - 1]);
+            main.ShowDay(second);
+            Assert.Contains(Field<System.Data.DataSet>(main.dayTimeline, "m_Datos").Tables["Appointments"].Select(), row => (string)row["Title"] == "Meeting");
+            using (Bitmap picture = new Bitmap(main.dayTimeline.Width, main.dayTimeline.Height))
+            {
+                main.dayTimeline.DrawToBitmap(picture, new Rectangle(Point.Empty, picture.Size));
+                int hour = main.dayTimeline.GetHourHeight();
+                int start = main.dayTimeline.GetStartHour();
+                Assert.NotEqual(picture.GetPixel(30, (13 - start) * hour + hour / 2), picture.GetPixel(30, (10 - start) * hour + hour / 2));
+            }
+        });
+    }
+
+    [Fact]
+    public void DayNotesAddedInTheNotesPanelShowInTheirMonth()
+    {
+        string first = Guid.NewGuid().ToString("N"), second = Guid.NewGuid().ToString("N");
+        StartTests.RunProgram(main =>
+        {
+            main.ShowDay(DateTime.Today);
+            foreach (string note in new[] { first, second })
+            {
+                OnDialog<calendar.DateNotesDialog>(d => { d.NotesBox.Text = note; d.DialogResult = DialogResult.OK; });
+                Call(main.dayNotes, "NewZap", null, EventArgs.Empty);
+            }
+            string shown = Field<string[]>(MonthOf(main, DateTime.Today), "dayNotes")[DateTime.Today.Day - 1];
+            Assert.Contains(first + Environment.NewLine + second, shown);
+        });
+    }
+
+    [Fact]
+    public void TheNotesPanelShowsDateAndDescriptionFromTheStart()
+    {
+        string[] shown = null;
+        StartTests.RunProgram(main =>
+        {
+            DataGridView grid = Field<DataGridView>(main.dayNotes, "dgv_Zap");
+            shown = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToArray();
+        });
+        Assert.Equal(new[] { "Date", "Description" }, shown);
     }
 }

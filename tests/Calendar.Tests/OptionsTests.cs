@@ -306,4 +306,71 @@ public class OptionsTests
         Assert.Matches("^Код вашей системы: .", key);
         Assert.StartsWith("Вы можете ввести ключ", status);
     }
+
+    static ToolStripMenuItem MenuItem(MainForm main, string menu, string item)
+    {
+        foreach (ToolStripMenuItem top in main.MainMenuStrip.Items)
+            if (top.Text == menu)
+                foreach (ToolStripItem entry in top.DropDownItems)
+                    if (entry.Text == item)
+                        return (ToolStripMenuItem)entry;
+        return null;
+    }
+
+    [Fact]
+    public void ScheduleHoursSetInScheduleOptionsAreTheWeekViewsHoursAfterARestart()
+    {
+        StartTests.RunProgram(main =>
+        {
+            HalfYearTests.OnDialog<OptionsDialog3>(form =>
+            {
+                Field<NumericUpDown>(form, "firstStartHourUpDown").Value = 8;
+                Field<NumericUpDown>(form, "firstEndHourUpDown").Value = 18;
+                Call(form, "OnOkClick");
+            });
+            MenuItem(main, "&Options", "&Schedule options...").PerformClick();
+        });
+        int[] hours = null;
+        StartTests.RunProgram(main =>
+        {
+            TimelineControl day = Field<TimelineControl>(main.weekView, "dayLabelOne");
+            hours = new[] { day.StartHour(), day.EndHour(), Field<DayTimelineControl2>(main.weekView, "calendarHeader").GetStartHour() };
+        });
+        Assert.Equal(new[] { 8, 18, 8 }, hours);
+    }
+
+    [Fact]
+    public void ExitAsksFirstWhileConfirmBeforeClosingIsTicked()
+    {
+        bool asked = false, open = false;
+        StartTests.RunProgram(main =>
+        {
+            HalfYearTests.OnDialog<OptionsDialog3>(form => { Field<CheckBox>(form, "messageCheckBox2").Checked = true; Call(form, "OnOkClick"); });
+            MenuItem(main, "&Options", "&Schedule options...").PerformClick();
+            HalfYearTests.OnDialog<Form>(box => { asked = true; box.DialogResult = DialogResult.No; }, "MessageBoxForm");
+            MenuItem(main, "&File", "E&xit").PerformClick();
+            open = main.Visible;
+        });
+        Assert.True(asked);
+        Assert.True(open);
+    }
+
+    [Fact]
+    public void AnItemUntickedInEnabledItemsIsGoneFromTheMenuAlsoAfterARestart()
+    {
+        Action<MainForm, bool> tick = (main, on) =>
+        {
+            HalfYearTests.OnDialog<SettingsForm>(form =>
+            {
+                CheckedListBox list = Field<CheckedListBox>(form, "checkedListItems");
+                list.SetItemChecked(list.Items.IndexOf("Reports"), on);
+                Call(form, "buttonOk_Click");
+            });
+            MenuItem(main, "&Options", "&Enabled items...").PerformClick();
+        };
+        bool[] shown = new bool[3];
+        StartTests.RunProgram(main => { tick(main, false); shown[0] = main.MainMenuStrip.Items["reportsMenuItem"].Available; });
+        StartTests.RunProgram(main => { shown[1] = main.MainMenuStrip.Items["reportsMenuItem"].Available; tick(main, true); shown[2] = main.MainMenuStrip.Items["reportsMenuItem"].Available; });
+        Assert.Equal(new[] { false, false, true }, shown);
+    }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Data.SQLite;
 using System.Drawing;
@@ -22,7 +23,8 @@ public sealed class CalendarBox : UserControl
     }
 
     private DataGridView grid = new DataGridView();
-    private string tableName, filter = string.Empty, autoSizeColumn, displayColumn, idColumn, parentColumn;
+    private string tableName, filter = string.Empty, autoSizeColumn, displayColumn, idColumn, parentColumn, sortColumn;
+    private bool allowSort = true;
     private string[] visibleColumns, hiddenColumns;
     private GridNotifyHandler notify;
     private GridSelectHandler select;
@@ -57,7 +59,10 @@ public sealed class CalendarBox : UserControl
             column.Visible = (visibleColumns == null || Array.IndexOf(visibleColumns, column.Name) >= 0) && (hiddenColumns == null || Array.IndexOf(hiddenColumns, column.Name) < 0);
             if (visibleColumns != null && column.Visible) column.DisplayIndex = Array.IndexOf(visibleColumns, column.Name);
             if (column.Name == autoSizeColumn) column.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            column.SortMode = allowSort ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
         }
+        if (!string.IsNullOrEmpty(sortColumn) && grid.Columns.Contains(sortColumn))
+            grid.Sort(grid.Columns[sortColumn], ListSortDirection.Ascending);
         ApplyLayout(SettingsData.Defaults.GetColumnOrder(), SettingsData.Defaults.GetColumnWidths());
         loading = false;
         if (notify != null) notify(this, SelectedArgs());
@@ -74,7 +79,8 @@ public sealed class CalendarBox : UserControl
         }
     }
 
-    public int RowCount { get { return grid.Rows.Count; } }
+    // The rows read (without the grid's row for adding one).
+    public int RowCount { get { return grid.Rows.Count - (grid.NewRowIndex >= 0 ? 1 : 0); } }
 
     private int Value(int row, string column)
     {
@@ -134,20 +140,23 @@ public sealed class CalendarBox : UserControl
     public void SetHeaderHeight(int value) { grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing; grid.ColumnHeadersHeight = value; }
     public void SetRowHeight(int value) { grid.RowTemplate.Height = value; }
     public void SetReadOnly(bool value) { grid.ReadOnly = value; }
-    public void SetAllowSort(bool value) { }
+    public void SetAllowSort(bool value) { allowSort = value; }
     public void SetAllowResize(bool value) { grid.AllowUserToResizeColumns = value; }
     public void SetAllowMultiSelect(bool value) { grid.MultiSelect = value; }
     public void SetDrawGridLines(bool value) { grid.CellBorderStyle = value ? DataGridViewCellBorderStyle.Single : DataGridViewCellBorderStyle.None; }
     public void SetDrawBorder(bool value) { grid.BorderStyle = value ? BorderStyle.FixedSingle : BorderStyle.None; }
-    public void SetFullRowSelect(bool value) { }
-    public void SetSortColumn(string value) { SetFilter(value); }
+    public void SetFullRowSelect(bool value) { grid.SelectionMode = value ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect; }
+    // The column the rows are sorted by (none for null).
+    public void SetSortColumn(string value) { sortColumn = value; }
+    public void SetAllowAdd(bool value) { grid.AllowUserToAddRows = value; }
+    public void SetAllowDelete(bool value) { grid.AllowUserToDeleteRows = value; }
+    // The button that takes the user to the grid's row for adding one.
+    public void SetAddButton(Control value) { if (value != null) value.Click += delegate { if (grid.NewRowIndex >= 0) grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[FirstVisible()]; }; }
     public void AddNotifyHandler(GridNotifyHandler handler) { notify += handler; }
     public void RemoveNotifyHandler(GridNotifyHandler handler) { notify -= handler; }
     public void AddSelectHandler(GridSelectHandler handler) { select += handler; }
     public void RemoveSelectHandler(GridSelectHandler handler) { select -= handler; }
     // Settings the designer gives that this grid does not use.
-    public void SetAllowAdd(bool value) { }
-    public void SetAllowDelete(bool value) { }
     public void SetAllowEdit(bool value) { }
     public void SetAlternateRowColors(bool value) { }
     public void SetAutoRefresh(bool value) { }
@@ -155,7 +164,6 @@ public sealed class CalendarBox : UserControl
     public void SetBackgroundText(string value) { }
     public void SetCaption(string value) { }
     public void SetBackgroundImage(Bitmap value) { }
-    public void SetAddButton(Control value) { }
     public void SetDeleteButton(Control value) { }
     public void SetEditButton(Control value) { }
     public void SetRefreshButton(Control value) { }
@@ -194,10 +202,10 @@ public sealed class CalendarBox : UserControl
     public void fme(bool value) { SetAllowMultiSelect(value); }
     public void fmi(bool value) { SetDrawGridLines(value); }
     public void fmj(bool value) { SetDrawBorder(value); }
-    public void fly(bool value) { }
-    public void fma(bool value) { }
+    public void fly(bool value) { SetAllowAdd(value); }
+    public void fma(bool value) { SetAllowDelete(value); }
     public void flz(bool value) { }
-    public void fmf(bool value) { }
+    public void fmf(bool value) { SetAllowSort(value); }
     public void fmd(bool value) { }
     public void fmb(bool value) { }
     public void fmc(bool value) { }
@@ -207,7 +215,7 @@ public sealed class CalendarBox : UserControl
     public void flw(string value) { }
     public void fly(string value) { }
     public void flv(Bitmap value) { }
-    public void flv(Control value) { }
+    public void flv(Control value) { SetAddButton(value); }
     public void flw(Control value) { }
     public void flx(Control value) { }
     public void fly(Control value) { }
@@ -216,7 +224,7 @@ public sealed class CalendarBox : UserControl
     public void flx(ToolStripMenuItem value) { }
     public void fly(ToolStripMenuItem value) { }
     public void flw(bool value) { }
-    public void fmh(bool value) { }
+    public void fmh(bool value) { SetFullRowSelect(value); }
     public void flx(bool value) { }
     public void flv(bool value) { }
     #endregion

@@ -153,8 +153,9 @@ public class HalfYearTests
         using (CalendarForm form = new CalendarForm { selectedDate = new DateTime(2025, 3, 14), showSecondWeek = false })
         {
             form.Show();
-            DataGridView grid = Field<CalendarBox>(form, "calendarBox").Grid;
-            Assert.Single(grid.Rows);
+            CalendarBox box = Field<CalendarBox>(form, "calendarBox");
+            DataGridView grid = box.Grid;
+            Assert.Equal(1, box.RowCount);
             Assert.Equal("Pay rent", grid.Rows[0].Cells["Title"].Value);
         }
     }

@@ -774,6 +774,11 @@ public sealed class ImageLibrary : UserControl
             File.Copy(ImageUtils.BuildLabel(SelectedItemId(), ResourceStrings.kzw(824975637)), target);
         }
     }
+    // Print: the selected picture in DocumentPrintForm, whose Print sends it to the printer.
+    private void PrintClicked(object sender, EventArgs e)
+    {
+        ImageUtils.ShowImage(imageList.Images[listView.SelectedIndices[0]], SelectedItemPath(), ImageUtils.BuildLabel(SelectedItemId(), "Image"));
+    }
     private void ListSelectedIndexChanged(object sender, EventArgs e)
     {
         UpdateButtons();
@@ -968,6 +973,7 @@ public sealed class ImageLibrary : UserControl
         extraMenuItem.Name = ResourceStrings.kzw(825013044);
         extraMenuItem.Size = new Size(169, 22);
         extraMenuItem.Text = ResourceStrings.kzw(825013018);
+        extraMenuItem.Click += PrintClicked;
         // 
         // sidePanel
         // 
@@ -1777,6 +1783,7 @@ public sealed class ImageLibrary : UserControl
         extraButton.jms(1);
         extraButton.jmb(StringTrimming.EllipsisCharacter);
         toolTip.SetToolTip((Control)this.extraButton, ResourceStrings.kzw(825074888));
+        extraButton.Click += PrintClicked;
         // 
         // sideLabel
         // 

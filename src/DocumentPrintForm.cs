@@ -15,7 +15,7 @@ public sealed partial class DocumentPrintForm : System.Windows.Forms.Form {
 		targetPath = DialogHelper2.ShowSavePictureDialog(targetPath);
 		bool cancelled = !(targetPath != string.Empty);
 		if (!cancelled) {
-			System.IO.File.Copy(this.SourcePath, targetPath);
+			System.IO.File.Copy(this.SourcePath, targetPath, true);
 		}
 	}
 	

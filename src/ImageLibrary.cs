@@ -771,7 +771,7 @@ public sealed class ImageLibrary : UserControl
         bool chosen = target != string.Empty;
         if (chosen)
         {
-            File.Copy(ImageUtils.BuildLabel(SelectedItemId(), ResourceStrings.kzw(824975637)), target);
+            File.Copy(ImageUtils.BuildLabel(SelectedItemId(), ResourceStrings.kzw(824975637)), target, true);
         }
     }
     // Print: the selected picture in DocumentPrintForm, whose Print sends it to the printer.

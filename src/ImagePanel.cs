@@ -360,7 +360,7 @@ public sealed class ImagePanel: System.Windows.Forms.UserControl
 
             if (Tpe != string.Empty)
             {
-                File.Copy(c, Tpe);
+                File.Copy(c, Tpe, true);
             }
         }
         else

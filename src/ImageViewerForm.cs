@@ -171,7 +171,7 @@ public sealed partial class ImageViewerForm : System.Windows.Forms.Form
         outFile = DialogHelper2.ShowSavePictureDialog(outFile);
         if (outFile != string.Empty)
         {
-            File.Copy(bigPicFile, outFile);
+            File.Copy(bigPicFile, outFile, true);
         }
     }
 

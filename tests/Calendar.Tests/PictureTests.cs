@@ -37,13 +37,13 @@ public class PictureTests : IDisposable
         }
     }
 
-    // Runs act on the first open form of type T once it shows (in the modal loop of whoever opened it).
+    // Runs act on the top open form of type T once it shows (in the modal loop of whoever opened it).
     private static void WhenShown<T>(Action<T> act) where T : Form
     {
         Timer timer = new Timer { Interval = 50 };
         timer.Tick += (s, e) =>
         {
-            T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && f.Modal);
+            T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && f.IsHandleCreated && f.Modal);
             if (form == null) return;
             timer.Dispose();
             act(form);
@@ -173,5 +173,44 @@ public class PictureTests : IDisposable
         });
         DialogHelpers.MessagePrompt.ShowMessage("Pictures", 0, items);
         Assert.Equal(new object[] { new Size(300, 200), 1, new Size(1600, 200), new Size(3200, 400), new Size(400, 3200), new Size(200, 1600), 0 }, seen);
+    }
+
+    // Mono's file dialog as a user fills it: the file name typed, Save, then Yes to replace the file.
+    private static void SaveAs(string file)
+    {
+        WhenShown<Form>(dialog =>
+        {
+            Control[] all = Descendants(dialog).ToArray();
+            all.OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+            WhenShown<Form>(box => box.DialogResult = DialogResult.Yes);
+            all.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+        });
+    }
+
+    private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+    {
+        foreach (Control child in parent.Controls)
+        {
+            yield return child;
+            foreach (Control inner in Descendants(child)) yield return inner;
+        }
+    }
+
+    [Fact]
+    public void SavingAPictureOverAnExistingFileReplacesIt()
+    {
+        ImageLibrary library = Library();
+        ScanWithCaption("Saved");
+        Call(library, "AddClicked", library, EventArgs.Empty);
+        Form window = new Form();
+        window.Controls.Add(library);
+        window.Show();
+        Field<ListView>(library, "listView").Items[0].Selected = true;
+        string target = Path.GetTempFileName();
+        SaveAs(target);
+        Call(library, "SaveAsClicked", library, EventArgs.Empty);
+        window.Close();
+        using (Image saved = ImageProcessor.LoadImageSafe(target))
+            Assert.Equal(new Size(800, 600), saved.Size);
     }
 }

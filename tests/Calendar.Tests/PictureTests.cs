@@ -213,4 +213,31 @@ public class PictureTests : IDisposable
         using (Image saved = ImageProcessor.LoadImageSafe(target))
             Assert.Equal(new Size(800, 600), saved.Size);
     }
+
+    [Fact]
+    public void ThePictureLibrarysPrintButtonPrintsTheSelectedPictureThroughTheDefaultPrinter()
+    {
+        ImageLibrary library = Library();
+        ScanWithCaption("Printed");
+        Call(library, "AddClicked", library, EventArgs.Empty);
+        Form window = new Form();
+        window.Controls.Add(library);
+        window.Show();
+        Field<ListView>(library, "listView").Items[0].Selected = true;
+        string file = Path.GetTempFileName();
+        string title = null;
+        WhenShown<DocumentPrintForm>(form =>
+        {
+            System.Drawing.Printing.PrintDocument document = Field<System.Drawing.Printing.PrintDocument>(form, "printDocument");
+            document.PrinterSettings.PrintToFile = true;
+            document.PrinterSettings.PrintFileName = file;
+            Call(form, "PrintMenuItemClick", form, EventArgs.Empty);
+            title = document.DocumentName;
+            form.Close();
+        });
+        Call(Field<Control>(library, "extraButton"), "OnClick", EventArgs.Empty);
+        window.Close();
+        Assert.Equal("Printed", title);
+        Assert.StartsWith("%!PS", File.ReadAllText(file));
+    }
 }

@@ -240,4 +240,16 @@ public class PictureTests : IDisposable
         Assert.Equal("Printed", title);
         Assert.StartsWith("%!PS", File.ReadAllText(file));
     }
+
+    [Fact]
+    public void EveryImageButtonOfTheLibraryDatedEntriesCategoriesAndTheReportTreeShowsAnImageOrText()
+    {
+        Control[] windows = { Library(), new EntryDialog(), new EntryEditorForm3(), new ReportForm() };
+        foreach (Control button in windows.SelectMany(Descendants).Where(c => c is ImageButton || c is ImageButton2))
+        {
+            Bitmap image = (Bitmap)(button is ImageButton ? ((ImageButton)button).Image : ((ImageButton2)button).Image);
+            bool seen = button.Text.Length > 0 || image != null && Enumerable.Range(0, image.Width * image.Height).Any(i => image.GetPixel(i % image.Width, i / image.Width).A > 0);
+            Assert.True(seen, button.Parent.Name + "/" + button.Name);
+        }
+    }
 }

@@ -141,6 +141,11 @@ public sealed partial class ImageViewerForm : System.Windows.Forms.Form
         else
         {
             bigPicFile = ImageUtils.BuildLabel(getAwardID(), ResourceStrings.Get(824975637));
+            if (getAwardID() != -1) // the shown picture's name, in the status bar and as Save As's default
+            {
+                FileName = SegmentParser.ExtractSegment(fileList[currentIndex], 1);
+                lblFileName.Text = FileName + ResourceStrings.Get(825013359);
+            }
         }
 
         if (File.Exists(bigPicFile))

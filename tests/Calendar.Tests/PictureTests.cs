@@ -160,6 +160,7 @@ public class PictureTests : IDisposable
             Call(viewer, "btn1Forward_Click", viewer, EventArgs.Empty);
             seen.Add(viewer.currentIndex);
             seen.Add(viewer.ImageBox.Image.Size);
+            seen.Add(viewer.FileName);
             Call(viewer, "toolStripButton2_Click", viewer, EventArgs.Empty);
             Call(viewer, "btnZoomIn_Click", viewer, EventArgs.Empty);
             seen.Add(viewer.ImageBox.Size);
@@ -172,7 +173,7 @@ public class PictureTests : IDisposable
             viewer.Close();
         });
         DialogHelpers.MessagePrompt.ShowMessage("Pictures", 0, items);
-        Assert.Equal(new object[] { new Size(300, 200), 1, new Size(1600, 200), new Size(3200, 400), new Size(400, 3200), new Size(200, 1600), 0 }, seen);
+        Assert.Equal(new object[] { new Size(300, 200), 1, new Size(1600, 200), "Picture 1", new Size(3200, 400), new Size(400, 3200), new Size(200, 1600), 0 }, seen);
     }
 
     // Mono's file dialog as a user fills it: the file name typed, Save, then Yes to replace the file.

@@ -35,9 +35,15 @@ public static class ImageProcessor
             return new Bitmap(image);
     }
 
+    // Writes the image as a JPEG file at the quality of the scanner settings' JPEG compression.
     public static void SaveAsJpeg(Image image, string path)
     {
-        image.Save(path, ImageFormat.Jpeg);
+        ImageCodecInfo jpeg = System.Array.Find(ImageCodecInfo.GetImageEncoders(), codec => codec.MimeType == "image/jpeg");
+        using (EncoderParameters parameters = new EncoderParameters(1))
+        {
+            parameters.Param[0] = new EncoderParameter(Encoder.Quality, (long)ConfigManager.Config.JPGCompresion);
+            image.Save(path, jpeg, parameters);
+        }
     }
 
     // Prints the image in the middle of the page's margins, made smaller (never larger) to fit them.

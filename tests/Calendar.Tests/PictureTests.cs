@@ -112,11 +112,12 @@ public class PictureTests : IDisposable
     }
 
     [Fact]
-    public void TheSourceChosenInTheScannerSettingsIsTheOneScanDialogScansFromShrunkToTheConfiguredSize()
+    public void TheSourceChosenInTheScannerSettingsIsTheOneScanDialogScansFromShrunkToTheConfiguredSizeAndQuality()
     {
         WhenShown<TwainSettingsForm>(settings =>
         {
             Field<ComboBox>(settings, "comboBox1").SelectedIndex = 1;
+            Field<NumericUpDown>(settings, "numericUpDown2").Value = 25;
             Call(settings, "OnOk", settings, EventArgs.Empty);
         });
         using (TwainSettingsForm settings = new TwainSettingsForm())
@@ -130,6 +131,9 @@ public class PictureTests : IDisposable
             Assert.Equal(new Size(1024, 768), scanned.Size);
             Assert.True(scanned.GetPixel(10, 10).R > 200);
         }
+        byte[] jpeg = File.ReadAllBytes(file);
+        int table = Enumerable.Range(0, jpeg.Length - 1).First(i => jpeg[i] == 0xFF && jpeg[i + 1] == 0xDB);
+        Assert.Equal(32, jpeg[table + 5]); // the first quantizer at quality 25 (8 at the default 75)
     }
 
     [Fact]

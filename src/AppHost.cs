@@ -279,9 +279,15 @@ public static partial class AppHost
             return new DateUtil.TimeOfDay(time.Hour, time.Minute);
         }
 
+        // Deletes the appointment with the pictures its Documents page added (Images rows whose ParentID it is, and their files).
         public static void DeleteAppointment(int id)
         {
             Execute("DELETE FROM Appointments WHERE ID=@p0", id);
+            using (SQLiteCommand command = Command("SELECT ID FROM Images WHERE ParentID=@p0 AND FileID=@p1", id, AppConfig.FirstIndex))
+            using (SQLiteDataReader reader = command.ExecuteReader())
+                while (reader.Read())
+                    FileUtils.DeleteFile(ImageUtils.BuildLabel(Convert.ToInt32(reader.GetValue(0)), "Image"));
+            Execute("DELETE FROM Images WHERE ParentID=@p0 AND FileID=@p1", id, AppConfig.FirstIndex);
         }
 
         public static void mse(int id) { DeleteAppointment(id); }

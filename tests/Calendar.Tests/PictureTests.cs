@@ -257,4 +257,23 @@ public class PictureTests : IDisposable
             Assert.True(seen, button.Parent.Name + "/" + button.Name);
         }
     }
+
+    [Fact]
+    public void CancelOfANewAppointmentRemovesThePicturesItsDocumentsPageAdded()
+    {
+        string file = null;
+        AppointmentFormTests.WhenShown(form =>
+        {
+            ScanWithCaption("Dropped");
+            ImageLibrary pictures = Field<ImageLibrary>(form, "ucImgListTimeFrom");
+            Call(pictures, "AddClicked", pictures, EventArgs.Empty);
+            file = ImageUtils.BuildLabel(Convert.ToInt32(DatabaseInitializer.SqliteExecutor.ExecuteScalar("SELECT MAX(ID) FROM Images")), "Image");
+        }, false);
+        int id = -1;
+        bool changed = false, open = false;
+        AppHost.CalendarService.ehk(ref id, new DateTime(2026, 1, 5), new DateUtil.TimeOfDay(540), new DateUtil.TimeOfDay(600), ref changed, ref open);
+        Assert.True(file.Length > 0);
+        Assert.False(File.Exists(file));
+        Assert.Equal(0L, DatabaseInitializer.SqliteExecutor.ExecuteScalar("SELECT COUNT(*) FROM Images WHERE Title = 'Dropped'"));
+    }
 }

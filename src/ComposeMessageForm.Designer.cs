@@ -136,7 +136,7 @@ public sealed class ComposeMessageForm : System.Windows.Forms.Form
 	{
 		bool noError = true;
 
-		bool parseSuccess = EmailValidator.parseMailAddress(textBoxTo.Text);
+		bool parseSuccess = textBoxTo.Text.Trim() != string.Empty && EmailValidator.parseMailAddress(textBoxTo.Text);
 
 		if  ( ! parseSuccess )
 		{
@@ -472,7 +472,7 @@ public sealed class ComposeMessageForm : System.Windows.Forms.Form
 		this.labelBody.Location = new System.Drawing.Point(1, 184);
 		this.labelBody.Margin = new System.Windows.Forms.Padding(0);
 		this.labelBody.Name = "labelBody";
-		this.labelBody.Size = new System.Drawing.Size(270, 13);
+		this.labelBody.Size = new System.Drawing.Size(270, 15);
 		this.labelBody.TabIndex = 87;
 		this.labelBody.Text = "Message:";
 		this.labelBody.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -494,7 +494,7 @@ public sealed class ComposeMessageForm : System.Windows.Forms.Form
 		this.labelSubject.Location = new System.Drawing.Point(1, 139);
 		this.labelSubject.Margin = new System.Windows.Forms.Padding(0);
 		this.labelSubject.Name = "labelSubject";
-		this.labelSubject.Size = new System.Drawing.Size(177, 13);
+		this.labelSubject.Size = new System.Drawing.Size(177, 15);
 		this.labelSubject.TabIndex = 85;
 		this.labelSubject.Text = "Subject:";
 		this.labelSubject.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -516,7 +516,7 @@ public sealed class ComposeMessageForm : System.Windows.Forms.Form
 		this.labelBcc.Location = new System.Drawing.Point(1, 92);
 		this.labelBcc.Margin = new System.Windows.Forms.Padding(0);
 		this.labelBcc.Name = "labelBcc";
-		this.labelBcc.Size = new System.Drawing.Size(177, 13);
+		this.labelBcc.Size = new System.Drawing.Size(177, 15);
 		this.labelBcc.TabIndex = 83;
 		this.labelBcc.Text = "Bcc:";
 		this.labelBcc.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -538,7 +538,7 @@ public sealed class ComposeMessageForm : System.Windows.Forms.Form
 		this.labelCc.Location = new System.Drawing.Point(1, 47);
 		this.labelCc.Margin = new System.Windows.Forms.Padding(0);
 		this.labelCc.Name = "labelCc";
-		this.labelCc.Size = new System.Drawing.Size(177, 13);
+		this.labelCc.Size = new System.Drawing.Size(177, 15);
 		this.labelCc.TabIndex = 81;
 		this.labelCc.Text = "Cc:";
 		this.labelCc.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -560,7 +560,7 @@ public sealed class ComposeMessageForm : System.Windows.Forms.Form
 		this.labelTo.Location = new System.Drawing.Point(1, 1);
 		this.labelTo.Margin = new System.Windows.Forms.Padding(0);
 		this.labelTo.Name = "labelTo";
-		this.labelTo.Size = new System.Drawing.Size(177, 13);
+		this.labelTo.Size = new System.Drawing.Size(177, 15);
 		this.labelTo.TabIndex = 79;
 		this.labelTo.Text = "To (specify email addresses):";
 		this.labelTo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;

@@ -25,6 +25,17 @@ public static class MailHelper
     }
     return str;
   }
+  // Adds each address of a list ("," or ";" between them) to a field of the message.
+  private static void AddAddresses(MailAddressCollection field, string list)
+  {
+    foreach (string address in list.Split(',', ';'))
+    {
+      if (address.Trim() != string.Empty)
+      {
+        field.Add(new MailAddress(StripCharacters(address.Trim(), string.Empty)));
+      }
+    }
+  }
 #endregion +SafeString+
 #region +Composer+
   /// <summary>
@@ -33,6 +44,7 @@ public static class MailHelper
   /// <param name="sFrom"></param>
   /// <param name="sTo"></param>
   /// <param name="sCC"></param>
+  /// <param name="sBCC"></param>
   /// <param name="bRequestReceipt"></param>
   /// <param name="eMailPriority"></param>
   /// <param name="sSubject"></param>
@@ -44,12 +56,12 @@ public static class MailHelper
   /// <param name="sPattern"></param>
   /// <returns>bool</returns>
   public static bool ShowComposeDialog(ref string sFrom, ref string sTo,
-    ref string sCC, ref bool bRequestReceipt, ref MailPriority eMailPriority,
+    ref string sCC, ref string sBCC, ref bool bRequestReceipt, ref MailPriority eMailPriority,
     ref string sSubject, ref string sBody, ref StringCollection sFiles,
     ref bool bEncrypt, ref bool bSign, ref bool bReceipt, string sPattern)
   {
     return MailHelper.ShowComposeDialogOnForm(null, ref sFrom, ref sTo,
-      ref sCC, ref bRequestReceipt, ref eMailPriority,
+      ref sCC, ref sBCC, ref bRequestReceipt, ref eMailPriority,
       ref sSubject, ref sBody, ref sFiles,
       ref bEncrypt, ref bSign, ref bReceipt, sPattern);
   }
@@ -60,6 +72,7 @@ public static class MailHelper
   /// <param name="sFrom"></param>
   /// <param name="sTo"></param>
   /// <param name="sCC"></param>
+  /// <param name="sBCC"></param>
   /// <param name="bRequestReceipt"></param>
   /// <param name="eMailPriority"></param>
   /// <param name="sSubject"></param>
@@ -71,7 +84,7 @@ public static class MailHelper
   /// <param name="sPattern"></param>
   /// <returns>bool</returns>
   public static bool ShowComposeDialogOnForm(Form form, ref string sFrom, ref string sTo,
-    ref string sCC, ref bool bRequestReceipt, ref MailPriority eMailPriority,
+    ref string sCC, ref string sBCC, ref bool bRequestReceipt, ref MailPriority eMailPriority,
     ref string sSubject, ref string sBody, ref StringCollection sFiles,
     ref bool bEncrypt, ref bool bSign, ref bool bReceipt, string sPattern)
   {
@@ -95,7 +108,8 @@ public static class MailHelper
     }
     oFrmMail.FromAddress = sFrom;
     oFrmMail.ToAddress = sTo;
-    oFrmMail.CopyAddress = sCC;
+    oFrmMail.CcAddress = sCC;
+    oFrmMail.CopyAddress = sBCC;
     oFrmMail.RequestReceipt = bRequestReceipt;
     oFrmMail.Priority = eMailPriority;
     oFrmMail.Subject = sSubject;
@@ -108,7 +122,8 @@ public static class MailHelper
     {
       sFrom = oFrmMail.FromAddress;
       sTo = oFrmMail.ToAddress;
-      sCC = oFrmMail.CopyAddress;
+      sCC = oFrmMail.CcAddress;
+      sBCC = oFrmMail.CopyAddress;
       bRequestReceipt = oFrmMail.RequestReceipt;
       eMailPriority = oFrmMail.Priority;
       sSubject = oFrmMail.Subject;
@@ -157,18 +172,9 @@ public static class MailHelper
       {
         message.From = new MailAddress(StripCharacters(From, string.Empty));
       }
-      if (To != string.Empty)
-      {
-        message.To.Add(new MailAddress(StripCharacters(To, string.Empty)));
-      }
-      if (Cc != string.Empty)
-      {
-        message.To.Add(new MailAddress(StripCharacters(Cc, string.Empty)));
-      }
-      if (Bcc != string.Empty)
-      {
-        message.Bcc.Add(new MailAddress(StripCharacters(Bcc, string.Empty)));
-      }
+      AddAddresses(message.To, To);
+      AddAddresses(message.CC, Cc);
+      AddAddresses(message.Bcc, Bcc);
       if (HeaderReplyTo == true)
       {
         message.Headers.Add(ResourceStrings.GetString(825095263), StripCharacters(From, string.Empty));
@@ -230,7 +236,7 @@ public static class MailHelper
     bool bEncrypt = EmailValidator.MailOptions.IsEncryptEnabled();
     bool bSign = EmailValidator.MailOptions.IsSignEnabled();
     bool bReceipt = EmailValidator.MailOptions.IsReceiptEnabled();
-    if (MailHelper.ShowComposeDialogOnForm(oForm, ref sTargFrom, ref sTargTo, ref sTargBCC,
+    if (MailHelper.ShowComposeDialogOnForm(oForm, ref sTargFrom, ref sTargTo, ref sTargCC, ref sTargBCC,
       ref bRequestReceipt, ref eMailPriority, ref sTargSubject, ref sTargBody, ref sFiles,
       ref bEncrypt, ref bSign, ref bReceipt, sFolder + sImageFile))
     {

@@ -104,7 +104,9 @@ public partial class MainForm
         string picture = "Calendar.png";
         using (Bitmap bitmap = new Bitmap(Width, Height))
         {
-            DrawToBitmap(bitmap, new Rectangle(0, 0, Width, Height));
+            Application.DoEvents(); // the menu that opened this closes first
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+                graphics.CopyFromScreen(Location, Point.Empty, Size); // the window as seen (Mono's DrawToBitmap draws no child controls)
             bitmap.Save(folder + picture, System.Drawing.Imaging.ImageFormat.Png);
         }
         string from = ValueStore.GetStringValue(AppConfig.FirstIndex, ResourceStrings.GetString(825095058), ResourceStrings.GetString(825095153), string.Empty);

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Specialized;
+using System.Linq;
 using System.Drawing;
 using System.IO;
 using System.Net;
@@ -298,5 +300,55 @@ public class OptionsTests
         ValueStore.SetStringValue(AppConfig.FirstIndex, "Report", "Address", "http://127.0.0.1:" + port);
         Assert.True(EnvironmentProbe.Probe());
         Assert.Equal(string.Empty, DiagnosticReport.BuildSystemInfo("details v"));
+    }
+
+    [Fact]
+    public void SendByMailRefusesAnEmptyToThenReachesTwoToAddressesAndTheCc()
+    {
+        TestDatabase.Open();
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        string section = ResourceStrings.GetString(825095058);
+        ValueStore.SetStringValue(AppConfig.FirstIndex, section, ResourceStrings.GetString(825095143), "127.0.0.1");
+        ValueStore.SetIntValue(AppConfig.FirstIndex, section, ResourceStrings.GetString(825095164), ((IPEndPoint)listener.LocalEndpoint).Port);
+        ValueStore.SetStringValue(AppConfig.FirstIndex, section, ResourceStrings.GetString(825095153), "me@example.org");
+        ValueStore.SetStringValue(AppConfig.FirstIndex, section, ResourceStrings.GetString(825095106), "pw");
+        string received = null;
+        Thread server = new Thread(() => received = ServeOneMail(listener));
+        server.Start();
+        string folder = Path.GetTempPath(), picture = Guid.NewGuid().ToString("N") + ".png";
+        new Bitmap(40, 30).Save(folder + picture);
+        int boxes = 0;
+        bool refused = false;
+        System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 }, act = new System.Windows.Forms.Timer { Interval = 50 };
+        closer.Tick += (s, e) =>
+        {
+            Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
+            if (box != null) { boxes++; box.Close(); }
+        };
+        act.Tick += (s, e) =>
+        {
+            ComposeMessageForm compose = Application.OpenForms.OfType<ComposeMessageForm>().FirstOrDefault(f => f.Visible);
+            if (compose == null) return;
+            act.Dispose();
+            Call(compose, "buttonOk_Click");
+            refused = boxes == 1 && compose.DialogResult != DialogResult.OK;
+            Field<TextBox>(compose, "textBoxTo").Text = "alice@example.org; bob@example.org";
+            Field<TextBox>(compose, "textBoxCc").Text = "carol@example.org";
+            Call(compose, "buttonOk_Click");
+        };
+        closer.Start();
+        act.Start();
+        StringCollection files = new StringCollection();
+        bool sent = MailHelper.SendMailWithAttachments("me@example.org", string.Empty, "Plan", "Hello", ref files, folder, picture, picture, picture, null);
+        closer.Dispose();
+        server.Join(10000);
+        listener.Stop();
+        Assert.True(refused);
+        Assert.True(sent);
+        Assert.Contains("RCPT TO:<alice@example.org>", received);
+        Assert.Contains("RCPT TO:<bob@example.org>", received);
+        Assert.Contains("RCPT TO:<carol@example.org>", received);
+        Assert.Contains("Cc: carol@example.org", received);
     }
 }

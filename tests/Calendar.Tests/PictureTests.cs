@@ -37,13 +37,13 @@ public class PictureTests : IDisposable
         }
     }
 
-    // Runs act on the first open form of type T once it shows (in the modal loop of whoever opened it).
+    // Runs act on the top open form of type T once it shows (in the modal loop of whoever opened it).
     private static void WhenShown<T>(Action<T> act) where T : Form
     {
         Timer timer = new Timer { Interval = 50 };
         timer.Tick += (s, e) =>
         {
-            T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && f.Modal);
+            T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && f.IsHandleCreated && f.Modal);
             if (form == null) return;
             timer.Dispose();
             act(form);
@@ -112,11 +112,12 @@ public class PictureTests : IDisposable
     }
 
     [Fact]
-    public void TheSourceChosenInTheScannerSettingsIsTheOneScanDialogScansFromShrunkToTheConfiguredSize()
+    public void TheSourceChosenInTheScannerSettingsIsTheOneScanDialogScansFromShrunkToTheConfiguredSizeAndQuality()
     {
         WhenShown<TwainSettingsForm>(settings =>
         {
             Field<ComboBox>(settings, "comboBox1").SelectedIndex = 1;
+            Field<NumericUpDown>(settings, "numericUpDown2").Value = 25;
             Call(settings, "OnOk", settings, EventArgs.Empty);
         });
         using (TwainSettingsForm settings = new TwainSettingsForm())
@@ -130,6 +131,9 @@ public class PictureTests : IDisposable
             Assert.Equal(new Size(1024, 768), scanned.Size);
             Assert.True(scanned.GetPixel(10, 10).R > 200);
         }
+        byte[] jpeg = File.ReadAllBytes(file);
+        int table = Enumerable.Range(0, jpeg.Length - 1).First(i => jpeg[i] == 0xFF && jpeg[i + 1] == 0xDB);
+        Assert.Equal(32, jpeg[table + 5]); // the first quantizer at quality 25 (8 at the default 75)
     }
 
     [Fact]
@@ -160,6 +164,7 @@ public class PictureTests : IDisposable
             Call(viewer, "btn1Forward_Click", viewer, EventArgs.Empty);
             seen.Add(viewer.currentIndex);
             seen.Add(viewer.ImageBox.Image.Size);
+            seen.Add(viewer.FileName);
             Call(viewer, "toolStripButton2_Click", viewer, EventArgs.Empty);
             Call(viewer, "btnZoomIn_Click", viewer, EventArgs.Empty);
             seen.Add(viewer.ImageBox.Size);
@@ -172,6 +177,103 @@ public class PictureTests : IDisposable
             viewer.Close();
         });
         DialogHelpers.MessagePrompt.ShowMessage("Pictures", 0, items);
-        Assert.Equal(new object[] { new Size(300, 200), 1, new Size(1600, 200), new Size(3200, 400), new Size(400, 3200), new Size(200, 1600), 0 }, seen);
+        Assert.Equal(new object[] { new Size(300, 200), 1, new Size(1600, 200), "Picture 1", new Size(3200, 400), new Size(400, 3200), new Size(200, 1600), 0 }, seen);
+    }
+
+    // Mono's file dialog as a user fills it: the file name typed, Save, then Yes to replace the file.
+    private static void SaveAs(string file)
+    {
+        WhenShown<Form>(dialog =>
+        {
+            Control[] all = Descendants(dialog).ToArray();
+            all.OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+            WhenShown<Form>(box => box.DialogResult = DialogResult.Yes);
+            all.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+        });
+    }
+
+    private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+    {
+        foreach (Control child in parent.Controls)
+        {
+            yield return child;
+            foreach (Control inner in Descendants(child)) yield return inner;
+        }
+    }
+
+    [Fact]
+    public void SavingAPictureOverAnExistingFileReplacesIt()
+    {
+        ImageLibrary library = Library();
+        ScanWithCaption("Saved");
+        Call(library, "AddClicked", library, EventArgs.Empty);
+        Form window = new Form();
+        window.Controls.Add(library);
+        window.Show();
+        Field<ListView>(library, "listView").Items[0].Selected = true;
+        string target = Path.GetTempFileName();
+        SaveAs(target);
+        Call(library, "SaveAsClicked", library, EventArgs.Empty);
+        window.Close();
+        using (Image saved = ImageProcessor.LoadImageSafe(target))
+            Assert.Equal(new Size(800, 600), saved.Size);
+    }
+
+    [Fact]
+    public void ThePictureLibrarysPrintButtonPrintsTheSelectedPictureThroughTheDefaultPrinter()
+    {
+        ImageLibrary library = Library();
+        ScanWithCaption("Printed");
+        Call(library, "AddClicked", library, EventArgs.Empty);
+        Form window = new Form();
+        window.Controls.Add(library);
+        window.Show();
+        Field<ListView>(library, "listView").Items[0].Selected = true;
+        string file = Path.GetTempFileName();
+        string title = null;
+        WhenShown<DocumentPrintForm>(form =>
+        {
+            System.Drawing.Printing.PrintDocument document = Field<System.Drawing.Printing.PrintDocument>(form, "printDocument");
+            document.PrinterSettings.PrintToFile = true;
+            document.PrinterSettings.PrintFileName = file;
+            Call(form, "PrintMenuItemClick", form, EventArgs.Empty);
+            title = document.DocumentName;
+            form.Close();
+        });
+        Call(Field<Control>(library, "extraButton"), "OnClick", EventArgs.Empty);
+        window.Close();
+        Assert.Equal("Printed", title);
+        Assert.StartsWith("%!PS", File.ReadAllText(file));
+    }
+
+    [Fact]
+    public void EveryImageButtonOfTheLibraryDatedEntriesCategoriesAndTheReportTreeShowsAnImageOrText()
+    {
+        Control[] windows = { Library(), new EntryDialog(), new EntryEditorForm3(), new ReportForm() };
+        foreach (Control button in windows.SelectMany(Descendants).Where(c => c is ImageButton || c is ImageButton2))
+        {
+            Bitmap image = (Bitmap)(button is ImageButton ? ((ImageButton)button).Image : ((ImageButton2)button).Image);
+            bool seen = button.Text.Length > 0 || image != null && Enumerable.Range(0, image.Width * image.Height).Any(i => image.GetPixel(i % image.Width, i / image.Width).A > 0);
+            Assert.True(seen, button.Parent.Name + "/" + button.Name);
+        }
+    }
+
+    [Fact]
+    public void CancelOfANewAppointmentRemovesThePicturesItsDocumentsPageAdded()
+    {
+        string file = null;
+        AppointmentFormTests.WhenShown(form =>
+        {
+            ScanWithCaption("Dropped");
+            ImageLibrary pictures = Field<ImageLibrary>(form, "ucImgListTimeFrom");
+            Call(pictures, "AddClicked", pictures, EventArgs.Empty);
+            file = ImageUtils.BuildLabel(Convert.ToInt32(DatabaseInitializer.SqliteExecutor.ExecuteScalar("SELECT MAX(ID) FROM Images")), "Image");
+        }, false);
+        int id = -1;
+        bool changed = false, open = false;
+        AppHost.CalendarService.ehk(ref id, new DateTime(2026, 1, 5), new DateUtil.TimeOfDay(540), new DateUtil.TimeOfDay(600), ref changed, ref open);
+        Assert.True(file.Length > 0);
+        Assert.False(File.Exists(file));
+        Assert.Equal(0L, DatabaseInitializer.SqliteExecutor.ExecuteScalar("SELECT COUNT(*) FROM Images WHERE Title = 'Dropped'"));
     }
 }

@@ -408,7 +408,7 @@ public sealed class ClearableTextBox : UserControl
         crossXButton.SetTextHoverShadowDepth(1);
         crossXButton.SetTextTrimming(StringTrimming.EllipsisCharacter);
         toolTip.SetToolTip(crossXButton, ResourceStrings.GetString(825085859));
-        crossXButton.Click += new EventHandler(SearchButtonClick);
+        crossXButton.Click += new EventHandler(CrossXButtonClick);
         // 
         // ClearableTextBox
         // 

@@ -19,7 +19,7 @@ public sealed class RemoteDataLoader
         try
         {
             Application.DoEvents();
-            var myReq = (HttpWebRequest)WebRequest.Create(ResourceStrings.kzw(825095686));
+            var myReq = (HttpWebRequest)WebRequest.Create(ValueStore.GetStringValue(AppConfig.FirstIndex, "News", "Address", string.Empty)); // the news address is a setting, as DiagnosticReport's Report/Address
             myReq.CookieContainer = cookiesw;
 
             webResp = (HttpWebResponse)myReq.GetResponse();

@@ -14,7 +14,7 @@ public class EditorTests
     }
 
     // Answers the next message box the program shows.
-    static void Answer(DialogResult result)
+    internal static void Answer(DialogResult result)
     {
         EventHandler answer = null;
         answer = (sender, e) =>

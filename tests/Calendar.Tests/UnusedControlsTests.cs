@@ -96,4 +96,14 @@ public class UnusedControlsTests
             Assert.Equal(new[] { Color.Red.ToArgb(), Color.Green.ToArgb(), Color.Blue.ToArgb() }, new[] { colours[0].ToArgb(), colours[1].ToArgb(), colours[2].ToArgb() });
         }
     }
+
+    // The cross button does what its tooltip ("Clear") says, once the user confirms.
+    [Fact]
+    public void TheCrossButtonClearsTheTextOnceConfirmed()
+    {
+        var box = new ClearableTextBox { Text = "draft" };
+        EditorTests.Answer(System.Windows.Forms.DialogResult.Yes);
+        TestReflection.Call(TestReflection.Field<System.Windows.Forms.Control>(box, "crossXButton"), "OnClick", System.EventArgs.Empty);
+        Assert.Equal(string.Empty, box.Text);
+    }
 }

@@ -7,7 +7,7 @@ public partial class MainForm
     private ToolStripMenuItem openCalendarMenuItem;
 
     // Read before the database opens: the licence limits, where the data is kept, data left by an older version.
-    private static void InitializeStartup()
+    internal static void InitializeStartup()
     {
         ConfigInitializer.InitializeSettings();
         AppConfig.Location = PathHelper.ReadLocation(AppConfig.Location);

@@ -11,7 +11,10 @@ static class Program
     static void Main()
     {
         Application.EnableVisualStyles();
-        // The program's own database, opened as its main window opens it (the combos list from it).
+        // The program's own database, opened as its start (Program.Main) and its main window open it (the combos list from it).
+        AppEdition.Current = AppEdition.Kind.Calendar;
+        AppInfo.Initialize(ResourceStrings.Get(825013509), ResourceStrings.Get(825013528), ResourceStrings.Get(825013629), ResourceStrings.Get(825013595), ResourceStrings.Get(825013416), string.Empty, System.Diagnostics.FileVersionInfo.GetVersionInfo(Environment.GetCommandLineArgs()[0]).FileVersion, ResourceStrings.Get(825013435), string.Empty, string.Empty, LicenseType.Freeware, ResourceStrings.Get(825013391), ResourceStrings.Get(825013484));
+        MainForm.InitializeStartup();
         DatabaseInitializer.InitState = DisplayMode.Secure;
         DatabaseInitializer.Initialize();
         BraceParser.RunPendingScripts();
@@ -45,7 +48,9 @@ sealed class ControlsForm : Form
         labeled.GetRenderer().Add(2, "Two", null);
         labeled.FillItems();
         Add("LabeledComboBox", labeled);
-        Add("NumericTextBox", new NumericTextBox());
+        var numeric = new NumericTextBox();
+        numeric.SetMaximum(1000m);
+        Add("NumericTextBox", numeric);
         Add("DecimalRangeBox", new DecimalRangeBox());
         var gradient = new GradientPanel2 { Size = new Size(200, 80) };
         gradient.SetFillColor(Color.LightSteelBlue);
@@ -86,7 +91,10 @@ sealed class ControlsForm : Form
         Add("CellPainter", PaintedGrid());
         Add("ButtonRenderer.RenderButton", RenderedButton());
         Add("DataComboPanel", new DataComboPanel());
-        Add("SearchComboBox", new SearchComboBox());
+        var searchCombo = new SearchComboBox();
+        searchCombo.SetSqlQuery("SELECT ID, Title FROM Categories WHERE FileID = " + AppConfig.FirstIndex);
+        searchCombo.SetValueColumn("Title");
+        Add("SearchComboBox", searchCombo);
         Add("FieldHintControl", new FieldHintControl());
     }
 

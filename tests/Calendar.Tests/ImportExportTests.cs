@@ -20,15 +20,6 @@ public class ImportExportTests
         Directory.CreateDirectory(folder);
     }
 
-    private static IEnumerable<Control> All(Control parent)
-    {
-        foreach (Control child in parent.Controls)
-        {
-            yield return child;
-            foreach (Control inner in All(child)) yield return inner;
-        }
-    }
-
     // Shows a window and runs the acts one after the other, each on the modal window that is on top when it comes (after the
     // tick: Mono fires no tick while one runs); gives the
     // texts of the message boxes met on the way (a question answered Yes, the others OK).
@@ -65,7 +56,7 @@ public class ImportExportTests
     private static void ChooseFile(Form form, string file)
     {
         if (file == null) { form.DialogResult = DialogResult.Cancel; return; }
-        All(form).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+        Descendants(form).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
         ((Button)form.AcceptButton).PerformClick();
     }
 

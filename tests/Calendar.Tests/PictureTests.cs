@@ -192,25 +192,24 @@ public class PictureTests : IDisposable
         });
     }
 
-    private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
+    // The library on a shown window with one picture added and selected.
+    private static Form ShownWithOnePicture(string caption, out ImageLibrary library)
     {
-        foreach (Control child in parent.Controls)
-        {
-            yield return child;
-            foreach (Control inner in Descendants(child)) yield return inner;
-        }
-    }
-
-    [Fact]
-    public void SavingAPictureOverAnExistingFileReplacesIt()
-    {
-        ImageLibrary library = Library();
-        ScanWithCaption("Saved");
+        library = Library();
+        ScanWithCaption(caption);
         Call(library, "AddClicked", library, EventArgs.Empty);
         Form window = new Form();
         window.Controls.Add(library);
         window.Show();
         Field<ListView>(library, "listView").Items[0].Selected = true;
+        return window;
+    }
+
+    [Fact]
+    public void SavingAPictureOverAnExistingFileReplacesIt()
+    {
+        ImageLibrary library;
+        Form window = ShownWithOnePicture("Saved", out library);
         string target = Path.GetTempFileName();
         SaveAs(target);
         Call(library, "SaveAsClicked", library, EventArgs.Empty);
@@ -222,13 +221,8 @@ public class PictureTests : IDisposable
     [Fact]
     public void ThePictureLibrarysPrintButtonPrintsTheSelectedPictureThroughTheDefaultPrinter()
     {
-        ImageLibrary library = Library();
-        ScanWithCaption("Printed");
-        Call(library, "AddClicked", library, EventArgs.Empty);
-        Form window = new Form();
-        window.Controls.Add(library);
-        window.Show();
-        Field<ListView>(library, "listView").Items[0].Selected = true;
+        ImageLibrary library;
+        Form window = ShownWithOnePicture("Printed", out library);
         string file = Path.GetTempFileName();
         string title = null;
         WhenShown<DocumentPrintForm>(form =>

@@ -162,7 +162,7 @@ public class ReportTests
 
     private static T[] All<T>(Control parent) where T : Control
     {
-        return parent.Controls.OfType<T>().Concat(parent.Controls.Cast<Control>().SelectMany(c => All<T>(c))).ToArray();
+        return TestReflection.Descendants(parent).OfType<T>().ToArray();
     }
 
     private static void Node(string table, int report, string name, int level, int image, int order)

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Reflection;
+using System.Windows.Forms;
 
 // Reaching a form's own fields and handlers, as a user's click would.
 static class TestReflection
@@ -11,5 +13,15 @@ static class TestReflection
     public static object Call(object target, string method, params object[] args)
     {
         return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+    }
+
+    // The controls in a window, at any depth.
+    public static IEnumerable<Control> Descendants(Control parent)
+    {
+        foreach (Control child in parent.Controls)
+        {
+            yield return child;
+            foreach (Control inner in Descendants(child)) yield return inner;
+        }
     }
 }

@@ -50,10 +50,7 @@ public partial class MainForm
         foreach (ToolStripMenuItem item in openCalendarMenuItem.DropDownItems)
             item.Checked = Convert.ToInt32(item.Name) == AppConfig.FirstIndex;
         if (weekView != null)
-        {
-            weekView.SetWeek(weekView.CurrentDate());
-            weekView.RefreshAllSlots(); // with today's list and count of the calendar now open
-        }
+            weekView.RefreshAllSlots(); // the same week read again, with today's list and count, for the calendar now open
     }
 
     private void CalendarClicked(object sender, EventArgs e)

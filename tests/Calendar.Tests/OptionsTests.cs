@@ -3,7 +3,6 @@ using System.Collections.Specialized;
 using System.Linq;
 using System.Drawing;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Mail;
 using System.Net.Sockets;
@@ -239,12 +238,6 @@ public class OptionsTests
         return log.ToString();
     }
 
-    static void ClickMenu(MainForm main, string menu, string item)
-    {
-        ToolStripMenuItem top = (ToolStripMenuItem)main.MainMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == menu);
-        top.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == item).PerformClick();
-    }
-
     [Fact]
     public void ActivationShowsTheMachineCodeAndRefusesAMadeUpKey()
     {
@@ -273,7 +266,7 @@ public class OptionsTests
         StartTests.RunProgram(main =>
         {
             Application.Idle += activate;
-            ClickMenu(main, "&Options", "&Activation...");
+            MenuItem(main, "&Options", "&Activation...").PerformClick();
         });
         Assert.NotEmpty(code);
         Assert.Equal("กรุณากรอกรหัสเปิดการใช้งาน !!!", answer);
@@ -303,7 +296,7 @@ public class OptionsTests
             Directory.CreateDirectory(AppDirectories.ConfigDirectory());
             File.WriteAllText(StateIo.aps(AppInfo.amk), "600");
             Application.Idle += look;
-            ClickMenu(main, "&Options", "T&rial status...");
+            MenuItem(main, "&Options", "T&rial status...").PerformClick();
         });
         Assert.Matches("^Код вашей системы: .", key);
         Assert.StartsWith("Вы можете ввести ключ", status);

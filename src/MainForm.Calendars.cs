@@ -50,7 +50,15 @@ public partial class MainForm
         foreach (ToolStripMenuItem item in openCalendarMenuItem.DropDownItems)
             item.Checked = Convert.ToInt32(item.Name) == AppConfig.FirstIndex;
         if (weekView != null)
-            weekView.RefreshAllSlots(); // the same week read again, with today's list and count, for the calendar now open
+        {
+            weekView.SetWeek(weekView.CurrentDate()); // the view's week (this week at start), read for the calendar now open
+            weekView.RefreshAllSlots(); // with today's list and count
+        }
+        if (halfYearView != null)
+        {
+            halfYearView.RefreshAll();
+            ShowDayAppointments();
+        }
     }
 
     private void CalendarClicked(object sender, EventArgs e)

@@ -28,6 +28,13 @@ public partial class MainForm
         // The week view binds the Calendar menu's list editors (CalendarView.BindSettings, when it loads with the window).
         halfYearView.ReloadMenuItem(reloadMenuItem);
         reloadMenuItem.Click += delegate { ShowDayAppointments(); };
+        // The time bar, beside the week view too, reads the selected day again after an add, edit, move or delete there.
+        for (int day = 1; day <= 7; day++)
+        {
+            TimelineControl column = (TimelineControl)weekView.Controls.Find("dayTimeline" + day, true)[0];
+            column.AddItemsModified(delegate { ShowDayAppointments(); });
+            column.AddItemDeleted(delegate { ShowDayAppointments(); });
+        }
         halfYearView.Year(DateTime.Today.Year);
         halfYearView.Half(DateUtil.GetHalf(DateTime.Today));
         halfYearView.AddRangeChangedHandler(delegate(object sender, PeriodSelector.RangeChangedEventArgs e) { ShowWeek(e.SelectedDate); });

@@ -104,6 +104,37 @@ public class WeekViewTests
     }
 
     [Fact]
+    public void AtStartTheWeekViewShowsThisWeekWithEachDaysAppointments()
+    {
+        DateTime monday = DateUtil.mtq(DateTime.Today), other = DateTime.Today == monday ? monday.AddDays(1) : monday;
+        string tag = Guid.NewGuid().ToString("N");
+        StartTests.RunProgram(main =>
+        {
+            DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Appointments (FileID, ParentID, StartTime, EndTime, Title) VALUES (" + AppConfig.FirstIndex + ", -1, '"
+                + DateTime.Today.AddHours(9).ToString("yyyy-MM-dd HH:mm:ss") + "', '" + DateTime.Today.AddHours(10).ToString("yyyy-MM-dd HH:mm:ss") + "', 'today " + tag + "')");
+            DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Appointments (FileID, ParentID, StartTime, EndTime, Title) VALUES (" + AppConfig.FirstIndex + ", -1, '"
+                + other.AddHours(9).ToString("yyyy-MM-dd HH:mm:ss") + "', '" + other.AddHours(10).ToString("yyyy-MM-dd HH:mm:ss") + "', 'other " + tag + "')");
+        });
+        string caption = null;
+        DateTime[] headers = null;
+        string[][] titles = null;
+
+        StartTests.RunProgram(main =>
+        {
+            Field<ToolStripMenuItem>(main, "weekMenuItem").PerformClick();
+            caption = main.weekView.Caption();
+            headers = Enumerable.Range(1, 7).Select(day => ((DateDisplayControl)main.weekView.Controls.Find("dayHeader" + day, true)[0]).GetDate().Date).ToArray();
+            titles = Enumerable.Range(1, 7).Select(day => Items(main.weekView, day).Select(item => item.Title).Where(title => title.EndsWith(tag)).ToArray()).ToArray();
+        });
+
+        int week = System.Globalization.CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(DateTime.Today, System.Globalization.CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
+        Assert.StartsWith("Week " + week + " (" + monday.ToString("d MMM yyyy"), caption);
+        Assert.Equal(Enumerable.Range(0, 7).Select(day => monday.AddDays(day)), headers);
+        for (int day = 0; day < 7; day++)
+            Assert.Equal(monday.AddDays(day) == DateTime.Today ? new[] { "today " + tag } : monday.AddDays(day) == other ? new[] { "other " + tag } : new string[0], titles[day]);
+    }
+
+    [Fact]
     public void DayHeadersShowTheirDates()
     {
         CalendarView view = MainForm.CreateWeekView();
@@ -271,6 +302,41 @@ public class WeekViewTests
         Field<ToolStripMenuItem>(today, "mContextMenu_AddAppt").PerformClick();
         Assert.Equal("1", count.Text);
         Assert.Equal(new[] { "10:00  Dentist" }, list.Items.Cast<object>().Select(i => i.ToString()));
+    }
+
+    [Fact]
+    public void TheLeftBarFollowsTheWeekViewAndTheMonthsFollowTheOpenCalendar()
+    {
+        string tag = Guid.NewGuid().ToString("N");
+        StartTests.RunProgram(main =>
+        {
+            // today's count in its month and whether the left bar (today selected) shows the appointment
+            Func<int[]> shown = () => new[]
+            {
+                Field<int[]>(Field<CalendarControl>(main.halfYearView, "month" + ((DateTime.Today.Month - 1) % 6 + 1)), "monthlyCounts")[DateTime.Today.Day - 1],
+                Field<System.Data.DataSet>(main.dayTimeline, "m_Datos").Tables["Appointments"].Select().Count(row => (string)row["Title"] == tag)
+            };
+            int open = AppConfig.FirstIndex, before = shown()[0];
+            Field<ToolStripMenuItem>(main, "weekMenuItem").PerformClick();
+            TimelineControl today = Enumerable.Range(1, 7).Select(d => Day(main.weekView, d)).Single(d => d.CurrentDate().Date == DateTime.Today);
+            Mouse(today, "TimelineControl_MouseMove", MouseButtons.None, 60, TimeY(today, 10, 0));
+            Mouse(today, "TimelineControl_MouseDown", MouseButtons.Right, 60, TimeY(today, 10, 0));
+            AppointmentFormTests.WhenShown(form => Field<MiscCtrl.DataComboBox>(form, "cbCategory").Text = tag, true);
+            Field<ToolStripMenuItem>(today, "mContextMenu_AddAppt").PerformClick();
+            Assert.Equal(1, shown()[1]);
+
+            // with a reminder, the months count it; another calendar opened from the Calendars menu, then the first one again
+            DatabaseInitializer.SqliteExecutor.Execute("UPDATE Appointments SET Reminder = 1 WHERE Title = '" + tag + "'");
+            Field<ToolStripMenuItem>(main, "halfYearMenuItem").PerformClick();
+            Assert.Equal(new[] { before + 1, 1 }, shown());
+            int other = ReportHelper.CreateRecord(); // as Calendars > New calendar makes one
+            Call(main, "ShowCalendars");
+            ToolStripItemCollection calendars = Field<ToolStripMenuItem>(main, "openCalendarMenuItem").DropDownItems;
+            calendars[other.ToString()].PerformClick();
+            Assert.Equal(new[] { 0, 0 }, shown());
+            calendars[open.ToString()].PerformClick();
+            Assert.Equal(new[] { before + 1, 1 }, shown());
+        });
     }
 
     [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SQLite;
 using System.Windows.Forms;
 using System.Xml;
@@ -47,37 +48,47 @@ public partial class MainForm
 
     // Adds a new appointment (of today, until its columns say otherwise; of no series, as AppointmentForm's new row) to the open calendar for each row of a delimited file (after the header row
     // when hasHeader), each column of the mapping (<Column Field="column" Header="file's header" />) set to the
-    // row's value under that header of the first row. Rows are split at the delimiter as the dialog splits them,
-    // and those with more values than headers are left out, as its preview leaves them out.
+    // row's value under that header of the first row, as the column's own type (read in the culture's form, as
+    // ExportDialog writes it; an empty value is none). Rows are split at the delimiter as the dialog splits them,
+    // and those with more values than headers, or with a value its column cannot read, are left out, as its preview leaves them out.
     internal static int ImportRows(string[] rows, string delimiter, bool hasHeader, string mappingSpec)
     {
         XmlDocument mapping = new XmlDocument { XmlResolver = null };
         mapping.LoadXml(mappingSpec);
         XmlNodeList columns = mapping.SelectNodes("Columns/Column");
         string[] headers = rows[0].Split(delimiter.ToCharArray());
+        DataTable schema = new DataTable();
+        using (SQLiteDataAdapter adapter = new SQLiteDataAdapter("SELECT * FROM Appointments WHERE 0", DatabaseInitializer.ConnectionHolder.Connection))
+            adapter.FillSchema(schema, SchemaType.Source);
         int count = 0;
         for (int row = hasHeader ? 1 : 0; row < rows.Length; row++)
         {
             string[] values = rows[row].Split(delimiter.ToCharArray());
             if (values.Length > headers.Length)
                 continue;
+            object[] typed = new object[columns.Count];
+            try
+            {
+                for (int column = 0; column < columns.Count; column++)
+                {
+                    int index = Array.IndexOf(headers, columns[column].Attributes["Header"].Value);
+                    Type type = schema.Columns[columns[column].Attributes["Field"].Value].DataType;
+                    if (index >= 0 && index < values.Length)
+                        typed[column] = values[index] == string.Empty && type != typeof(string) ? DBNull.Value : Convert.ChangeType(values[index], type);
+                }
+            }
+            catch (Exception e) when (e is FormatException || e is OverflowException)
+            {
+                continue;
+            }
             int id = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824985345));
             DatabaseInitializer.ReaderHelper.SetValue(ResourceStrings.Get(824985345), ResourceStrings.Get(825023387), id, AppConfig.FirstIndex);
             DatabaseInitializer.ReaderHelper.SetValue(ResourceStrings.Get(824985345), ResourceStrings.Get(825038477), id, -1);
             DatabaseInitializer.ReaderHelper.SetValue(ResourceStrings.Get(824985345), ResourceStrings.Get(825090368), id, DateTime.Today);
             DatabaseInitializer.ReaderHelper.SetValue(ResourceStrings.Get(824985345), ResourceStrings.Get(825090167), id, DateTime.Today);
-            foreach (XmlNode column in columns)
-            {
-                int index = Array.IndexOf(headers, column.Attributes["Header"].Value);
-                if (index < 0 || index >= values.Length)
-                    continue;
-                using (SQLiteCommand command = new SQLiteCommand("UPDATE Appointments SET " + column.Attributes["Field"].Value + "=@value WHERE ID=@id", DatabaseInitializer.ConnectionHolder.Connection))
-                {
-                    command.Parameters.AddWithValue("@value", values[index]);
-                    command.Parameters.AddWithValue("@id", id);
-                    command.ExecuteNonQuery();
-                }
-            }
+            for (int column = 0; column < columns.Count; column++)
+                if (typed[column] != null)
+                    DatabaseInitializer.ReaderHelper.SetValue(ResourceStrings.Get(824985345), columns[column].Attributes["Field"].Value, id, typed[column]);
             count++;
         }
         return count;

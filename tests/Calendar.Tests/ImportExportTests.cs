@@ -219,19 +219,28 @@ public class ImportExportTests
     }
 
     [Fact]
-    public void ChosenColumnsAreWrittenInTheChosenOrderAndReadBack()
+    public void ChosenColumnsAreWrittenInTheChosenOrderAndImportBack()
     {
         string file = Path.Combine(folder, "out.csv");
         DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Appointments (FileID, Title, Status, StartTime) VALUES (" + AppConfig.FirstIndex + ", 'Late', 2, '2026-12-15 10:00:00')");
         DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Appointments (FileID, Title, Status, StartTime) VALUES (" + AppConfig.FirstIndex + ", 'Early', 1, '2026-12-14 10:00:00')");
         DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Appointments (FileID, Title, Status, StartTime) VALUES (" + AppConfig.FirstIndex + ", 'Early', 1, '2026-12-14 11:00:00')");
         DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Appointments (FileID, Title, Status, StartTime) VALUES (" + (AppConfig.FirstIndex + 7) + ", 'Other calendar', 3, '2026-12-13 10:00:00')");
+        DateTime[] starts = { new DateTime(2026, 12, 14, 10, 0, 0), new DateTime(2026, 12, 14, 11, 0, 0), new DateTime(2026, 12, 15, 10, 0, 0) };
 
-        List<string> messages = Export(new[] { "Status", "Title" }, 1, file);
+        List<string> messages = Export(new[] { "Status", "Title", "StartTime" }, 1, file);
 
         // Only the open calendar's rows, by start; the same values twice stay two rows (the SELECT DISTINCT has the ID).
         Assert.Equal(new[] { "Exported 3 records." }, messages);
-        Assert.Equal(new[] { "Status,Title", "1,Early", "1,Early", "2,Late" }, File.ReadAllLines(file, Encoding.UTF8));
+        Assert.Equal(new[] { "Status,Title,Start", "1,Early," + starts[0], "1,Early," + starts[1], "2,Late," + starts[2] }, File.ReadAllLines(file, Encoding.UTF8));
+
+        // The file imports back, each value as its column's type; again with a row whose start is no date, which is left out.
+        Assert.Equal(3, Import(file, dialog => Field<ComboBox>(dialog, "cboSep").SelectedIndex = 1));
+        File.AppendAllText(file, "3,Bad,tomorrow\r\n", Encoding.UTF8);
+        Assert.Equal(3, Import(file, dialog => Field<ComboBox>(dialog, "cboSep").SelectedIndex = 1));
+        DataTable rows = Rows("SELECT Status, Title, StartTime FROM Appointments WHERE FileID = " + AppConfig.FirstIndex + " ORDER BY StartTime, ID");
+        Assert.Equal(new object[] { 1L, "Early", starts[0], 1L, "Early", starts[0], 1L, "Early", starts[0], 1L, "Early", starts[1], 1L, "Early", starts[1], 1L, "Early", starts[1], 2L, "Late", starts[2], 2L, "Late", starts[2], 2L, "Late", starts[2] },
+            rows.Rows.Cast<DataRow>().SelectMany(row => row.ItemArray));
     }
 
     [Fact]

@@ -23,6 +23,7 @@ public sealed class ImageUtils {
         frmZobr.SourcePath = strFileName;
         frmZobr.DocumentTitle = strHeader;
         frmZobr.pictureBox.Load(strFileName);
+        frmZobr.pictureBox.Image = new Bitmap(frmZobr.pictureBox.Image); // a 32 bpp copy: Mono's PictureBox does not draw a 24 bpp picture
 
         frmZobr.ShowDialog();
         frmZobr.Dispose();

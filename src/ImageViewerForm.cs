@@ -346,6 +346,7 @@ public sealed partial class ImageViewerForm : System.Windows.Forms.Form
                         newSize.Y = (panel.Height - newSize.Height) / 2;
 
                         ImageBox.Dock = DockStyle.None;
+                        ImageBox.Bounds = Rectangle.Empty; // Mono's Dock setter takes back the bounds of before without moving the window: equal bounds below would not move it
                         ImageBox.SizeMode = PictureBoxSizeMode.StretchImage;
 
                         ImageBox.Left = newSize.Left;

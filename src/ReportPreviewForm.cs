@@ -810,6 +810,7 @@ public sealed partial class ReportPreviewForm : Form {
         this.pageNoTextBox.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.pageNoTextBox.Name = "pageNo";
         this.pageNoTextBox.Size = new System.Drawing.Size(40, 20);
+        this.pageNoTextBox.TextBox.MinimumSize = this.pageNoTextBox.Size; // Mono lays a ToolStripTextBox out at its text's width, AutoSize or not
         this.pageNoTextBox.TextBoxTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
         this.pageNoTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.pageNoTextBox_KeyPress);
 

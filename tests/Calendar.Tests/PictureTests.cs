@@ -180,6 +180,34 @@ public class PictureTests : IDisposable
         Assert.Equal(new object[] { new Size(300, 200), 1, new Size(1600, 200), "Picture 1", new Size(3200, 400), new Size(400, 3200), new Size(200, 1600), 0 }, seen);
     }
 
+    // The colour on the screen at point of control, once its window has drawn.
+    private static Color ScreenPixel(Control control, Point point)
+    {
+        for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+        using (Bitmap shot = new Bitmap(1, 1))
+        {
+            using (Graphics g = Graphics.FromImage(shot)) g.CopyFromScreen(control.PointToScreen(point), Point.Empty, shot.Size);
+            return shot.GetPixel(0, 0);
+        }
+    }
+
+    [Fact]
+    public void PagingBackShowsATallPictureAtItsOwnProportions()
+    {
+        Picture(ImageUtils.BuildLabel(910, "Image"), 300, 2000, Color.Green);
+        Picture(ImageUtils.BuildLabel(911, "Image"), 400, 300, Color.Green);
+        Color beside = Color.Empty;
+        WhenShown<ImageViewerForm>(viewer =>
+        {
+            Call(viewer, "btn1Forward_Click", viewer, EventArgs.Empty);
+            Call(viewer, "btn1Previous_Click", viewer, EventArgs.Empty);
+            beside = ScreenPixel(Field<Panel>(viewer, "panel"), new Point(10, 100)); // the panel beside the picture, not the picture stretched over it
+            viewer.Close();
+        });
+        DialogHelpers.MessagePrompt.ShowMessage("Pictures", 0, new StringCollection { "910[1]Tall[2]", "911[1]Wide[2]" });
+        Assert.Equal(Color.White.ToArgb(), beside.ToArgb());
+    }
+
     // Mono's file dialog as a user fills it: the file name typed, Save, then Yes to replace the file.
     private static void SaveAs(string file)
     {
@@ -225,8 +253,10 @@ public class PictureTests : IDisposable
         Form window = ShownWithOnePicture("Printed", out library);
         string file = Path.GetTempFileName();
         string title = null;
+        Color shown = Color.Empty;
         WhenShown<DocumentPrintForm>(form =>
         {
+            shown = ScreenPixel(form.pictureBox, new Point(10, 10));
             System.Drawing.Printing.PrintDocument document = Field<System.Drawing.Printing.PrintDocument>(form, "printDocument");
             document.PrinterSettings.PrintToFile = true;
             document.PrinterSettings.PrintFileName = file;
@@ -237,6 +267,7 @@ public class PictureTests : IDisposable
         Call(Field<Control>(library, "extraButton"), "OnClick", EventArgs.Empty);
         window.Close();
         Assert.Equal("Printed", title);
+        Assert.True(shown.B > 200 && shown.R < 50, shown.ToString()); // the blue page it prints
         Assert.StartsWith("%!PS", File.ReadAllText(file));
     }
 

@@ -151,6 +151,24 @@ public class ReportTests
         }
     }
 
+    [Fact]
+    public void ThePageNumberBoxShowsAndATypedNumberTurnsToThatPage()
+    {
+        using (ReportPreviewForm preview = new ReportPreviewForm())
+        {
+            preview.ReportFileName = "chart_report"; // as ReportDialogs.ShowTextPreview opens it
+            preview.ReportCategory = Settings("x");
+            preview.DataSourceName = Data(60);
+            preview.Show();
+            Application.DoEvents();
+            ToolStripTextBox box = TestReflection.Field<ToolStripTextBox>(preview, "pageNoTextBox");
+            Assert.Equal(40, box.Bounds.Width); // as the toolbar lays it out
+            box.Text = "2";
+            TestReflection.Call(preview, "pageNoTextBox_KeyPress", box, new KeyPressEventArgs('\r'));
+            Assert.Equal(2, TestReflection.Field<FastReport.Preview.PreviewControl>(preview, "previewControl").PageNo);
+        }
+    }
+
     // The report window as the Reports menu opens it; its controls are found by type.
     private static ReportForm OpenReports(EditMode mode)
     {

@@ -29,7 +29,7 @@ public class HalfYearTests
         Application.Idle += handler;
     }
 
-    static void AddReminder(DateTime start, string title, int hours = 0)
+    internal static void AddReminder(DateTime start, string title, int hours = 0)
     {
         using (var command = new System.Data.SQLite.SQLiteCommand("INSERT INTO Appointments (FileID, ParentID, StartTime, EndTime, Title, Reminder, Recurring) VALUES (@f, -1, @s, @e, @t, 1, 0)", DatabaseInitializer.ConnectionHolder.Connection))
         {
@@ -217,7 +217,7 @@ public class HalfYearTests
     }
 
     // The month of day in the half-year view.
-    static CalendarControl MonthOf(MainForm main, DateTime day)
+    internal static CalendarControl MonthOf(MainForm main, DateTime day)
     {
         return Field<CalendarControl>(main.halfYearView, "month" + ((day.Month - 1) % 6 + 1));
     }

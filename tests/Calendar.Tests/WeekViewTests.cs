@@ -110,10 +110,8 @@ public class WeekViewTests
         string tag = Guid.NewGuid().ToString("N");
         StartTests.RunProgram(main =>
         {
-            DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Appointments (FileID, ParentID, StartTime, EndTime, Title) VALUES (" + AppConfig.FirstIndex + ", -1, '"
-                + DateTime.Today.AddHours(9).ToString("yyyy-MM-dd HH:mm:ss") + "', '" + DateTime.Today.AddHours(10).ToString("yyyy-MM-dd HH:mm:ss") + "', 'today " + tag + "')");
-            DatabaseInitializer.SqliteExecutor.Execute("INSERT INTO Appointments (FileID, ParentID, StartTime, EndTime, Title) VALUES (" + AppConfig.FirstIndex + ", -1, '"
-                + other.AddHours(9).ToString("yyyy-MM-dd HH:mm:ss") + "', '" + other.AddHours(10).ToString("yyyy-MM-dd HH:mm:ss") + "', 'other " + tag + "')");
+            HalfYearTests.AddReminder(DateTime.Today.AddHours(9), "today " + tag, 1);
+            HalfYearTests.AddReminder(other.AddHours(9), "other " + tag, 1);
         });
         string caption = null;
         DateTime[] headers = null;
@@ -313,7 +311,7 @@ public class WeekViewTests
             // today's count in its month and whether the left bar (today selected) shows the appointment
             Func<int[]> shown = () => new[]
             {
-                Field<int[]>(Field<CalendarControl>(main.halfYearView, "month" + ((DateTime.Today.Month - 1) % 6 + 1)), "monthlyCounts")[DateTime.Today.Day - 1],
+                Field<int[]>(HalfYearTests.MonthOf(main, DateTime.Today), "monthlyCounts")[DateTime.Today.Day - 1],
                 Field<System.Data.DataSet>(main.dayTimeline, "m_Datos").Tables["Appointments"].Select().Count(row => (string)row["Title"] == tag)
             };
             int open = AppConfig.FirstIndex, before = shown()[0];

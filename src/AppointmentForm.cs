@@ -264,7 +264,7 @@ public sealed class AppointmentForm : Form
             DateTime_from = new DateTime(Date_Until_From.Year, Date_Until_From.Month, Date_Until_From.Day, DateTime_from.Hour, DateTime_from.Minute, 0, 0);
             DateTime_to = Convert.ToDateTime(Connection.GetValue(ResourceStrings.Get(825090167)));
             DateTime_to = new DateTime(Date_Until_From.Year, Date_Until_From.Month, Date_Until_From.Day, DateTime_to.Hour, DateTime_to.Minute, 0, 0);
-            DateTime_rep = AppHost.DateCalculator.GetRepeatDate(DateTime_from, cbAllDayEvent.Checked, Convert.ToInt32(nuMonth2.Value), cbMonthDay1.SelectedIndex);
+            DateTime_rep = AppHost.DateCalculator.GetRepeatDate(DateTime_from, rbMonthly2.Checked, Convert.ToInt32(nuMonth2.Value), cbMonthDay1.SelectedIndex);
 
             string sql = ResourceStrings.Get(825049281);
             sql += AppConfig.FirstIndex.ToString();

@@ -396,6 +396,11 @@ public sealed class ButtonRenderer
             textLocation.X = contentLocation.X + (int) ((contentSize.Width - textSize.Width) / 2);
             imageLocation.Y = contentLocation.Y + (int) ((contentSize.Height - imageSize.Height) / 2);
             textLocation.Y = contentLocation.Y + (int) ((contentSize.Height - textSize.Height) / 2);
+
+            textRect.X = (int) textLocation.X;
+            textRect.Y = (int) textLocation.Y;
+            textRect.Width = (int) Math.Ceiling(textSize.Width);
+            textRect.Height = (int) textSize.Height;
         }
 
         if ((flatStyle == ButtonFlatStyle.Glow && gradientStyle == GradientStyle2.Horizontal) || (flatStyle == ButtonFlatStyle.FlatGlow && gradientStyle == GradientStyle2.Horizontal))
@@ -896,6 +901,11 @@ public sealed class ButtonRenderer
             textLocation.X = contentLocation.X + (int) ((contentSize.Width - textSize.Width) / 2);
             imageLocation.Y = contentLocation.Y + (int) ((contentSize.Height - imageSize.Height) / 2);
             textLocation.Y = contentLocation.Y + (int) ((contentSize.Height - textSize.Height) / 2);
+
+            textRect.X = (int) textLocation.X;
+            textRect.Y = (int) textLocation.Y;
+            textRect.Width = (int) Math.Ceiling(textSize.Width);
+            textRect.Height = (int) textSize.Height;
         }
 
         if ((flatStyle == ButtonFlatStyle.Glow && gradientStyle == GradientStyle2.Horizontal) || (flatStyle == ButtonFlatStyle.FlatGlow && gradientStyle == GradientStyle2.Horizontal))

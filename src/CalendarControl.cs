@@ -1209,6 +1209,10 @@ public sealed class CalendarControl : UserControl
   private void HandleMouseUp(object sender, MouseEventArgs e)
   {
     this.hoverTimer.Enabled = false;
+    if (this.GetRowHeight() <= 0)
+    {
+      return;
+    }
 
     int llngday = ((e.Y - this.GetHeaderHeight()) / this.GetRowHeight()) + 1;
     if ((this.GetShowIcons() && this.GetDayIcon() != null))
@@ -1225,6 +1229,11 @@ public sealed class CalendarControl : UserControl
   {
     this.lastMousePosition = new Point(e.X, e.Y);
     int lintrowheight = (this.Height - this.GetHeaderHeight()) / 31;
+    if (lintrowheight <= 0)
+    {
+      this.SelectedDate = DateTime.MinValue;
+      return;
+    }
     int lintday = ((this.lastMousePosition.Y - this.GetHeaderHeight()) / lintrowheight) + 1;
     if (lintday >= 1 && lintday <= DateTime.DaysInMonth(this.GetDisplayYear(), this.GetDisplayMonth()))
     {
@@ -1289,6 +1298,10 @@ public sealed class CalendarControl : UserControl
       if (System.Windows.Forms.Control.MousePosition.X > currentmonthrect.X && System.Windows.Forms.Control.MousePosition.X < currentmonthrect.Right && System.Windows.Forms.Control.MousePosition.Y > currentmonthrect.Y && System.Windows.Forms.Control.MousePosition.Y < currentmonthrect.Bottom)
       {
         int lintrowheight = (this.Height - this.GetHeaderHeight()) / 31;
+        if (lintrowheight <= 0)
+        {
+          return;
+        }
         int lintday = ((this.lastMousePosition.Y - this.GetHeaderHeight()) / lintrowheight) + 1;
         if (lintday >= 1 && lintday <= DateTime.DaysInMonth(this.GetDisplayYear(), this.GetDisplayMonth()))
         {

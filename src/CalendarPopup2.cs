@@ -607,6 +607,7 @@ public sealed class ColorCodedPicker : System.Windows.Forms.UserControl
                 txtSelected.Text = ResourceStrings.kzw(825080129) + txtSelected.Text;
                 lblColor.ForeColor = cboItems.nkm().nkr();
                 lblColor.BackColor = cboItems.nkm().gta();
+                lblColor.Visible = isExpanded;
             }
             else
             {

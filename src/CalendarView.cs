@@ -127,7 +127,7 @@ public sealed partial class CalendarView : UserControl
 	public void FirstMenuItem(ToolStripMenuItem value)
 	{
 		firstMenuItem = value;
-		if (value != null) FirstMenuItem().Click += ExportClick;
+		if (value != null) { FirstMenuItem().Click -= ExportClick; FirstMenuItem().Click += ExportClick; }
 	}
 
 	public ToolStripMenuItem SecondMenuItem()
@@ -137,7 +137,7 @@ public sealed partial class CalendarView : UserControl
 	public void SecondMenuItem(ToolStripMenuItem value)
 	{
 		secondMenuItem = value;
-		if (value != null) SecondMenuItem().Click += ImportClick;
+		if (value != null) { SecondMenuItem().Click -= ImportClick; SecondMenuItem().Click += ImportClick; }
 	}
 
 	public ToolStripMenuItem ThirdMenuItem()
@@ -147,7 +147,7 @@ public sealed partial class CalendarView : UserControl
 	public void ThirdMenuItem(ToolStripMenuItem value)
 	{
 		thirdMenuItem = value;
-		if (value != null) ThirdMenuItem().Click += ResetClick;
+		if (value != null) { ThirdMenuItem().Click -= ResetClick; ThirdMenuItem().Click += ResetClick; }
 	}
 
 	public ToolStripMenuItem FourthMenuItem()
@@ -157,7 +157,7 @@ public sealed partial class CalendarView : UserControl
 	public void FourthMenuItem(ToolStripMenuItem value)
 	{
 		fourthMenuItem = value;
-		if (value != null) FourthMenuItem().Click += ReloadClick;
+		if (value != null) { FourthMenuItem().Click -= ReloadClick; FourthMenuItem().Click += ReloadClick; }
 	}
 
 	public ToolStripMenuItem FifthMenuItem()

@@ -189,7 +189,8 @@ public static class CellPainter
 			if (grid.opi().lir() != null)
 			{
 				if (grid.opi().opn() != 0)
-					graphics.DrawImage(ImageProcessor.OffsetRgbChannels(grid.opi().lir(), grid.opi().opn()), new System.Drawing.Rectangle(left, top, grid.opi().lir().Width, grid.opi().lir().Height));
+					using (System.Drawing.Image shifted = ImageProcessor.OffsetRgbChannels(grid.opi().lir(), grid.opi().opn()))
+						graphics.DrawImage(shifted, new System.Drawing.Rectangle(left, top, grid.opi().lir().Width, grid.opi().lir().Height));
 				else
 					graphics.DrawImage(grid.opi().lir(), new System.Drawing.Rectangle(left, top, grid.opi().lir().Width, grid.opi().lir().Height));
 				left += grid.opi().lir().Width;
@@ -197,7 +198,8 @@ public static class CellPainter
 			if (grid.opi().lis() != null)
 			{
 				if (grid.opi().opn() != 0)
-					graphics.DrawImage(ImageProcessor.OffsetRgbChannels(grid.opi().lis(), grid.opi().opn()), new System.Drawing.Rectangle(right - grid.opi().lis().Width, top, grid.opi().lis().Width, grid.opi().lis().Height));
+					using (System.Drawing.Image shifted = ImageProcessor.OffsetRgbChannels(grid.opi().lis(), grid.opi().opn()))
+						graphics.DrawImage(shifted, new System.Drawing.Rectangle(right - grid.opi().lis().Width, top, grid.opi().lis().Width, grid.opi().lis().Height));
 				else
 					graphics.DrawImage(grid.opi().lis(), new System.Drawing.Rectangle(right - grid.opi().lis().Width, top, grid.opi().lis().Width, grid.opi().lis().Height));
 				right -= grid.opi().lis().Width + 1;
@@ -207,7 +209,8 @@ public static class CellPainter
 				for (position = left; position <= right; position++)
 				{
 					if (grid.opi().opn() != 0)
-						graphics.DrawImage(ImageProcessor.OffsetRgbChannels(grid.opi().liq(), grid.opi().opn()), new System.Drawing.Rectangle(position, top, grid.opi().liq().Width, grid.opi().liq().Height));
+						using (System.Drawing.Image shifted = ImageProcessor.OffsetRgbChannels(grid.opi().liq(), grid.opi().opn()))
+							graphics.DrawImage(shifted, new System.Drawing.Rectangle(position, top, grid.opi().liq().Width, grid.opi().liq().Height));
 					else
 						graphics.DrawImage(grid.opi().liq(), new System.Drawing.Rectangle(position, top, grid.opi().liq().Width, grid.opi().liq().Height));
 				}
@@ -222,7 +225,8 @@ public static class CellPainter
 			{
 				top = grid.Height - grid.opi().lix().Height;
 				if (grid.opi().opr() != 0)
-					graphics.DrawImage(ImageProcessor.OffsetRgbChannels(grid.opi().lix(), grid.opi().opr()), new System.Drawing.Rectangle(grid.Left, top, grid.opi().lix().Width, grid.opi().lix().Height));
+					using (System.Drawing.Image shifted = ImageProcessor.OffsetRgbChannels(grid.opi().lix(), grid.opi().opr()))
+						graphics.DrawImage(shifted, new System.Drawing.Rectangle(grid.Left, top, grid.opi().lix().Width, grid.opi().lix().Height));
 				else
 					graphics.DrawImage(grid.opi().lix(), new System.Drawing.Rectangle(grid.Left, top, grid.opi().lix().Width, grid.opi().lix().Height));
 				left += grid.opi().lix().Width;
@@ -231,7 +235,8 @@ public static class CellPainter
 			{
 				top = grid.Height - grid.opi().liy().Height;
 				if (grid.opi().opr() != 0)
-					graphics.DrawImage(ImageProcessor.OffsetRgbChannels(grid.opi().liy(), grid.opi().opr()), new System.Drawing.Rectangle(right - grid.opi().liy().Width, top, grid.opi().liy().Width, grid.opi().liy().Height));
+					using (System.Drawing.Image shifted = ImageProcessor.OffsetRgbChannels(grid.opi().liy(), grid.opi().opr()))
+						graphics.DrawImage(shifted, new System.Drawing.Rectangle(right - grid.opi().liy().Width, top, grid.opi().liy().Width, grid.opi().liy().Height));
 				else
 					graphics.DrawImage(grid.opi().liy(), new System.Drawing.Rectangle(right - grid.opi().liy().Width, top, grid.opi().liy().Width, grid.opi().liy().Height));
 				right -= grid.opi().liy().Width + 1;
@@ -242,7 +247,8 @@ public static class CellPainter
 				for (position = left; position <= right; position++)
 				{
 					if (grid.opi().opr() != 0)
-						graphics.DrawImage(ImageProcessor.OffsetRgbChannels(grid.opi().liw(), grid.opi().opr()), new System.Drawing.Rectangle(position, top, grid.opi().liw().Width, grid.opi().liw().Height));
+						using (System.Drawing.Image shifted = ImageProcessor.OffsetRgbChannels(grid.opi().liw(), grid.opi().opr()))
+							graphics.DrawImage(shifted, new System.Drawing.Rectangle(position, top, grid.opi().liw().Width, grid.opi().liw().Height));
 					else
 						graphics.DrawImage(grid.opi().liw(), new System.Drawing.Rectangle(position, top, grid.opi().liw().Width, grid.opi().liw().Height));
 				}

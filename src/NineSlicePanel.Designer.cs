@@ -179,7 +179,7 @@ public sealed class NineSlicePanel : System.Windows.Forms.UserControl {
 		if((GetTopStartImage()!=null)) {
 			r=new System.Drawing.Rectangle(left,0,GetTopStartImage().Width,GetTopStartImage().Height);
 			if((GetFrameIndex()!=0)) {
-				e.Graphics.DrawImage(ImageProcessor.OffsetRgbChannels(GetTopStartImage(),GetFrameIndex()),r);
+				using(System.Drawing.Image shifted=ImageProcessor.OffsetRgbChannels(GetTopStartImage(),GetFrameIndex())) e.Graphics.DrawImage(shifted,r);
 			} else {
 				e.Graphics.DrawImage((System.Drawing.Image)GetTopStartImage(),r);
 			} left+=GetTopStartImage().Width;
@@ -187,7 +187,7 @@ public sealed class NineSlicePanel : System.Windows.Forms.UserControl {
 		if((GetTopEndImage()!=null)) {
 			r=new System.Drawing.Rectangle(this.Width-GetTopEndImage().Width-this.Padding.Right,0,GetTopEndImage().Width,GetTopEndImage().Height);
 			if((GetFrameIndex()!=0)) {
-				e.Graphics.DrawImage(ImageProcessor.OffsetRgbChannels(GetTopEndImage(),GetFrameIndex()),r);
+				using(System.Drawing.Image shifted=ImageProcessor.OffsetRgbChannels(GetTopEndImage(),GetFrameIndex())) e.Graphics.DrawImage(shifted,r);
 			} else {
 				e.Graphics.DrawImage((System.Drawing.Image)GetTopEndImage(),r);
 			} right-=GetTopEndImage().Width+1;
@@ -196,7 +196,7 @@ public sealed class NineSlicePanel : System.Windows.Forms.UserControl {
 			for(int i=left;i<=right;i++) {
 				r=new System.Drawing.Rectangle(i,0,GetTopFillImage().Width,GetTopFillImage().Height);
 				if((GetFrameIndex()!=0)) {
-					e.Graphics.DrawImage(ImageProcessor.OffsetRgbChannels(GetTopFillImage(),GetFrameIndex()),r);
+					using(System.Drawing.Image shifted=ImageProcessor.OffsetRgbChannels(GetTopFillImage(),GetFrameIndex())) e.Graphics.DrawImage(shifted,r);
 				} else {
 					e.Graphics.DrawImage((System.Drawing.Image)GetTopFillImage(),r);
 				}

@@ -108,7 +108,7 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 	void OnDialogClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 	{
 
-		bool keepRecord = DialogResult == System.Windows.Forms.DialogResult.OK || !isNew && !keepOnCancel;
+		bool keepRecord = DialogResult == System.Windows.Forms.DialogResult.OK || !isNew || keepOnCancel;
 		if (keepRecord) return;
 
 		{ DatabaseInitializer.SqliteExecutor.jzw(tableName, recordId); }

@@ -183,7 +183,7 @@ public sealed partial class ColumnMappingDialog : System.Windows.Forms.Form
 	{
 		DataSet ds = new DataSet();
 		ds.Tables.Add(new DataTable());
-		string[] headerTitles = objExtractNamesAndHeadersEtc.Lines[0].Split(ValueExtractor.SegmentMarkers.kcc(cboSep.Text).ToCharArray());
+		string[] headerTitles = objExtractNamesAndHeadersEtc.Lines.Count > 0 ? objExtractNamesAndHeadersEtc.Lines[0].Split(ValueExtractor.SegmentMarkers.kcc(cboSep.Text).ToCharArray()) : new string[0];
 		foreach (string str in headerTitles)
 		{
 			string sx = str;
@@ -210,7 +210,7 @@ public sealed partial class ColumnMappingDialog : System.Windows.Forms.Form
 	{
 		mappedList.Items.Clear();
 		lstColHeaders.Items.Clear();
-		string[] theColumnHeaders = objExtractNamesAndHeadersEtc.Lines[0].Split(ValueExtractor.SegmentMarkers.kcc(cboSep.Text).ToCharArray());
+		string[] theColumnHeaders = objExtractNamesAndHeadersEtc.Lines.Count > 0 ? objExtractNamesAndHeadersEtc.Lines[0].Split(ValueExtractor.SegmentMarkers.kcc(cboSep.Text).ToCharArray()) : new string[0];
 		foreach (string csvField in theColumnHeaders)
 		{
 			int i = CheckAgainstTableHeaders(csvField);

@@ -349,8 +349,8 @@ public sealed class NumericTextBox : TextBox
 	private int lastSelectionLength = 0;
 	private string numberFormat = ResourceStrings.GetString(825012773);
 	private bool allowNegative = true;
-	private decimal maximum = new decimal(0);
-	private decimal minimum = new decimal(0);
+	private decimal maximum = decimal.MaxValue;
+	private decimal minimum = decimal.MinValue;
 	#endregion Member Variables
 
 	public NumericTextBox()

@@ -212,6 +212,10 @@ public sealed partial class DatabaseInitializer
             {
                 if (disposing)
                 {
+                    if (Reader != null)
+                    {
+                        Reader.Close();
+                    }
                     GC.SuppressFinalize(this);
                 }
                 disposed = true;

@@ -998,13 +998,13 @@ public sealed partial class DayTimelineControl2 : UserControl
 
         if (CurrentTime.etr > 59)
         {
-            CurrentTime.etr = 0;
+            CurrentTime.etr = CurrentTime.etr - 60;
             CurrentTime.etq++;
         }
 
         if (CurrentTime.etr < 0)
         {
-            CurrentTime.etr = 60 + pValue;
+            CurrentTime.etr = 60 + CurrentTime.etr;
 
             if (CurrentTime.etq > GetStartHour())
             {

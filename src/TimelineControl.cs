@@ -1776,13 +1776,13 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 		flag = this.ViewStart.etr <= 59;
 		if (!flag)
 		{
-			this.ViewStart.etr = 0;
+			this.ViewStart.etr = this.ViewStart.etr - 60;
 			this.ViewStart.etq++;
 		}
 		flag = this.ViewStart.etr >= 0;
 		if (!flag)
 		{
-			this.ViewStart.etr = 60 + minutes;
+			this.ViewStart.etr = 60 + this.ViewStart.etr;
 			flag = (this.ViewStart.etq <= this.StartHour());
 			if (!flag)
 			{

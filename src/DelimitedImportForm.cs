@@ -123,7 +123,7 @@ public sealed partial class DelimitedImportForm : Form
     {
         DataSet preview = new DataSet();
         preview.Tables.Add(new DataTable());
-        string[] columns = sourceFile.Lines[0].Split(ValueExtractor.SegmentMarkers.kcc(separatorComboBox.Text).ToCharArray());
+        string[] columns = sourceFile.Lines.Count > 0 ? sourceFile.Lines[0].Split(ValueExtractor.SegmentMarkers.kcc(separatorComboBox.Text).ToCharArray()) : new string[0];
         foreach (string column in columns)
         {
             preview.Tables[0].Columns.Add(new DataColumn(column));

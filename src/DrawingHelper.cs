@@ -170,7 +170,7 @@ public sealed class DrawingHelper
 			System.Drawing.Rectangle shadowBounds = new System.Drawing.Rectangle(bounds.Left + shadowOffset, bounds.Top + shadowOffset, bounds.Width, bounds.Height);
 			try
 			{
-				graphics.DrawString(text, FontScaling.ScaleFont(graphics, FontScaling.ScaleFont(graphics, font)), new System.Drawing.SolidBrush(shadowColor), shadowBounds, format);
+				graphics.DrawString(text, FontScaling.ScaleFont(graphics, font), new System.Drawing.SolidBrush(shadowColor), shadowBounds, format);
 			}
 			catch (System.Exception)
 			{

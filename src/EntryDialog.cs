@@ -162,6 +162,7 @@ public sealed class EntryDialog : System.Windows.Forms.Form {
 	}
 
 	private void NewButton_Click(object sender, System.EventArgs e) {
+		SaveEntry();
 		SelectedId = -1;
 		ClearFields();
 	}

@@ -251,6 +251,7 @@ public sealed class EntryEditorForm3 : Form
 
     private void OnNewClick(object sender, System.EventArgs e)
     {
+        SaveEntry(SelectedId);
         SelectedId = -1;
         ClearFields();
     }

@@ -43,6 +43,17 @@ public sealed class FieldHintControl : UserControl
 		InitializeComponent();
 		timer.Start();
 	}
+	protected override void Dispose(bool disposing)
+	{
+		if(disposing)
+		{
+			timer.Stop();
+			timer.Tick-=new EventHandler(OnTimerTick);
+			timer.Dispose();
+			toolTip.Dispose();
+		}
+		base.Dispose(disposing);
+	}
 	#endregion 构造 End
 	#region 初始化
 	void InitializeComponent()

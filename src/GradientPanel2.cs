@@ -258,22 +258,22 @@ public sealed class GradientPanel2 : Panel
 		bool flag10 = this.GetLeftEdgeImage() != null;
 		if (flag10)
 		{
-			this.DrawTiled(e.Graphics, this.GetLeftEdgeImage(), new Rectangle(this.GetBorderWidth(), this.GetBorderWidth() + this.GetTopLeftImage().Height, this.GetLeftEdgeImage().Width, base.Height - this.GetTopLeftImage().Height - this.GetBottomLeftImage().Height - this.GetBorderWidth() * 2));
+			this.DrawTiled(e.Graphics, this.GetLeftEdgeImage(), new Rectangle(this.GetBorderWidth(), this.GetBorderWidth() + (this.GetTopLeftImage() != null ? this.GetTopLeftImage().Height : 0), this.GetLeftEdgeImage().Width, base.Height - (this.GetTopLeftImage() != null ? this.GetTopLeftImage().Height : 0) - (this.GetBottomLeftImage() != null ? this.GetBottomLeftImage().Height : 0) - this.GetBorderWidth() * 2));
 		}
 		bool flag11 = this.GetRightEdgeImage() != null;
 		if (flag11)
 		{
-			this.DrawTiled(e.Graphics, this.GetRightEdgeImage(), new Rectangle(base.Width - this.GetRightEdgeImage().Width - this.GetBorderWidth(), this.GetBorderWidth() + this.GetTopRightImage().Height, this.GetRightEdgeImage().Width, base.Height - this.GetTopRightImage().Height - this.GetBottomRightImage().Height - this.GetBorderWidth() * 2));
+			this.DrawTiled(e.Graphics, this.GetRightEdgeImage(), new Rectangle(base.Width - this.GetRightEdgeImage().Width - this.GetBorderWidth(), this.GetBorderWidth() + (this.GetTopRightImage() != null ? this.GetTopRightImage().Height : 0), this.GetRightEdgeImage().Width, base.Height - (this.GetTopRightImage() != null ? this.GetTopRightImage().Height : 0) - (this.GetBottomRightImage() != null ? this.GetBottomRightImage().Height : 0) - this.GetBorderWidth() * 2));
 		}
 		bool flag12 = this.GetTopEdgeImage() != null;
 		if (flag12)
 		{
-			this.DrawTiled(e.Graphics, this.GetTopEdgeImage(), new Rectangle(this.GetBorderWidth() + this.GetTopLeftImage().Width, this.GetBorderWidth(), base.Width - this.GetTopLeftImage().Width - this.GetTopRightImage().Width - this.GetBorderWidth() * 2, this.GetTopEdgeImage().Height));
+			this.DrawTiled(e.Graphics, this.GetTopEdgeImage(), new Rectangle(this.GetBorderWidth() + (this.GetTopLeftImage() != null ? this.GetTopLeftImage().Width : 0), this.GetBorderWidth(), base.Width - (this.GetTopLeftImage() != null ? this.GetTopLeftImage().Width : 0) - (this.GetTopRightImage() != null ? this.GetTopRightImage().Width : 0) - this.GetBorderWidth() * 2, this.GetTopEdgeImage().Height));
 		}
 		bool flag13 = this.GetBottomEdgeImage() != null;
 		if (flag13)
 		{
-			this.DrawTiled(e.Graphics, this.GetBottomEdgeImage(), new Rectangle(this.GetBorderWidth() + this.GetBottomLeftImage().Width, base.Height - this.GetBottomEdgeImage().Height - this.GetBorderWidth(), base.Width - this.GetBottomLeftImage().Width - this.GetBottomRightImage().Width - this.GetBorderWidth() * 2, this.GetBottomEdgeImage().Height));
+			this.DrawTiled(e.Graphics, this.GetBottomEdgeImage(), new Rectangle(this.GetBorderWidth() + (this.GetBottomLeftImage() != null ? this.GetBottomLeftImage().Width : 0), base.Height - this.GetBottomEdgeImage().Height - this.GetBorderWidth(), base.Width - (this.GetBottomLeftImage() != null ? this.GetBottomLeftImage().Width : 0) - (this.GetBottomRightImage() != null ? this.GetBottomRightImage().Width : 0) - this.GetBorderWidth() * 2, this.GetBottomEdgeImage().Height));
 		}
 		this.ResumeLayout(true);
 	}

@@ -432,6 +432,7 @@ public sealed class ImageLibrary : UserControl
                 }
                 catch (Exception objectException)
                 {
+                    imageList.Images.Add(new Bitmap(imageList.ImageSize.Width, imageList.ImageSize.Height));
                 }
                 itemPaths.Add(itemText);
 

@@ -251,7 +251,7 @@ public sealed class ImagePanel: System.Windows.Forms.UserControl
         {
             this.pictureBox.Image = this.image;
         }
-        else if (this.defaultImage != null)
+        else
         {
             this.pictureBox.Image = this.defaultImage;
         }

@@ -548,7 +548,7 @@ public sealed class ImageLibrary : UserControl
             {                
                 MemoryStream memoryStream = new MemoryStream();
                 ImageFit.CreateThumbnail(Color.White, thumbnailSize.Width, thumbnailSize.Height, UiHelpers.GetTempFilePath(), null).Save(memoryStream, System.Drawing.Imaging.ImageFormat.Bmp);
-                byte[] image = memoryStream.GetBuffer();
+                byte[] image = memoryStream.ToArray();
 
                 // Tworzenie polecenia w SQL.;
                 SQLiteCommand sqlComm = new System.Data.SQLite.SQLiteCommand(ResourceStrings.kzw(825074499) + TextHelper.hdh(name) + ResourceStrings.kzw(825076839) + this.Tag.ToString() + ResourceStrings.kzw(825020383) + editingId.ToString() + ResourceStrings.kzw(825020383) + categoryId.ToString() + ResourceStrings.kzw(825002488), databaseConnection);
@@ -614,7 +614,7 @@ public sealed class ImageLibrary : UserControl
                     MemoryStream memoryStream = new MemoryStream();
                     Bitmap bitmap = (Bitmap)ImageFit.CreateThumbnail(Color.White, thumbnailSize.Width, thumbnailSize.Height, UiHelpers.GetTempFilePath(), null);
                     bitmap.Save(memoryStream, System.Drawing.Imaging.ImageFormat.Bmp);
-                    byte[] image = memoryStream.GetBuffer();
+                    byte[] image = memoryStream.ToArray();
 
                     // Tworzenie polecenia w SQL.;
                     string sqlQuery = String.Empty;

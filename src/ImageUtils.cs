@@ -56,7 +56,7 @@ public sealed class ImageUtils {
   public static byte[] PictureBoxToBytes(PictureBox curPictBox) {
     MemoryStream mssUserImage = new MemoryStream();
     curPictBox.Image.Save(mssUserImage, ImageFormat.Bmp);
-    byte[] byteUserImage = mssUserImage.GetBuffer();
+    byte[] byteUserImage = mssUserImage.ToArray();
 
     return byteUserImage;
   }
@@ -69,7 +69,7 @@ public sealed class ImageUtils {
   public static byte[] ImageToBmpBytes(Image img) {
     MemoryStream mssUserImage = new MemoryStream();
     img.Save(mssUserImage, ImageFormat.Bmp);
-    byte[] byteUserImage = mssUserImage.GetBuffer();
+    byte[] byteUserImage = mssUserImage.ToArray();
 
     return byteUserImage;
   }
@@ -83,7 +83,7 @@ public sealed class ImageUtils {
   public static byte[] ImageToBytes(Image img, ImageFormat imageFormat) {
     MemoryStream mssUserImage = new MemoryStream();
     img.Save(mssUserImage, imageFormat);
-    byte[] byteUserImage = mssUserImage.GetBuffer();
+    byte[] byteUserImage = mssUserImage.ToArray();
 
     return byteUserImage;
   }

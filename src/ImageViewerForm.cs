@@ -210,6 +210,7 @@ public sealed partial class ImageViewerForm : System.Windows.Forms.Form
             Bitmap imageCopy = new Bitmap(ImageBox.Image);
             MemoryStream imageStream = new MemoryStream();
             imageCopy.Save(imageStream, ImageFormat.Jpeg);
+            imageStream.Position = 0;
             imageCopy.Dispose();
             PrintImageWithLayout(System.Drawing.Image.FromStream(imageStream), FileName);
         }
@@ -445,6 +446,7 @@ public sealed partial class ImageViewerForm : System.Windows.Forms.Form
 
     private void btnZoomIn_Click(object sender, System.EventArgs e)
     {
+        float previousZoom = imageZoom;
         try
         {
             if (imageZoom < 1000)
@@ -463,7 +465,7 @@ public sealed partial class ImageViewerForm : System.Windows.Forms.Form
         catch (Exception zoomInException)
         {
             MessageBox.Show("Zoom error " + zoomInException.Message);
-            imageZoom += 100;
+            imageZoom = previousZoom;
             this.ApplyFitMode(displayMode);
         }
     }

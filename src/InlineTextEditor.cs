@@ -66,7 +66,7 @@ sealed public class InlineTextEditor : UserControl
 
         isEditing = value;
 
-        check = value == true;
+        check = value == false;
         if (check)
         {
             this.titleTextBox.Visible = false;
@@ -174,6 +174,7 @@ sealed public class InlineTextEditor : UserControl
     private void TitleTextBox_TextChanged(object sender, EventArgs e)
     {
         displayText = titleTextBox.Text;
+        titleLabel.Text = titleTextBox.Text;
         OnValueChanged(e);
     }
 

@@ -313,7 +313,7 @@ public sealed class ItemListControl : UserControl
 		if (this.GetGradientEnabled() == true)
 		{
 			//Draw control backround (gradient)
-			caa.Graphics.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(this.Bounds, this.GetGradientStart(), this.GetGradientEnd(), this.GetGradientDirection()), this.Bounds);
+			caa.Graphics.FillRectangle(new System.Drawing.Drawing2D.LinearGradientBrush(this.ClientRectangle, this.GetGradientStart(), this.GetGradientEnd(), this.GetGradientDirection()), this.ClientRectangle);
 		}
 
 		//Declare i nteger
@@ -505,7 +505,7 @@ public sealed class ItemListControl : UserControl
 		{
 			bfx = bfx + this.Items().des(bfz).mhm().Height + this.GetItemSpacing();
 
-			if (caa.Y <= bfx)
+			if (caa.Y - this.Padding.Top - this.Items().des(bfz).mhn().Y <= bfx)
 			{
 				if (!this.Items().des(bfz).mhu())
 				{
@@ -541,7 +541,7 @@ public sealed class ItemListControl : UserControl
 	public int IndexOfItem(string bfx)
 	{
 		//Declare interger
-		int bfy = 0;
+		int bfy = -1;
 		int bfz = 0;
 
 		while (bfz <= this.Items().Count - 1)

@@ -165,9 +165,9 @@ public static class MailHelper
     string Host, int Port, string UserName, string Password, bool SSL, ref string sErrors)
   {
     bool bRetval = false;
+    MailMessage message = new MailMessage();
     try
     {
-      MailMessage message = new MailMessage();
       if (From != string.Empty)
       {
         message.From = new MailAddress(StripCharacters(From, string.Empty));
@@ -200,6 +200,10 @@ public static class MailHelper
     catch (Exception ex)
     {
       sErrors = ex.Message;
+    }
+    finally
+    {
+      message.Dispose();
     }
     return(bRetval);
   }

@@ -616,7 +616,7 @@ namespace MiscCtrl
         {
             bool refresh = false;
             int overIndex = ItemIndexValid(YPositionToItemIndex(new Point(e.X, e.Y)));
-            if ((overIndex != -1) || (overIndex != _overItemIndex && IsItemSelectable(overIndex)))
+            if (overIndex != _overItemIndex)
             {
                 _overItemIndex = overIndex;
                 refresh = true;
@@ -819,7 +819,7 @@ namespace MiscCtrl
                 {
                     SetSelectedIndex(_overItemIndex);
                 }
-                else
+                else if (_scrollBarOverItemIndex != -1)
                 {
                     _firstItemIndex = _scrollBarOverItemIndex;
                 }
@@ -1016,9 +1016,9 @@ namespace MiscCtrl
                     {
                         _firstItemIndex = GetSelectedIndex();
                     }
-                    else if (GetSelectedIndex() > _firstItemIndex + VisibleItems)
+                    else if (GetSelectedIndex() >= _firstItemIndex + VisibleItems)
                     {
-                        _firstItemIndex = GetSelectedIndex() - VisibleItems;
+                        _firstItemIndex = GetSelectedIndex() - VisibleItems + 1;
                     }
                 }
             }
@@ -1127,7 +1127,7 @@ namespace MiscCtrl
                 flag3 = itemIndex + VisibleItems <= GetItemCount();
                 if (!flag3)
                 {
-                    _firstItemIndex = GetItemCount() - VisibleItems - 1;
+                    _firstItemIndex = GetItemCount() - VisibleItems;
                 }
                 else
                 {

@@ -203,13 +203,13 @@ public sealed class NineSlicePanel : System.Windows.Forms.UserControl {
 			}
 		}
 		left=this.Padding.Left;
-		right=this.Width-this.Padding.Left-this.Padding.Right;
+		right=this.Width-this.Padding.Right;
 		if((GetBottomStartImage()!=null)) {
 			e.Graphics.DrawImage((System.Drawing.Image)GetBottomStartImage(),new System.Drawing.Rectangle(left,this.Height-GetBottomStartImage().Height,GetBottomStartImage().Width,GetBottomStartImage().Height));
 			left+=GetBottomStartImage().Width;
 		}
 		if((GetBottomEndImage()!=null)) {
-			e.Graphics.DrawImage((System.Drawing.Image)GetBottomEndImage(),new System.Drawing.Rectangle(right-GetBottomEndImage().Width-this.Padding.Right,this.Height-GetBottomEndImage().Height,GetBottomEndImage().Width,GetBottomEndImage().Height));
+			e.Graphics.DrawImage((System.Drawing.Image)GetBottomEndImage(),new System.Drawing.Rectangle(right-GetBottomEndImage().Width,this.Height-GetBottomEndImage().Height,GetBottomEndImage().Width,GetBottomEndImage().Height));
 			right-=GetBottomEndImage().Width+1;
 		}
 		if((GetBottomFillImage()!=null)) {
@@ -232,7 +232,7 @@ public sealed class NineSlicePanel : System.Windows.Forms.UserControl {
 				e.Graphics.DrawImage((System.Drawing.Image)GetLeftFillImage(),new System.Drawing.Rectangle(this.Padding.Left,i,GetLeftFillImage().Width,GetLeftFillImage().Height));
 			}
 		}
-		top=0;
+		top=this.Padding.Top;
 		bottom=this.Height-this.Padding.Top-this.Padding.Bottom;
 		if((GetRightStartImage()!=null)) {
 			e.Graphics.DrawImage((System.Drawing.Image)GetRightStartImage(),new System.Drawing.Rectangle(this.Width-GetRightStartImage().Width-this.Padding.Right,this.Padding.Top,GetRightStartImage().Width,GetRightStartImage().Height));

@@ -14,7 +14,7 @@ public sealed partial class NumberChecks
         decimal v = what;
         int vInt = Convert.ToInt32(what);
         decimal result = v - vInt;
-        if (result != 0)
+        if (result == 0)
         {
             isGenap = true;
         }

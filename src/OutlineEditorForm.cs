@@ -465,6 +465,7 @@ public sealed class OutlineEditorForm : Form {
     private void OnTreeItemDrag(object e, ItemDragEventArgs @as) {
         dragNode = @as.Item as TreeNode;
         DoDragDrop(@as.Item.ToString(), DragDropEffects.Move);
+        dragNode = null;
     }
 
     // 放下完成
@@ -511,7 +512,7 @@ public sealed class OutlineEditorForm : Form {
 
     // 拖动鼠标时
     private void OnTreeDragEnter(object e, DragEventArgs @as) {
-        @as.Effect = DragDropEffects.Move;
+        @as.Effect = dragNode != null ? DragDropEffects.Move : DragDropEffects.None;
     }
 
     // 修改标签后

@@ -657,6 +657,7 @@ public sealed partial class ReportForm : Form
     {
         this.dragNode = e.Item as TreeNode;
         this.DoDragDrop(e.Item.ToString(), DragDropEffects.Move);
+        this.dragNode = null;
     }
 
     private void OnTreeDragDrop(object sender, DragEventArgs e)
@@ -683,7 +684,7 @@ public sealed partial class ReportForm : Form
 
     private void OnTreeDragEnter(object sender, DragEventArgs e)
     {
-        e.Effect = DragDropEffects.Move;
+        e.Effect = this.dragNode != null ? DragDropEffects.Move : DragDropEffects.None;
     }
 
     private void OnTreeDragOver(object sender, DragEventArgs e)

@@ -463,6 +463,7 @@ public sealed class TreeEditorDialog : Form
         // start drag and drop
         treeNodeAddNode = e.Item as TreeNode;
         DoDragDrop(e.Item.ToString(), DragDropEffects.Move);
+        treeNodeAddNode = null;
     }
 
     private void tvwProget_DragDrop(object sender, DragEventArgs e)
@@ -494,7 +495,7 @@ public sealed class TreeEditorDialog : Form
     private void tvwProget_DragEnter(object sender, DragEventArgs e)
     {
         // set drag effect
-        e.Effect = DragDropEffects.Move;
+        e.Effect = treeNodeAddNode != null ? DragDropEffects.Move : DragDropEffects.None;
     }
 
     private void tvwProget_BeforeLabelEdit(object sender, NodeLabelEditEventArgs e)

@@ -313,6 +313,7 @@ public sealed class PageSelector : UserControl
                 txtSelected.Text = ResourceStrings.kzw(825080129) + txtSelected.Text;
                 lblColor.ForeColor = cboPages.nkm().nkr();
                 lblColor.BackColor = cboPages.nkm().gta();
+                lblColor.Visible = isReadOnly;
             }
             else
             {

@@ -51,5 +51,8 @@ public sealed class PanelCollection : System.Collections.CollectionBase
     {
         List.Remove(group);
         group.owner = null;
+        group.Parent = null;
+
+        owner.Invalidate();
     }
 }

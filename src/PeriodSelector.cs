@@ -337,6 +337,7 @@ public sealed class PeriodSelector : UserControl
     {
         base.OnLoad(e);
 
+        SetCalendarDateText();
         RefreshAll();
     }
 

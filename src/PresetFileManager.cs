@@ -319,6 +319,7 @@ public sealed partial class PresetFileManager {
                     }
                     FileUtils.DeleteFiles(AppDirectories.AlternateBaseDirectory() + ResourceStrings.Get(824983826), ResourceStrings.Get(824988809));
                 } catch (Exception ex) {
+                    resultOK = false;
                     MessageBox.Show(ex.Message, ResourceStrings.Get(824976774), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             } finally {

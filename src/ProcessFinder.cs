@@ -95,7 +95,7 @@ public sealed class ProcessFinder
             if (p.MainWindowHandle.ToInt32() == hwnd)
             {
 
-                MessageBox.Show(p.MainWindowHandle.ToInt32().ToString() + "__" + hwnd);
+                Debug.WriteLine(p.MainWindowHandle.ToInt32().ToString() + "__" + hwnd);
                 retVal = p.MainWindowTitle;
             }
         }

@@ -6,6 +6,7 @@ public sealed class PropertyFilterDesigner : ControlDesigner
 {
     protected override void PreFilterProperties(IDictionary properties)
     {
+        base.PreFilterProperties(properties);
         properties.Remove("BackgroundImage");
         properties.Remove("Text");
         properties.Remove("Cursor");

@@ -24,7 +24,7 @@ public sealed class RemoteDataLoader
 
             webResp = (HttpWebResponse)myReq.GetResponse();
 
-            reader = new StreamReader(webResp.GetResponseStream(), Encoding.UTF7);
+            reader = new StreamReader(webResp.GetResponseStream(), Encoding.UTF8);
             Application.DoEvents();
 
             DataSet finalTable = new DataSet();

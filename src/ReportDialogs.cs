@@ -101,7 +101,7 @@ public static partial class ReportDialogs
 
         if (isbuttonout == true)
         {
-            simpleMessageBox.ShowDialog();
+            if (simpleMessageBox.ShowDialog() != System.Windows.Forms.DialogResult.OK) simpleMessageBox.FileName = string.Empty;
         }
 
         if (simpleMessageBox.FileName != string.Empty && System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(simpleMessageBox.FileName)))

@@ -641,6 +641,11 @@ public sealed partial class ReportForm : Form
                     {
                         table.SetValue(ResourceStrings.GetString(825029620), 1);
                     }
+
+                    if (table.GetValue(ResourceStrings.GetString(825023704)) == System.DBNull.Value || node.Level - 1 != Convert.ToInt32(table.GetValue(ResourceStrings.GetString(825023704))))
+                    {
+                        table.SetValue(ResourceStrings.GetString(825023704), node.Level - 1);
+                    }
                 }
             }
 
@@ -672,6 +677,14 @@ public sealed partial class ReportForm : Form
         if (targetNode.ImageIndex == 2)
         {
             targetNode = targetNode.Parent;
+        }
+
+        for (TreeNode checkNode = targetNode; checkNode != null; checkNode = checkNode.Parent)
+        {
+            if (checkNode == dragNode)
+            {
+                return;
+            }
         }
 
         dragNode.Remove();
@@ -959,6 +972,7 @@ public sealed partial class ReportForm : Form
             FillBarChart(this.exportBarChart);
             this.exportBarChart.SaveImage(stream, ImageFormat.Jpeg);
         }
+        stream.Position = 0;
         ReportDialogs.ShowImagePreview(Image.FromStream(stream), true, TextHelper.ToFileName(this.treeView.SelectedNode.Text));
     }
 

@@ -329,7 +329,7 @@ public sealed partial class ReportPreviewForm : Form {
 
                 for (int i = 0; i <= parameters.Length - 1; i++) {
                     if (report.Parameters.FindByName(parameters[i].Name) != null) {
-                        if ((parameters[i].Value.ToUpper() == "TRUE") || (parameters[i].Value.ToUpper() == "YANLIS")) {
+                        if ((parameters[i].Value.ToUpper() == "TRUE") || (parameters[i].Value.ToUpper() == "FALSE")) {
                             report.Parameters.FindByName(parameters[i].Name).Value = Convert.ToBoolean(parameters[i].Value);
                         } else {
                             report.Parameters.FindByName(parameters[i].Name).Value = parameters[i].Value;

@@ -71,11 +71,13 @@ public sealed class RotatedLabelControl : UserControl
         graphics.InterpolationMode =
          System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
         System.Drawing.Rectangle rect = new System.Drawing.Rectangle(0, 0, W, H);
+        SolidBrush fillBrush = new SolidBrush(GetFillColor());
+        Pen borderPen = new Pen(UiHelpers.OffsetColorChannels(GetFillColor(), -10));
         DrawingHelper.FillRoundedRectangle(
          graphics,
          rect,
                     GetCornerRadius(),
-                     new SolidBrush(GetFillColor())
+                     fillBrush
                      , CornerStyle.All
         );
 
@@ -83,7 +85,7 @@ public sealed class RotatedLabelControl : UserControl
          graphics,
          rect,
         GetCornerRadius(),
-        new Pen(UiHelpers.OffsetColorChannels(GetFillColor(), -10))
+        borderPen
         , CornerStyle.All
         );
 
@@ -95,19 +97,31 @@ public sealed class RotatedLabelControl : UserControl
         SF.LineAlignment = StringAlignment.Center;
         SF.Trimming = StringTrimming.EllipsisCharacter;
         graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
+        Font scaledFont = FontScaling.ScaleFont(graphics, this.Font);
+        SolidBrush shadowBrush = new SolidBrush(System.Drawing.Color.FromArgb(100, UiHelpers.OffsetColorChannels(GetFillColor(), -60)));
+        SolidBrush textBrush = new SolidBrush(this.ForeColor);
         graphics.DrawString(Text,
-            FontScaling.ScaleFont(graphics, this.Font),
-            new SolidBrush(System.Drawing.Color.FromArgb(100, UiHelpers.OffsetColorChannels(GetFillColor(), -60))),
+            scaledFont,
+            shadowBrush,
             textLocation.X+1, textLocation.Y+1);
         graphics.DrawString(Text,
-            FontScaling.ScaleFont(graphics,this.Font),
-            new SolidBrush(this.ForeColor),
+            scaledFont,
+            textBrush,
             textLocation.X, textLocation.Y);
         graphics.Flush();
 
         System.Drawing.Image img = bitmap;
         img.RotateFlip(RotateFlipType.Rotate270FlipNone);
         e.Graphics.DrawImage(img, 0, 0, this.Width, this.Height);
+
+        if (!ReferenceEquals(scaledFont, this.Font)) scaledFont.Dispose();
+        textBrush.Dispose();
+        shadowBrush.Dispose();
+        SF.Dispose();
+        borderPen.Dispose();
+        fillBrush.Dispose();
+        graphics.Dispose();
+        bitmap.Dispose();
 
         ResumeLayout(true);
     }

@@ -144,6 +144,7 @@ public sealed class SkinnedPanel : System.Windows.Forms.Panel
       return;
     System.Drawing.Rectangle rect = new System.Drawing.Rectangle(this.GetImageLocation().X, this.GetImageLocation().Y, this.GetImageSize().Width, this.GetImageSize().Height);
     graphics.DrawImage((System.Drawing.Image) frameTile, rect);
+    frameTile.Dispose();
   }
 
   private void DrawBackground(System.Drawing.Graphics graphics)
@@ -174,6 +175,7 @@ public sealed class SkinnedPanel : System.Windows.Forms.Panel
     }
     System.Drawing.Color pixel = tile.GetPixel(x + num3, y + num4);
     graphics.FillRectangle((System.Drawing.Brush) new System.Drawing.SolidBrush(pixel), new System.Drawing.Rectangle(rect.Left + num3 - 1, rect.Top + num4 - 1, rect.Right - num3 - (rect.Left + num3) + 1, rect.Bottom - num4 - (rect.Top + num4) + 1));
+    tile.Dispose();
   }
 
   private System.Drawing.Bitmap LoadBackgroundTile(int columnIndex)
@@ -197,6 +199,7 @@ public sealed class SkinnedPanel : System.Windows.Forms.Panel
         }
         bitmap1 = bitmap3;
       }
+      bitmap2.Dispose();
     }
     return bitmap1;
   }
@@ -225,6 +228,7 @@ public sealed class SkinnedPanel : System.Windows.Forms.Panel
         }
         bitmap1 = bitmap3;
       }
+      bitmap2.Dispose();
     }
     return bitmap1;
   }

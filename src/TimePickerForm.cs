@@ -43,7 +43,7 @@ public sealed class TimePickerForm : Form
   private void TimePickerForm_Load(object sender, EventArgs e)
   {
     this.hourListBox.SelectedIndex = this.Hour;
-    int num = NumberChecks.IsWhole((Decimal) this.Minute / new Decimal(5)) ? 1 : 0;
+    int num = NumberChecks.IsWhole((Decimal) this.Minute / new Decimal(5)) ? 0 : 1;
     if (num == 0)
       this.minuteListBox.SelectedIndex = Convert.ToInt32(this.Minute / 5);
     this.Width = 80;

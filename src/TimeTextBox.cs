@@ -206,7 +206,7 @@ public sealed class TimeTextBox : TextBox
                 if (this.SelectionStart == 0)
                 {
                     if (Text[0] != ' ')
-                        Text = "0" + e.KeyChar + @":" + Text.Substring(3, 2);
+                        Text = " " + e.KeyChar + @":" + Text.Substring(3, 2);
                     else
                         if (Convert.ToInt32(Text[1].ToString()) > 2)
                             Text = "0" + e.KeyChar + @":" + Text.Substring(3, 2);
@@ -224,10 +224,10 @@ public sealed class TimeTextBox : TextBox
                     if (this.SelectionStart == 3)
                     {
                         if (Text[3] != ' ')
-                            Text = Text.Substring(0, 2) + @":" + e.KeyChar;
+                            Text = Text.Substring(0, 2) + @": " + e.KeyChar;
                         else
                             if (Convert.ToInt32(Text[4].ToString()) > 5)
-                            Text = Text.Substring(0, 2) + @":" + e.KeyChar;
+                            Text = Text.Substring(0, 2) + @":0" + e.KeyChar;
                         else
                             Text = Text.Substring(0, 2) + "" + @":" + Text[4] + e.KeyChar;
 

@@ -1551,6 +1551,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 				this.timeChanged = false;
 				this.OnItemsModified(new EventArgs());
 			}
+			this.dragMode = DragMode.None;
 		}
 	}
 

@@ -279,9 +279,9 @@ public sealed class TreeNodeSearchHelper
 
             for (int index = 0; index <= tree.Nodes.Count - 1; index++)
             {
-                if (tree.Nodes[index].Tag != null)
+                if (tree.Nodes[index] != null)
                 {
-                    if (tree.Nodes[index].Tag.ToString() != tag)
+                    if ((tree.Nodes[index].Tag == null) || (tree.Nodes[index].Tag.ToString() != tag))
                     {
                         if ((tree.Nodes[index].Nodes.Count > 0) && (recursive))
                         {
@@ -343,9 +343,9 @@ public sealed class TreeNodeSearchHelper
 
             for (int index = 0; index <= tree.Nodes.Count - 1; index++)
             {
-                if (tree.Nodes[index].Tag != null)
+                if (tree.Nodes[index] != null)
                 {
-                    if ((tree.Nodes[index].Tag.ToString() != tag) || (tree.Nodes[index].Name != name))
+                    if ((tree.Nodes[index].Tag == null) || (tree.Nodes[index].Tag.ToString() != tag) || (tree.Nodes[index].Name != name))
                     {
                         if ((tree.Nodes[index].Nodes.Count > 0) && (recursive))
                         {

@@ -66,7 +66,7 @@ public sealed partial class TwainSettingsForm:Form
 		catch(Exception ee){
 			MessageBox.Show(ee.Message,ResourceStrings.Get(824978091),MessageBoxButtons.OK,MessageBoxIcon.Hand);
 		}
-		this.comboBox1.SelectedIndex=ConfigManager.Config.ScannerSource;
+		this.comboBox1.SelectedIndex=ConfigManager.Config.ScannerSource<this.comboBox1.Items.Count?ConfigManager.Config.ScannerSource:-1;
 		this.checkBox1.Checked=ConfigManager.Config.ScannerHideUI;
 		this.numericUpDown1.Value=(decimal)ConfigManager.Config.ScannerResolution;
 		this.numericUpDown2.Value=(decimal)ConfigManager.Config.ScannerCompression;

@@ -48,7 +48,7 @@ public sealed class ValueFormatter
 		result = System.Convert.ToInt32(value).ToString(format);
 		else
 		if (fieldType.ToUpper().IndexOf("COUNTER") != -1 || fieldType.ToUpper().IndexOf("SIZE") != -1)
-		result = System.Convert.ToDateTime(value).ToString(format);
+		result = System.Convert.ToInt64(value).ToString(format);
 		else
 		if (fieldType.ToUpper().IndexOf("CURRENCY") != -1 || fieldType.ToUpper().IndexOf("MONEY") != -1)
 		result = System.Convert.ToDecimal(value).ToString(format);

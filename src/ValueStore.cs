@@ -113,7 +113,7 @@ public sealed class ValueStore
 
         if ((itemID = (int) DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998791), ResourceStrings.Get(824998893) + itemNameID.ToString() + ResourceStrings.Get(824998855) + keyNameID.ToString() + ResourceStrings.Get(824998712) + id.ToString())) == -1) {
             itemID = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824998791));
-            DatabaseInitializer.SqliteExecutor.Update(ResourceStrings.Get(824998791), ResourceStrings.Get(824999070) + id.ToString() + ResourceStrings.Get(824999149) + itemNameID.ToString() + ResourceStrings.Get(824999161) + keyNameID.ToString() + ResourceStrings.Get(824998766) + TextHelper.EscapeQuotes(defaultValue.ToString()) + ResourceStrings.Get(824990695), ResourceStrings.Get(824999354) + itemID.ToString());
+            DatabaseInitializer.SqliteExecutor.Update(ResourceStrings.Get(824998791), ResourceStrings.Get(824999070) + id.ToString() + ResourceStrings.Get(824999149) + itemNameID.ToString() + ResourceStrings.Get(824999161) + keyNameID.ToString() + ResourceStrings.Get(824998766) + TextHelper.EscapeQuotes(defaultValue ?? String.Empty) + ResourceStrings.Get(824990695), ResourceStrings.Get(824999354) + itemID.ToString());
         }
 
         object v;
@@ -132,7 +132,7 @@ public sealed class ValueStore
 
         if ((itemID = (int) DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998791), ResourceStrings.Get(824998893) + itemNameID.ToString() + ResourceStrings.Get(824998855) + keyNameID.ToString() + ResourceStrings.Get(824998712) + id.ToString())) == -1) {
             itemID = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824998791));
-            DatabaseInitializer.SqliteExecutor.Update(ResourceStrings.Get(824998791), ResourceStrings.Get(824999070) + id.ToString() + ResourceStrings.Get(824999149) + itemNameID.ToString() + ResourceStrings.Get(824999161) + keyNameID.ToString() + ResourceStrings.Get(824998766) + TextHelper.EscapeQuotes(value.ToString()) + ResourceStrings.Get(824990695), ResourceStrings.Get(824999354) + itemID.ToString());
+            DatabaseInitializer.SqliteExecutor.Update(ResourceStrings.Get(824998791), ResourceStrings.Get(824999070) + id.ToString() + ResourceStrings.Get(824999149) + itemNameID.ToString() + ResourceStrings.Get(824999161) + keyNameID.ToString() + ResourceStrings.Get(824998766) + TextHelper.EscapeQuotes(value ?? String.Empty) + ResourceStrings.Get(824990695), ResourceStrings.Get(824999354) + itemID.ToString());
         } else {
             DatabaseInitializer.ReaderHelper.SetValue(ResourceStrings.Get(824998791), ResourceStrings.Get(824999120), itemID, value);
         }

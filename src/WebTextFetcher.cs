@@ -31,7 +31,7 @@ public sealed class WebTextFetcher
             myReq.ReadWriteTimeout = 5000;
             myReq.KeepAlive = false;
             strResult = myReq.Method;
-            StreamReader readStream = new StreamReader(myReq.GetResponse().GetResponseStream(), Encoding.UTF7);
+            StreamReader readStream = new StreamReader(myReq.GetResponse().GetResponseStream(), Encoding.UTF8);
             resultData = readStream.ReadToEnd();
 
             // Так вроде надежнее по памяти

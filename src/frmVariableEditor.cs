@@ -157,7 +157,10 @@ public sealed class ItemNotesEditor : UserControl
         }
 
         ItemSelectedIndex = lstItems.SelectedIndex;
-        txtNotes.Lines = LineStore.LoadLines(PathStore.oia(GetCurrentPath(), ResourceStrings.kzw(825020242), ResourceStrings.kzw(825011843), lstItems.Items[ItemSelectedIndex].ToString()), GetCurrentPage());
+        if (ItemSelectedIndex != -1)
+        {
+            txtNotes.Lines = LineStore.LoadLines(PathStore.oia(GetCurrentPath(), ResourceStrings.kzw(825020242), ResourceStrings.kzw(825011843), lstItems.Items[ItemSelectedIndex].ToString()), GetCurrentPage());
+        }
     }
 
     #endregion
@@ -524,6 +527,9 @@ public sealed class TabPanelCollection : CollectionBase
     {
         List.Remove(panel);
         panel.tabsPanels = null;
+        panel.Parent = null;
+
+        tabsPanels.Invalidate();
     }
 }
 

@@ -185,18 +185,26 @@ public class AppointmentFormTests
     }
 
     [Fact]
-    public void DurationOpensAsFromToAndFollowsAPickedTime()
+    public void DurationOpensAsFromToAndFollowsAPickedOrTypedTime()
     {
         TestDatabase.Open();
-        int opened = -1, picked = -1;
+        int opened = -1, picked = -1, typed = -1;
         Add(Monday, 9 * 60, 10 * 60 + 45, form =>
         {
-            opened = Field<TimeTextBox>(form, "NumericUpDown").GetTotalMinutes();
+            TimeTextBox duration = Field<TimeTextBox>(form, "NumericUpDown");
+            opened = duration.GetTotalMinutes();
             PickTime(form, "ucTimeTo", 12, 0);
-            picked = Field<TimeTextBox>(form, "NumericUpDown").GetTotalMinutes();
+            picked = duration.GetTotalMinutes();
+            // the hours' two digits, the right arrow key, then the minutes' two digits
+            Call(duration, "OnEnter", EventArgs.Empty);
+            foreach (char key in "12") Call(duration, "OnKeyPress", new KeyPressEventArgs(key));
+            Call(duration, "OnKeyDown", new KeyEventArgs(Keys.Right));
+            foreach (char key in "45") Call(duration, "OnKeyPress", new KeyPressEventArgs(key));
+            typed = duration.GetTotalMinutes();
         }, false);
         Assert.Equal(105, opened);
         Assert.Equal(180, picked);
+        Assert.Equal(12 * 60 + 45, typed);
     }
 
     [Fact]

@@ -220,6 +220,15 @@ public class EditorTests
             Assert.Equal(Color.Blue.ToArgb(), tree.Nodes[0].BackColor.ToArgb());
             Call(form, "OnCancelClick", null, EventArgs.Empty);
         });
+        // New keeps the edit of the entry shown, as choosing another entry does
+        EditCategories(EmptyHost.EmptyHostChild.EntryFieldKind.Text, form =>
+        {
+            Field<EntryTree>(form, "entryTree").SelectEntry(DatabaseInitializer.SqliteExecutor.FindId("Categories", "Title='Meeting'"));
+            Field<TextBox>(form, "nameTextBox").Text = "Meetings";
+            Call(form, "OnNewClick", null, EventArgs.Empty);
+            Call(form, "OnCancelClick", null, EventArgs.Empty);
+        });
+        Assert.Equal(ColorHelper.ToColorString(Color.Red), DatabaseInitializer.SqliteExecutor.Execute("Categories", "BackColor", "Title='Meetings'", string.Empty));
         DeleteCategory(EmptyHost.EmptyHostChild.EntryFieldKind.Text, "Call", DialogResult.Yes);
         Assert.Equal(1, DatabaseInitializer.SqliteExecutor.CountRows("Categories", string.Empty));
     }

@@ -98,6 +98,25 @@ public class ImportExportTests
         Assert.Equal("Gym", rows.Rows[1]["Title"]);
     }
 
+    [Fact]
+    public void AnEmptyFileOpensWithNothingToMapAndIsCancelled()
+    {
+        string file = Path.Combine(folder, "empty.csv");
+        File.WriteAllText(file, string.Empty);
+        using (ColumnMappingDialog dialog = new ColumnMappingDialog())
+        {
+            dialog.SourcePath = file;
+            dialog.MappingXml = MainForm.AppointmentColumns();
+            bool canImport = true;
+            Drive(() => Assert.Equal(DialogResult.Cancel, dialog.ShowDialog()), form =>
+            {
+                canImport = Field<Control>(dialog, "cmdOk").Enabled;
+                Call(dialog, "cmdCancel_Click", Field<Control>(dialog, "cmdCancel"), EventArgs.Empty);
+            });
+            Assert.False(canImport);
+        }
+    }
+
     // The titles of the week view's appointments in the week of monday that start with tag.
     private static string[] WeekTitles(MainForm main, DateTime monday, string tag)
     {

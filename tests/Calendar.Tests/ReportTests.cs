@@ -211,6 +211,30 @@ public class ReportTests
     }
 
     [Fact]
+    public void AFolderDraggedIntoAnotherKeepsItsChartsBelowItAfterAReload()
+    {
+        Node("tbChartNode", 0, "Work", 0, 1, 0);
+        Node("tbChartNode", Definition("Charts", "XColumn, YColumn", "'Appointments.Title', 'COUNT(Appointments.ID)'"), "A", 1, 2, 1);
+        Node("tbChartNode", 0, "Other", 0, 1, 2);
+        using (ReportForm form = OpenReports(EditMode.Chart))
+        {
+            TreeView tree = All<FlatTreeView>(form)[0];
+            TreeNode work = tree.Nodes[0].Nodes[0], other = tree.Nodes[0].Nodes[1];
+            form.GetType().GetField("dragNode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, work);
+            Point target = tree.PointToScreen(new Point(other.Bounds.X + 2, other.Bounds.Y + 2));
+            TestReflection.Call(form, "OnTreeDragDrop", tree, new DragEventArgs(null, 0, target.X, target.Y, DragDropEffects.Move, DragDropEffects.Move));
+            form.Close();
+        }
+        using (ReportForm form = OpenReports(EditMode.Chart))
+        {
+            TreeNode root = All<FlatTreeView>(form)[0].Nodes[0];
+            Assert.Equal(new[] { "Other" }, root.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Equal("Work", root.Nodes[0].Nodes[0].Text);
+            Assert.Equal(new[] { "A" }, root.Nodes[0].Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+        }
+    }
+
+    [Fact]
     public void TheFilterXmlEntryEditorWritesIsReadBackUnchanged()
     {
         string filter = "<Filter><Condition ID=\"1\" Join=\"AND\" Field=\"Appointments.Title\" Operator=\"=\" Value=\"Meeting\" />"

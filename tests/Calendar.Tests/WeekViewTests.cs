@@ -156,7 +156,18 @@ public class WeekViewTests
         Assert.Equal(before + 30, first.ViewStart.ett());
         for (int day = 2; day <= 7; day++)
             Assert.Equal(first.ViewStart.ett(), Day(view, day).ViewStart.ett());
-        Assert.Equal(first.ViewStart.ett(), ((DayTimelineControl2)view.Controls.Find("calendarHeader", true)[0]).CurrentTime.ett());
+        DayTimelineControl2 ruler = (DayTimelineControl2)view.Controls.Find("calendarHeader", true)[0];
+        Assert.Equal(first.ViewStart.ett(), ruler.CurrentTime.ett());
+
+        // from 9:00 a key scrolls ten minutes and the wheel half an hour: minutes over the hour carry, on a column and on the ruler
+        first.ViewStart = new TimeOfDay(9, 0);
+        Call(first, "TimelineControl_KeyDown", first, new KeyEventArgs(Keys.Down));
+        Call(first, "TimelineControl_MouseWheel", first, new MouseEventArgs(MouseButtons.None, 0, 10, 10, -120));
+        Call(first, "TimelineControl_MouseWheel", first, new MouseEventArgs(MouseButtons.None, 0, 10, 10, -120));
+        Assert.Equal(10 * 60 + 10, first.ViewStart.ett());
+        Call(ruler, "Control_MouseWheel", ruler, new MouseEventArgs(MouseButtons.None, 0, 10, 10, 120));
+        Assert.Equal(9 * 60 + 40, ruler.CurrentTime.ett());
+        Assert.Equal(9 * 60 + 40, Day(view, 7).ViewStart.ett());
     }
 
     [Fact]
@@ -214,6 +225,18 @@ public class WeekViewTests
         Mouse(day, "TimelineControl_MouseUp", MouseButtons.Left, 60, bottom + day.RowHeight() / 2);
         Assert.Equal(Monday.AddHours(10), Convert.ToDateTime(Row(id, "StartTime")));
         Assert.Equal(Monday.AddHours(12), Convert.ToDateTime(Row(id, "EndTime")));
+
+        // a press on the corner that moves nothing leaves no drag behind: a later drag inside the box moves nothing
+        top = TimeY(day, 10, 0);
+        Mouse(day, "TimelineControl_MouseMove", MouseButtons.None, left, top + 3);
+        Mouse(day, "TimelineControl_MouseDown", MouseButtons.Left, left, top + 3);
+        Mouse(day, "TimelineControl_MouseUp", MouseButtons.Left, left, top + 3);
+        int middle = TimeY(day, 11, 0);
+        Mouse(day, "TimelineControl_MouseMove", MouseButtons.None, 60, middle);
+        Mouse(day, "TimelineControl_MouseDown", MouseButtons.Left, 60, middle);
+        Mouse(day, "TimelineControl_MouseMove", MouseButtons.Left, 60, middle + day.RowHeight());
+        Mouse(day, "TimelineControl_MouseUp", MouseButtons.Left, 60, middle + day.RowHeight());
+        Assert.Equal(Monday.AddHours(10), Convert.ToDateTime(Row(id, "StartTime")));
     }
 
     [Fact]

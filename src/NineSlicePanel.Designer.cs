@@ -179,7 +179,7 @@ public sealed class NineSlicePanel : System.Windows.Forms.UserControl {
 		if((GetTopStartImage()!=null)) {
 			r=new System.Drawing.Rectangle(left,0,GetTopStartImage().Width,GetTopStartImage().Height);
 			if((GetFrameIndex()!=0)) {
-				e.Graphics.DrawImage(ImageProcessor.OffsetRgbChannels(GetTopStartImage(),GetFrameIndex()),r);
+				using(System.Drawing.Image shifted=ImageProcessor.OffsetRgbChannels(GetTopStartImage(),GetFrameIndex())) e.Graphics.DrawImage(shifted,r);
 			} else {
 				e.Graphics.DrawImage((System.Drawing.Image)GetTopStartImage(),r);
 			} left+=GetTopStartImage().Width;
@@ -187,7 +187,7 @@ public sealed class NineSlicePanel : System.Windows.Forms.UserControl {
 		if((GetTopEndImage()!=null)) {
 			r=new System.Drawing.Rectangle(this.Width-GetTopEndImage().Width-this.Padding.Right,0,GetTopEndImage().Width,GetTopEndImage().Height);
 			if((GetFrameIndex()!=0)) {
-				e.Graphics.DrawImage(ImageProcessor.OffsetRgbChannels(GetTopEndImage(),GetFrameIndex()),r);
+				using(System.Drawing.Image shifted=ImageProcessor.OffsetRgbChannels(GetTopEndImage(),GetFrameIndex())) e.Graphics.DrawImage(shifted,r);
 			} else {
 				e.Graphics.DrawImage((System.Drawing.Image)GetTopEndImage(),r);
 			} right-=GetTopEndImage().Width+1;
@@ -196,20 +196,20 @@ public sealed class NineSlicePanel : System.Windows.Forms.UserControl {
 			for(int i=left;i<=right;i++) {
 				r=new System.Drawing.Rectangle(i,0,GetTopFillImage().Width,GetTopFillImage().Height);
 				if((GetFrameIndex()!=0)) {
-					e.Graphics.DrawImage(ImageProcessor.OffsetRgbChannels(GetTopFillImage(),GetFrameIndex()),r);
+					using(System.Drawing.Image shifted=ImageProcessor.OffsetRgbChannels(GetTopFillImage(),GetFrameIndex())) e.Graphics.DrawImage(shifted,r);
 				} else {
 					e.Graphics.DrawImage((System.Drawing.Image)GetTopFillImage(),r);
 				}
 			}
 		}
 		left=this.Padding.Left;
-		right=this.Width-this.Padding.Left-this.Padding.Right;
+		right=this.Width-this.Padding.Right;
 		if((GetBottomStartImage()!=null)) {
 			e.Graphics.DrawImage((System.Drawing.Image)GetBottomStartImage(),new System.Drawing.Rectangle(left,this.Height-GetBottomStartImage().Height,GetBottomStartImage().Width,GetBottomStartImage().Height));
 			left+=GetBottomStartImage().Width;
 		}
 		if((GetBottomEndImage()!=null)) {
-			e.Graphics.DrawImage((System.Drawing.Image)GetBottomEndImage(),new System.Drawing.Rectangle(right-GetBottomEndImage().Width-this.Padding.Right,this.Height-GetBottomEndImage().Height,GetBottomEndImage().Width,GetBottomEndImage().Height));
+			e.Graphics.DrawImage((System.Drawing.Image)GetBottomEndImage(),new System.Drawing.Rectangle(right-GetBottomEndImage().Width,this.Height-GetBottomEndImage().Height,GetBottomEndImage().Width,GetBottomEndImage().Height));
 			right-=GetBottomEndImage().Width+1;
 		}
 		if((GetBottomFillImage()!=null)) {
@@ -232,7 +232,7 @@ public sealed class NineSlicePanel : System.Windows.Forms.UserControl {
 				e.Graphics.DrawImage((System.Drawing.Image)GetLeftFillImage(),new System.Drawing.Rectangle(this.Padding.Left,i,GetLeftFillImage().Width,GetLeftFillImage().Height));
 			}
 		}
-		top=0;
+		top=this.Padding.Top;
 		bottom=this.Height-this.Padding.Top-this.Padding.Bottom;
 		if((GetRightStartImage()!=null)) {
 			e.Graphics.DrawImage((System.Drawing.Image)GetRightStartImage(),new System.Drawing.Rectangle(this.Width-GetRightStartImage().Width-this.Padding.Right,this.Padding.Top,GetRightStartImage().Width,GetRightStartImage().Height));

@@ -641,6 +641,11 @@ public sealed partial class ReportForm : Form
                     {
                         table.SetValue(ResourceStrings.GetString(825029620), 1);
                     }
+
+                    if (table.GetValue(ResourceStrings.GetString(825023704)) == System.DBNull.Value || node.Level - 1 != Convert.ToInt32(table.GetValue(ResourceStrings.GetString(825023704))))
+                    {
+                        table.SetValue(ResourceStrings.GetString(825023704), node.Level - 1);
+                    }
                 }
             }
 
@@ -657,6 +662,7 @@ public sealed partial class ReportForm : Form
     {
         this.dragNode = e.Item as TreeNode;
         this.DoDragDrop(e.Item.ToString(), DragDropEffects.Move);
+        this.dragNode = null;
     }
 
     private void OnTreeDragDrop(object sender, DragEventArgs e)
@@ -673,6 +679,14 @@ public sealed partial class ReportForm : Form
             targetNode = targetNode.Parent;
         }
 
+        for (TreeNode checkNode = targetNode; checkNode != null; checkNode = checkNode.Parent)
+        {
+            if (checkNode == dragNode)
+            {
+                return;
+            }
+        }
+
         dragNode.Remove();
         targetNode.Nodes.Add(dragNode);
         if (this.dragNode.Tag.ToString() == ResourceStrings.GetString(825003149))
@@ -683,7 +697,7 @@ public sealed partial class ReportForm : Form
 
     private void OnTreeDragEnter(object sender, DragEventArgs e)
     {
-        e.Effect = DragDropEffects.Move;
+        e.Effect = this.dragNode != null ? DragDropEffects.Move : DragDropEffects.None;
     }
 
     private void OnTreeDragOver(object sender, DragEventArgs e)
@@ -958,6 +972,7 @@ public sealed partial class ReportForm : Form
             FillBarChart(this.exportBarChart);
             this.exportBarChart.SaveImage(stream, ImageFormat.Jpeg);
         }
+        stream.Position = 0;
         ReportDialogs.ShowImagePreview(Image.FromStream(stream), true, TextHelper.ToFileName(this.treeView.SelectedNode.Text));
     }
 

@@ -179,33 +179,7 @@ public sealed class CalendarBox : UserControl
     public void SetShowToolbar(bool value) { }
 
     #region Names CalendarForm uses
-    public void nby() { LoadData(); }
-    public string nch() { return GetFilter(); }
-    public void fma(string value) { SetFilter(value); }
-    public void flz(int id) { SelectRow(id); }
-    public string nco() { return GetColumnOrder(); }
-    public string ncp() { return GetColumnWidths(); }
-    public void flv(GridNotifyHandler handler) { AddNotifyHandler(handler); }
-    public void fmb(string value) { SetTableName(value); }
-    public void flw(string[] value) { SetVisibleColumns(value); }
-    public void flv(string[] value) { SetHiddenColumns(value); }
-    public void fmc(string value) { SetAutoSizeColumn(value); }
-    public void fmd(string value) { SetDisplayColumn(value); }
-    public void flx(string value) { SetIdColumn(value); }
-    public void flz(string value) { SetParentColumn(value); }
-    public void flv(Font value) { SetGridFont(value); }
-    public void flw(Font value) { SetHeaderFont(value); }
-    public void fly(int value) { SetHeaderHeight(value); }
-    public void flx(int value) { SetRowHeight(value); }
-    public void fmk(bool value) { SetReadOnly(value); }
-    public void fmg(bool value) { SetAllowResize(value); }
-    public void fme(bool value) { SetAllowMultiSelect(value); }
-    public void fmi(bool value) { SetDrawGridLines(value); }
-    public void fmj(bool value) { SetDrawBorder(value); }
-    public void fly(bool value) { SetAllowAdd(value); }
-    public void fma(bool value) { SetAllowDelete(value); }
     public void flz(bool value) { }
-    public void fmf(bool value) { SetAllowSort(value); }
     public void fmd(bool value) { }
     public void fmb(bool value) { }
     public void fmc(bool value) { }
@@ -215,7 +189,6 @@ public sealed class CalendarBox : UserControl
     public void flw(string value) { }
     public void fly(string value) { }
     public void flv(Bitmap value) { }
-    public void flv(Control value) { SetAddButton(value); }
     public void flw(Control value) { }
     public void flx(Control value) { }
     public void fly(Control value) { }
@@ -224,7 +197,6 @@ public sealed class CalendarBox : UserControl
     public void flx(ToolStripMenuItem value) { }
     public void fly(ToolStripMenuItem value) { }
     public void flw(bool value) { }
-    public void fmh(bool value) { SetFullRowSelect(value); }
     public void flx(bool value) { }
     public void flv(bool value) { }
     #endregion

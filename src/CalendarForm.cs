@@ -64,7 +64,7 @@ public sealed class CalendarForm : Form
 	private void CalendarForm_Load(object sender, EventArgs e)
 	{
 		originalTitle = this.Text;
-		calendarBox.nby();
+		calendarBox.LoadData();
 		ApplyFilter();
 		isFirstLoad = false;
 		AfterLoad();
@@ -97,20 +97,20 @@ public sealed class CalendarForm : Form
 		parts[3] = ResourceStrings.kzw(825034112);
 		parts[4] = endDate.Month.ToString(ResourceStrings.kzw(825007762));
 		parts[5] = endDate.Day.ToString(ResourceStrings.kzw(825007762));
-		box.fma(string.Concat(parts));
+		box.SetFilter(string.Concat(parts));
 		bool skip = !showFirstWeek;
 		if (!skip)
 		{
 			CalendarBox firstBox = calendarBox;
-			firstBox.fma(firstBox.nch() + ResourceStrings.kzw(825033995));
+			firstBox.SetFilter(firstBox.GetFilter() + ResourceStrings.kzw(825033995));
 		}
 		skip = !showSecondWeek;
 		if (!skip)
 		{
 			CalendarBox secondBox = calendarBox;
-			secondBox.fma(secondBox.nch() + ResourceStrings.kzw(825034086));
+			secondBox.SetFilter(secondBox.GetFilter() + ResourceStrings.kzw(825034086));
 		}
-		calendarBox.flz(-1);
+		calendarBox.SelectRow(-1);
 	}
 
 	private void calendarBox_GridSelect(object sender, CalendarBox.GridSelectArgs e)
@@ -136,7 +136,7 @@ public sealed class CalendarForm : Form
 
 	private void saveLayoutButton_Click(object sender, EventArgs e)
 	{
-		SettingsData.Defaults.caw(calendarBox.nco().Replace(ResourceStrings.kzw(825020170), string.Empty), calendarBox.ncp().Replace(ResourceStrings.kzw(825020177), string.Empty));
+		SettingsData.Defaults.caw(calendarBox.GetColumnOrder().Replace(ResourceStrings.kzw(825020170), string.Empty), calendarBox.GetColumnWidths().Replace(ResourceStrings.kzw(825020177), string.Empty));
 	}
 
 	protected override void Dispose(bool disposing)
@@ -222,24 +222,24 @@ public sealed class CalendarForm : Form
 		secondMenuItem2.Name = ResourceStrings.kzw(825033140);
 		secondMenuItem2.Size = new Size(188, 22);
 		secondMenuItem2.Text = ResourceStrings.kzw(825033104);
-		calendarBox.fly(true);
-		calendarBox.fma(true);
+		calendarBox.SetAllowAdd(true);
+		calendarBox.SetAllowDelete(true);
 		calendarBox.flz(true);
-		calendarBox.fmf(true);
-		calendarBox.fme(false);
-		calendarBox.fmg(true);
+		calendarBox.SetAllowSort(true);
+		calendarBox.SetAllowMultiSelect(false);
+		calendarBox.SetAllowResize(true);
 		calendarBox.fmd(false);
 		calendarBox.fmb(false);
 		calendarBox.fmc(false);
 		calendarBox.flv(-1);
-		calendarBox.fmc(ResourceStrings.kzw(825020242));
+		calendarBox.SetAutoSizeColumn(ResourceStrings.kzw(825020242));
 		calendarBox.flv(string.Empty);
 		calendarBox.flw(string.Empty);
 		calendarBox.flv((Bitmap)null);
-		calendarBox.fmd(ResourceStrings.kzw(825037332));
-		calendarBox.fmj(false);
-		calendarBox.fmi(true);
-		calendarBox.flv((Control)null);
+		calendarBox.SetDisplayColumn(ResourceStrings.kzw(825037332));
+		calendarBox.SetDrawBorder(false);
+		calendarBox.SetDrawGridLines(true);
+		calendarBox.SetAddButton((Control)null);
 		calendarBox.flx((Control)null);
 		calendarBox.flw((Control)null);
 		calendarBox.fly((Control)null);
@@ -249,23 +249,23 @@ public sealed class CalendarForm : Form
 		calendarBox.flw((ToolStripMenuItem)null);
 		calendarBox.Dock = DockStyle.Fill;
 		calendarBox.flw(false);
-		calendarBox.fmh(false);
-		calendarBox.flv(new Font(ResourceStrings.kzw(825007787), 8f));
-		calendarBox.flw(new Font(ResourceStrings.kzw(825007787), 9f, FontStyle.Bold));
-		calendarBox.fly(24);
+		calendarBox.SetFullRowSelect(false);
+		calendarBox.SetGridFont(new Font(ResourceStrings.kzw(825007787), 8f));
+		calendarBox.SetHeaderFont(new Font(ResourceStrings.kzw(825007787), 9f, FontStyle.Bold));
+		calendarBox.SetHeaderHeight(24);
 		calendarBox.flw(-1);
-		calendarBox.flx((string)null);
+		calendarBox.SetIdColumn((string)null);
 		calendarBox.Location = new Point(0, 0);
 		calendarBox.Name = ResourceStrings.kzw(825033209);
-		calendarBox.fmk(true);
-		calendarBox.flz((string)null);
-		calendarBox.flx(20);
+		calendarBox.SetReadOnly(true);
+		calendarBox.SetParentColumn((string)null);
+		calendarBox.SetRowHeight(20);
 		calendarBox.fly((string)null);
 		calendarBox.flx(false);
 		calendarBox.flv(false);
 		calendarBox.Size = new Size(728, 354);
-		calendarBox.flv((string[])null);
-		calendarBox.fma((string)null);
+		calendarBox.SetHiddenColumns((string[])null);
+		calendarBox.SetFilter((string)null);
 		calendarBox.TabIndex = 250;
 		CalendarBox box = calendarBox;
 		string[] columns = new string[4];
@@ -273,9 +273,9 @@ public sealed class CalendarForm : Form
 		columns[1] = ResourceStrings.kzw(825033183);
 		columns[2] = ResourceStrings.kzw(825020242);
 		columns[3] = ResourceStrings.kzw(825033004);
-		box.flw(columns);
-		calendarBox.fmb((string)null);
-		calendarBox.flv(new CalendarBox.GridNotifyHandler(calendarBox_GridSelect));
+		box.SetVisibleColumns(columns);
+		calendarBox.SetTableName((string)null);
+		calendarBox.AddNotifyHandler(new CalendarBox.GridNotifyHandler(calendarBox_GridSelect));
 		weekTabs.Dock = DockStyle.Bottom;
 		weekTabs.lps(0);
 		weekTabs.Location = new Point(0, 354);

@@ -107,10 +107,6 @@ public static partial class AppHost
                 }
                 return marks;
             }
-
-            public static Color mso(ColorSlot slot) { return GetColor(slot); }
-            public static string ejg(ColorSlot slot) { return GetName(slot); }
-            public static string ejh(ColorSlot slot) { return GetDescription(slot); }
         }
 
         // Reads the state again from the database.
@@ -125,8 +121,6 @@ public static partial class AppHost
             if (repaint)
                 form.Refresh();
         }
-
-        public static void ehz() { Reload(); }
 
         // The years the busy-day calendars can show: from the first to the last year with busy days or appointments, and this year.
         public static int GetFirstYear() { return Year("MIN", Math.Min); }
@@ -211,7 +205,6 @@ public static partial class AppHost
             }
         }
 
-        public static void ehi(string title, string basePath, bool showHeaders, bool multiSelect, bool allowEditing, bool showCheckBoxes) { Apply(title, basePath, showHeaders, multiSelect, allowEditing, showCheckBoxes); }
         public static void Execute(string title, string basePath, bool showHeaders, bool multiSelect, bool allowEditing, bool showCheckBoxes) { Apply(title, basePath, showHeaders, multiSelect, allowEditing, showCheckBoxes); }
 
         public static class Painter

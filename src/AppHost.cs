@@ -145,9 +145,6 @@ public static partial class AppHost
                 count++;
             return count;
         }
-
-        public static int eig(int id) { return CountRecurrences(id); }
-        public static void msk(int id) { DeleteRecurrences(id); }
     }
 
     // The reminder time of an appointment: at its start, or a number of minutes, hours or days (unit 0, 1, 2) before it.
@@ -246,8 +243,6 @@ public static partial class AppHost
             return start == DBNull.Value ? DateTime.Today : Convert.ToDateTime(start).Date;
         }
 
-        public static DateTime ehk(int id) { return FindDay(id); }
-
         // The first appointment of date; false when the day has none.
         public static bool FindDay(ref int id, DateTime date)
         {
@@ -283,7 +278,5 @@ public static partial class AppHost
                     FileUtils.DeleteFile(ImageUtils.BuildLabel(Convert.ToInt32(reader.GetValue(0)), "Image"));
             Execute("DELETE FROM Images WHERE ParentID=@p0 AND FileID=@p1", id, AppConfig.FirstIndex);
         }
-
-        public static void mse(int id) { DeleteAppointment(id); }
     }
 }

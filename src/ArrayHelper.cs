@@ -20,12 +20,6 @@ public static class ArrayHelper
         return string.Join(JoinSeparator, items);
     }
 
-    // Same as Join.
-    public static string hcz(string[] items)
-    {
-        return Join(items);
-    }
-
     // The value of the line whose key is key, string.Empty when there is none.
     public static string FindValue(string[] lines, string key)
     {
@@ -39,12 +33,6 @@ public static class ArrayHelper
                 return lineValue;
         }
         return string.Empty;
-    }
-
-    // Same as FindValue: the value stored for a shown name ("Name=table.column" lines).
-    public static string hcz(string[] lines, string key)
-    {
-        return FindValue(lines, key);
     }
 
     // The key of the first line whose value is value (the opposite of FindValue), string.Empty when there is none.

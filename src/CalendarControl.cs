@@ -909,12 +909,12 @@ public sealed class CalendarControl : UserControl
       this.dayLabels = AppHost.LabelRepository.eif(this.GetDisplayMonth());
       this.dayTags = AppHost.TagRepository.eib(this.GetDisplayMonth());
       this.dayMarkers = AppHost.AppState.ColorPalette.ejg(this.GetDisplayMonth(), this.GetDisplayYear());
-      this.markerColorA = AppHost.AppState.ColorPalette.mso(AppHost.AppState.ColorSlot.A);
-      this.markerLabelA = AppHost.AppState.ColorPalette.ejg(AppHost.AppState.ColorSlot.A) + ": " + AppHost.AppState.ColorPalette.ejh(AppHost.AppState.ColorSlot.A);
-      this.markerColorB = AppHost.AppState.ColorPalette.mso(AppHost.AppState.ColorSlot.B);
-      this.markerLabelB = AppHost.AppState.ColorPalette.ejg(AppHost.AppState.ColorSlot.B) + ": " + AppHost.AppState.ColorPalette.ejh(AppHost.AppState.ColorSlot.B);
-      this.markerColorC = AppHost.AppState.ColorPalette.mso(AppHost.AppState.ColorSlot.C);
-      this.markerLabelC = AppHost.AppState.ColorPalette.ejg(AppHost.AppState.ColorSlot.C) + ": " + AppHost.AppState.ColorPalette.ejh(AppHost.AppState.ColorSlot.C);
+      this.markerColorA = AppHost.AppState.ColorPalette.GetColor(AppHost.AppState.ColorSlot.A);
+      this.markerLabelA = AppHost.AppState.ColorPalette.GetName(AppHost.AppState.ColorSlot.A) + ": " + AppHost.AppState.ColorPalette.GetDescription(AppHost.AppState.ColorSlot.A);
+      this.markerColorB = AppHost.AppState.ColorPalette.GetColor(AppHost.AppState.ColorSlot.B);
+      this.markerLabelB = AppHost.AppState.ColorPalette.GetName(AppHost.AppState.ColorSlot.B) + ": " + AppHost.AppState.ColorPalette.GetDescription(AppHost.AppState.ColorSlot.B);
+      this.markerColorC = AppHost.AppState.ColorPalette.GetColor(AppHost.AppState.ColorSlot.C);
+      this.markerLabelC = AppHost.AppState.ColorPalette.GetName(AppHost.AppState.ColorSlot.C) + ": " + AppHost.AppState.ColorPalette.GetDescription(AppHost.AppState.ColorSlot.C);
     }
 
     this.Refresh();

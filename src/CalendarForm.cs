@@ -131,7 +131,7 @@ public sealed class CalendarForm : Form
 
 	private void CalendarForm_MouseUp(object sender, MouseEventArgs e)
 	{
-		CommonLib.WinForm.lgq(0, -49, this, contextMenu, e, base.PointToClient(Control.MousePosition).X, base.PointToClient(Control.MousePosition).Y);
+		CommonLib.WinForm.ShowContextMenu(0, -49, this, contextMenu, e, base.PointToClient(Control.MousePosition).X, base.PointToClient(Control.MousePosition).Y);
 	}
 
 	private void saveLayoutButton_Click(object sender, EventArgs e)

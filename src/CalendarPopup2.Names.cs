@@ -6,12 +6,10 @@ public partial class CaptionLabel
 {
     public void apv(DateTime value) { FirstDay = value; }
     public void apv(DisplayMode2 value) { DisplayMode = value; }
-    public void apw(DateTime value) { SetDate(value); }
 }
 
 public partial class DateIcon
 {
-    public void avl(DateTime value) { SetDate(value); }
     public void avl(Color value) { ColumnColor = value; }
     public void avm(Color value) { RowColor = value; }
 }
@@ -19,15 +17,12 @@ public partial class DateIcon
 public partial class DateIconButton
 {
     public void aqo(DateTime value) { Date = value; }
-    public void aqp(DateTime value) { SetDate(value); }
     public void aqo(Color value) { PanelColor = value; }
     public void aqp(Color value) { PanelHoverColor = value; }
     public void aqq(Color value) { PanelHoverFontColor = value; }
-    public void lvp() { RefreshPanelPictures(); }
 }
 
 public partial class CalendarIconButton
 {
     public void anj(DateTime value) { FirstDay = value; }
-    public void ank(DateTime value) { SetDate(value); }
 }

@@ -76,14 +76,14 @@ public sealed class CalendarPopup2 : System.Windows.Forms.Form
         lblDate.Text = SelectedDate.Day.ToString();
         lblYear.Text = TextHelper.hdi(SelectedDate.ToString("yyyy"));
         lblMonth.Text = TextHelper.hdi(SelectedDate.ToString("MM"));
-        dateIcon.avl(SelectedDate);
-        lblMonthName.apw(SelectedDate);
-        lblDayOfWeek.apw(SelectedDate);
-        imgClock.lvp();
-        imgClock.aqp(SelectedDate);
+        dateIcon.SetDate(SelectedDate);
+        lblMonthName.SetDate(SelectedDate);
+        lblDayOfWeek.SetDate(SelectedDate);
+        imgClock.RefreshPanelPictures();
+        imgClock.SetDate(SelectedDate);
         lblFeastDays.RefreshTooltipFor(SelectedDate);
         lblTasks.Visible = this.ShowMoonPhase;
-        lblTasks.ank(SelectedDate);
+        lblTasks.SetDate(SelectedDate);
         lblDayOfYear.Text = SelectedDate.DayOfYear.ToString();
     }
     private void CalendarPopup2_Paint(object sender, PaintEventArgs e)
@@ -92,7 +92,7 @@ public sealed class CalendarPopup2 : System.Windows.Forms.Form
 
         Rectangle v_r = new Rectangle(0, 0, this.Width, this.Height);
 
-		DrawingHelper.FillRoundedRectangle(e.Graphics, v_r, 0, new System.Drawing.Drawing2D.LinearGradientBrush(v_r, System.Drawing.Color.FromArgb(255, ColorHelper.bru(this.BackColor, 50)), System.Drawing.Color.FromArgb(255, ColorHelper.bru(this.BackColor, -1)), System.Drawing.Drawing2D.LinearGradientMode.Vertical), CornerStyle.All);
+		DrawingHelper.FillRoundedRectangle(e.Graphics, v_r, 0, new System.Drawing.Drawing2D.LinearGradientBrush(v_r, System.Drawing.Color.FromArgb(255, ColorHelper.ChangeBrightness(this.BackColor, 50)), System.Drawing.Color.FromArgb(255, ColorHelper.ChangeBrightness(this.BackColor, -1)), System.Drawing.Drawing2D.LinearGradientMode.Vertical), CornerStyle.All);
     }
 
     
@@ -303,7 +303,7 @@ public sealed class CalendarPopup2 : System.Windows.Forms.Form
         // 
         this.dateIcon.BackColor = System.Drawing.Color.Transparent;
         this.dateIcon.Cursor = System.Windows.Forms.Cursors.Arrow;
-        this.dateIcon.avl(new DateTime(2013, 3, 18, 0, 0, 0, 0));
+        this.dateIcon.SetDate(new DateTime(2013, 3, 18, 0, 0, 0, 0));
         this.dateIcon.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.dateIcon.Location = new System.Drawing.Point(255, 6);
         this.dateIcon.avl(System.Drawing.Color.SteelBlue);
@@ -584,7 +584,7 @@ public sealed class ColorCodedPicker : System.Windows.Forms.UserControl
             {
                 if (reader[ResourceStrings.kzw(825008235)] != DBNull.Value)
                 {
-                    cboItems.gsf(Convert.ToInt32(reader[ResourceStrings.kzw(825008235)]), reader[ResourceStrings.kzw(825020242)].ToString(), ColorHelper.bru(reader[ResourceStrings.kzw(824972794)].ToString()), ColorHelper.bru(reader[ResourceStrings.kzw(824972746)].ToString()));
+                    cboItems.gsf(Convert.ToInt32(reader[ResourceStrings.kzw(825008235)]), reader[ResourceStrings.kzw(825020242)].ToString(), ColorHelper.ParseColor(reader[ResourceStrings.kzw(824972794)].ToString()), ColorHelper.ParseColor(reader[ResourceStrings.kzw(824972746)].ToString()));
                 }
             }
         }

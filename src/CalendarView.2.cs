@@ -83,7 +83,7 @@ public sealed partial class CalendarView : UserControl {
     private void SelectDayIndex(int index) {
         DateTime weekStart = DateUtil.mtq(CurrentDate());
         DateTime weekEnd = DateUtil.mtt(CurrentDate());
-        CurrentDate(AppHost.CalendarService.ehk(index));
+        CurrentDate(AppHost.CalendarService.FindDay(index));
         if (DateUtil.epi(CurrentDate(), weekStart, weekEnd)) {
             ((TimelineControl)(this.Controls.Find(FindSlotForDate(CurrentDate()), true)[0])).SaveData();
         } else {
@@ -101,7 +101,7 @@ public sealed partial class CalendarView : UserControl {
     ///обработчик выбора дня
     ///</summary>
     private void HandleDaySelected(object sender, DateSource.DaySelectedArgs e) {
-        SetWeek(AppHost.CalendarService.ehk(e.frb));
+        SetWeek(AppHost.CalendarService.FindDay(e.frb));
         ClearSlotSelections();
         ((TimelineControl)(this.Controls.Find(FindSlotForDate(CurrentDate()), true)[0])).SelectItem(e.frb);
     }

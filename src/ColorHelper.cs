@@ -9,8 +9,6 @@ public static class ColorHelper
         return UiHelpers.OffsetColorChannels(color, amount);
     }
 
-    public static Color bru(Color color, int amount) { return ChangeBrightness(color, amount); }
-
     // The colour a stored string names: an ARGB number (as ToColorString writes it), "#RRGGBB" or a colour name.
     // An empty or unknown string gives Color.Empty.
     public static Color ParseColor(string text)
@@ -23,8 +21,6 @@ public static class ColorHelper
         try { return ColorTranslator.FromHtml(text); }
         catch (System.Exception) { return Color.Empty; }
     }
-
-    public static Color bru(string text) { return ParseColor(text); }
 
     // The string stored for a colour: its ARGB number.
     public static string ToColorString(Color color)

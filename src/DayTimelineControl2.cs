@@ -806,7 +806,7 @@ public sealed partial class DayTimelineControl2 : UserControl
                         @path.PathPoints[2].X -= 1;
                         @path.PathPoints[2].Y -= 1;
 
-                        pGraphics.FillPath(new SolidBrush(ColorHelper.bru(GetCurrentTimeColor(), 20)), @path);
+                        pGraphics.FillPath(new SolidBrush(ColorHelper.ChangeBrightness(GetCurrentTimeColor(), 20)), @path);
                         pGraphics.DrawPath(new Pen(GetCurrentTimeColor(), 1f), @path);
                     }
                 }

@@ -26,7 +26,7 @@ public sealed class DriveUtility
     {
         bool exists = false;
 
-        if (ArrayHelper.hcz(Environment.GetLogicalDrives()).IndexOf(drive) == -1)
+        if (ArrayHelper.Join(Environment.GetLogicalDrives()).IndexOf(drive) == -1)
             exists = false;
         else
             exists = true;

@@ -103,7 +103,7 @@ public sealed class EntryEditorForm2 : Form
             else if (str_operator.Substring(0, 2) == ResourceStrings.kzw(824969686))
                 util.Lines.Add(ResourceStrings.kzw(824969714));
             string str_criteria = str_operator.Replace(ResourceStrings.kzw(824969724), string.Empty).Replace(ResourceStrings.kzw(824969673), string.Empty);
-            util.Lines.Add(ArrayHelper.hcz(FieldNames, TextHelper.DisplayNameFormatter.hdz(str_criteria)) + ResourceStrings.kzw(825020962) + TextHelper.DisplayNameFormatter.hea(str_criteria));
+            util.Lines.Add(ArrayHelper.FindValue(FieldNames, TextHelper.DisplayNameFormatter.hdz(str_criteria)) + ResourceStrings.kzw(825020962) + TextHelper.DisplayNameFormatter.hea(str_criteria));
         }
         if ((util.Lines.Count - 1) != (EntryValues.Length - 1))
         {
@@ -180,7 +180,7 @@ public sealed class EntryEditorForm2 : Form
         dtpcriteria.Value = System.DateTime.Now;
         nudecriteria.axu(new decimal(0));
         nudcriteria.Value = new decimal(0);
-        string strcolumn = ArrayHelper.hcz(FieldNames, cmbfields.Text);
+        string strcolumn = ArrayHelper.FindValue(FieldNames, cmbfields.Text);
         string strfield = ValueExtractor.GetNamePrefix(strcolumn);
         string strbramy = ValueExtractor.GetNameSuffix(strcolumn);
         Fetype = DatabaseInitializer.SqliteQueries.GetColumnType(strfield, strbramy);

@@ -56,7 +56,7 @@ public sealed class LineStore {
 
       SQLiteConnection dbConnection = new SQLiteConnection(DatabaseInitializer.ConnectionHolder.ConnectionString);
       SQLiteCommand cmd1 = new SQLiteCommand(ResourceStrings.kzw(824995778) + strStringNameFiled + ResourceStrings.kzw(824995621) +
-                                            TextHelper.hdh(ArrayHelper.hcz(ArrayHelper.nmu(strText))) + ResourceStrings.kzw(824995644) + intID.ToString());
+                                            TextHelper.hdh(ArrayHelper.Join(ArrayHelper.nmu(strText))) + ResourceStrings.kzw(824995644) + intID.ToString());
 
       cmd1.Connection = DatabaseInitializer.ConnectionHolder.Connection;
       dbConnection.Open();

@@ -258,8 +258,8 @@ public sealed class PageSelector : UserControl
                     {
                         cboPages.gsf(Convert.ToInt32(reader[ResourceStrings.kzw(825008235)]),
                             reader[ResourceStrings.kzw(825020242)].ToString(),
-                            ColorHelper.bru(reader[ResourceStrings.kzw(824972794)].ToString()),
-                            ColorHelper.bru(reader[ResourceStrings.kzw(824972746)].ToString()));
+                            ColorHelper.ParseColor(reader[ResourceStrings.kzw(824972794)].ToString()),
+                            ColorHelper.ParseColor(reader[ResourceStrings.kzw(824972746)].ToString()));
                     }
                 }
             }

@@ -227,7 +227,7 @@ public sealed class ParameterEditor : System.Windows.Forms.UserControl
                 }
             }
             item = item.Replace(ResourceStrings.kzw(824969724), string.Empty).Replace(ResourceStrings.kzw(824969673), string.Empty);
-            lineFile.Lines.Add(ArrayHelper.hcz(Categories(), TextHelper.DisplayNameFormatter.hdz(item)) + ResourceStrings.kzw(825020962) + TextHelper.DisplayNameFormatter.hea(item));
+            lineFile.Lines.Add(ArrayHelper.FindValue(Categories(), TextHelper.DisplayNameFormatter.hdz(item)) + ResourceStrings.kzw(825020962) + TextHelper.DisplayNameFormatter.hea(item));
         }
         Tags(lineFile.GetLines());
         lineFile.Dispose();
@@ -242,7 +242,7 @@ public sealed class ParameterEditor : System.Windows.Forms.UserControl
         dateValue.Value = DateTime.Now;
         decimalValue.axu(0);
         numericValue.Value = 0;
-        string columnKey = ArrayHelper.hcz(Categories(), columnCombo.Text);
+        string columnKey = ArrayHelper.FindValue(Categories(), columnCombo.Text);
         string tableName = ValueExtractor.GetNamePrefix(columnKey);
         string columnName = ValueExtractor.GetNameSuffix(columnKey);
         valueType = DatabaseInitializer.SqliteQueries.GetColumnType(tableName, columnName);

@@ -994,8 +994,8 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	void DrawDot(Graphics g, Point p, Color c)
 	{
-		g.FillEllipse(new SolidBrush(ColorHelper.bru(c, -20)), new Rectangle(p.X - 1, p.Y - 1, 3, 3));
-		g.FillEllipse(new SolidBrush(ColorHelper.bru(c, 20)), new Rectangle(p.X, p.Y, 3, 3));
+		g.FillEllipse(new SolidBrush(ColorHelper.ChangeBrightness(c, -20)), new Rectangle(p.X - 1, p.Y - 1, 3, 3));
+		g.FillEllipse(new SolidBrush(ColorHelper.ChangeBrightness(c, 20)), new Rectangle(p.X, p.Y, 3, 3));
 	}
 
 	void DrawGuideLine(Graphics g, Point p1, Point p2)
@@ -1064,8 +1064,8 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 			int curve_radius = 3;
 			DrawingHelper.DrawRoundedRectangle(g, new Rectangle(r.Left + 2, r.Top + 2, r.Width, r.Height), curve_radius, new System.Drawing.Pen(System.Drawing.Color.FromArgb(30, System.Drawing.Color.Black), 1.0F), CornerStyle.All);
 			DrawingHelper.DrawRoundedRectangle(g, new Rectangle(r.Left + 1, r.Top + 1, r.Width, r.Height), curve_radius, new System.Drawing.Pen(System.Drawing.Color.FromArgb(80, System.Drawing.Color.Black), 1.0F), CornerStyle.All);
-			DrawingHelper.FillRoundedRectangle(g, r, curve_radius, new System.Drawing.Drawing2D.LinearGradientBrush(r, System.Drawing.Color.FromArgb(255, ColorHelper.bru(this.items[index].BackColor, 30)), System.Drawing.Color.FromArgb(255, ColorHelper.bru(this.items[index].BackColor, -1)), System.Drawing.Drawing2D.LinearGradientMode.Vertical), CornerStyle.All);
-			Color item_border_Color = ColorHelper.bru(this.items[index].BackColor, -10);
+			DrawingHelper.FillRoundedRectangle(g, r, curve_radius, new System.Drawing.Drawing2D.LinearGradientBrush(r, System.Drawing.Color.FromArgb(255, ColorHelper.ChangeBrightness(this.items[index].BackColor, 30)), System.Drawing.Color.FromArgb(255, ColorHelper.ChangeBrightness(this.items[index].BackColor, -1)), System.Drawing.Drawing2D.LinearGradientMode.Vertical), CornerStyle.All);
+			Color item_border_Color = ColorHelper.ChangeBrightness(this.items[index].BackColor, -10);
 			int item_border_thickness = 1;
 			bool flag2 = !(this.items[index].Id == this.SelectedIndex);
 			if (!flag2)
@@ -1532,7 +1532,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 				{
 					this.SaveRecord(this.items.GetSelected().Id, this.items.GetSelected().Start, this.items.GetSelected().Anchor, this.items.GetSelected().Title);
 					this.SaveData();
-					checkValue = AppHost.ItemRepository.eig(this.items.GetSelected().Id);
+					checkValue = AppHost.ItemRepository.CountRecurrences(this.items.GetSelected().Id);
 					flag = (checkValue <= 0);
 					if (!flag)
 					{
@@ -1970,13 +1970,13 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 					flag = row[ResourceStrings.kzw(825044660)] == DBNull.Value;
 					if (!flag)
 					{
-						backColor = ColorHelper.bru(row[ResourceStrings.kzw(825044660)].ToString());
+						backColor = ColorHelper.ParseColor(row[ResourceStrings.kzw(825044660)].ToString());
 					}
 					textColor = Color.Black;
 					flag = row[ResourceStrings.kzw(824972794)] == DBNull.Value;
 					if (!flag)
 					{
-						textColor = ColorHelper.bru(row[ResourceStrings.kzw(824972794)].ToString());
+						textColor = ColorHelper.ParseColor(row[ResourceStrings.kzw(824972794)].ToString());
 					}
 					status = 0;
 					flag = row[ResourceStrings.kzw(825096548)] == DBNull.Value || row[ResourceStrings.kzw(825096548)] == null;
@@ -2191,15 +2191,15 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 						{
 							entryId = this.SelectedIndex;
 						}
-						AppHost.ItemRepository.msk(entryId);
-						AppHost.CalendarService.mse(entryId);
+						AppHost.ItemRepository.DeleteRecurrences(entryId);
+						AppHost.CalendarService.DeleteAppointment(entryId);
 						this.OnItemEdited(new EventArgs());
 					}
 				}
 				flag = delete == System.Windows.Forms.DialogResult.Cancel;
 				if (!flag)
 				{
-					AppHost.CalendarService.mse(this.SelectedIndex);
+					AppHost.CalendarService.DeleteAppointment(this.SelectedIndex);
 					this.SelectedIndex = -1;
 					this.SaveData();
 					this.Invalidate();
@@ -2211,25 +2211,25 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	private void SettingsMenu_Click(object sender, EventArgs e)
 	{
-		AppHost.DateRules.ehi(ResourceStrings.kzw(825032838), ResourceStrings.kzw(825002450), false, true, false, true);
+		AppHost.DateRules.Apply(ResourceStrings.kzw(825032838), ResourceStrings.kzw(825002450), false, true, false, true);
 		this.OnSettingsRequested(new EventArgs());
 	}
 
 	private void ExportMenu_Click(object sender, EventArgs e)
 	{
-		AppHost.DateRules.ehi(ResourceStrings.kzw(825032935), ResourceStrings.kzw(825002240), true, true, true, true);
+		AppHost.DateRules.Apply(ResourceStrings.kzw(825032935), ResourceStrings.kzw(825002240), true, true, true, true);
 		this.OnExportRequested(new EventArgs());
 	}
 
 	private void ImportMenu_Click(object sender, EventArgs e)
 	{
-		AppHost.DateRules.ehi(ResourceStrings.kzw(825032898), ResourceStrings.kzw(825002352), true, true, true, true);
+		AppHost.DateRules.Apply(ResourceStrings.kzw(825032898), ResourceStrings.kzw(825002352), true, true, true, true);
 		this.OnImportRequested(new EventArgs());
 	}
 
 	private void ResetMenu_Click(object sender, EventArgs e)
 	{
-		AppHost.AppState.ehz();
+		AppHost.AppState.Reload();
 		this.OnResetRequested(new EventArgs());
 	}
 

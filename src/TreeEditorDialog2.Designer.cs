@@ -234,7 +234,7 @@ public sealed class TreeEditorDialog2 : Form
     private void nodeOption_MouseUp(object sender, MouseEventArgs e)
     {
         nodeOption.Tag = 1;
-        CommonLib.WinForm.lgq(0, -49, this, nodeOption, e, PointToClient(Control.MousePosition).X, PointToClient(Control.MousePosition).Y);
+        CommonLib.WinForm.ShowContextMenu(0, -49, this, nodeOption, e, PointToClient(Control.MousePosition).X, PointToClient(Control.MousePosition).Y);
         nodeOption.Tag = 0;
     }
 

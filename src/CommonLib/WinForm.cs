@@ -32,11 +32,6 @@ namespace CommonLib
             return new Point(x, y);
         }
 
-        public static void lgq(int offsetX, int offsetY, Form owner, ContextMenuStrip menu, MouseEventArgs e, int x, int y)
-        {
-            ShowContextMenu(offsetX, offsetY, owner, menu, e, x, y);
-        }
-
         // Shows the menu on a left click at the mouse point (owner's client coordinates), moved by the offset.
         public static void ShowContextMenu(int offsetX, int offsetY, Form owner, ContextMenuStrip menu, MouseEventArgs e, int x, int y)
         {

@@ -163,10 +163,10 @@ public class AppointmentFormTests
         int id = Add(Monday, 9 * 60, 10 * 60, form => Weekly(form, Monday.AddDays(14)));
         int copy = Convert.ToInt32(Value("SELECT MIN(ID) FROM Appointments WHERE ParentID=" + id));
         // as the week view deletes: one copy, then the series (its copies and itself)
-        AppHost.CalendarService.mse(copy);
+        AppHost.CalendarService.DeleteAppointment(copy);
         Assert.Equal(1, Count("ParentID=" + id));
-        AppHost.ItemRepository.msk(id);
-        AppHost.CalendarService.mse(id);
+        AppHost.ItemRepository.DeleteRecurrences(id);
+        AppHost.CalendarService.DeleteAppointment(id);
         Assert.Equal(0, Count("ID=" + id + " OR ParentID=" + id));
     }
 

@@ -899,7 +899,7 @@ public sealed class CalendarControl : UserControl
 
   public void ReloadData()
   {
-    if (!this.DesignMode && DatabaseInitializer.ConnectionHolder.odv())
+    if (!this.DesignMode && DatabaseInitializer.ConnectionHolder.IsConnected())
     {
       if (this.GetShowIcons())
       {

@@ -568,7 +568,7 @@ public sealed class ColorCodedPicker : System.Windows.Forms.UserControl
 
     public void LoadItems()
     {
-        if (this.DesignMode || !DatabaseInitializer.ConnectionHolder.odv())
+        if (this.DesignMode || !DatabaseInitializer.ConnectionHolder.IsConnected())
         {
             return;
         }

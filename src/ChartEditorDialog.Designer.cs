@@ -79,19 +79,19 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 		table.Statements.hdm.Add(ResourceStrings.kzw(825031184) + (editMode == EditMode.Chart ? ResourceStrings.kzw(825031257) : string.Empty) + ResourceStrings.kzw(825031150));
 		table.Statements.hdm.Add(ResourceStrings.kzw(825031117) + tableName + ResourceStrings.kzw(825031104));
 		table.Statements.hdm.Add(ResourceStrings.kzw(825031128) + tableName + ResourceStrings.kzw(825030954) + recordId.ToString());
-		table.kau();
+		table.Open();
 
 		if (isNew)
 		{
-			table.kau(ResourceStrings.kzw(825023387), (object)AppConfig.FirstIndex.ToString());
-			table.kau(ResourceStrings.kzw(825030972), (object)DateTime.Now);
-			table.kau(ResourceStrings.kzw(825030925), (object)DateTime.Now);
+			table.SetValue(ResourceStrings.kzw(825023387), (object)AppConfig.FirstIndex.ToString());
+			table.SetValue(ResourceStrings.kzw(825030972), (object)DateTime.Now);
+			table.SetValue(ResourceStrings.kzw(825030925), (object)DateTime.Now);
 			bool isChart = editMode == EditMode.Chart;
 			if (isChart)
 			{
-				table.kau(ResourceStrings.kzw(825030942), (object)yw.ChartKind.Bar);
-				table.kau(ResourceStrings.kzw(825031022), (object)ResourceStrings.kzw(825031008));
-				table.kau(ResourceStrings.kzw(825031032), (object)ResourceStrings.kzw(825030986));
+				table.SetValue(ResourceStrings.kzw(825030942), (object)yw.ChartKind.Bar);
+				table.SetValue(ResourceStrings.kzw(825031022), (object)ResourceStrings.kzw(825031008));
+				table.SetValue(ResourceStrings.kzw(825031032), (object)ResourceStrings.kzw(825030986));
 			}
 		}
 		LoadEditors();
@@ -111,7 +111,7 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 		bool keepRecord = DialogResult == System.Windows.Forms.DialogResult.OK || !isNew || keepOnCancel;
 		if (keepRecord) return;
 
-		{ DatabaseInitializer.SqliteExecutor.jzw(tableName, recordId); }
+		{ DatabaseInitializer.SqliteExecutor.DeleteById(tableName, recordId); }
 	}
 
 	void OnCancelClick(object sender, System.EventArgs e)
@@ -123,7 +123,7 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 	{
 		((System.Windows.Forms.Control)sender).Focus();
 		SaveEditors();
-		table.kbf();
+		table.Save();
 		DialogResult = System.Windows.Forms.DialogResult.OK;
 	}
 
@@ -176,12 +176,12 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 		SaveEntryEditor();
 
 		// set new time
-		table.kau(ResourceStrings.kzw(825030925), (object)DateTime.Now);
+		table.SetValue(ResourceStrings.kzw(825030925), (object)DateTime.Now);
 	}
 
 	private void LoadChartSettings()
 	{
-		chartToolbar.ChartType = (yw.ChartKind)Convert.ToInt32(table.oeg(ResourceStrings.kzw(825030942)));
+		chartToolbar.ChartType = (yw.ChartKind)Convert.ToInt32(table.GetValue(ResourceStrings.kzw(825030942)));
 		DataSet columns = new DataSet();
 		System.Xml.XmlTextReader reader = new System.Xml.XmlTextReader(new StringReader(File.ReadAllText(AppPaths2.iji)));
 		reader.XmlResolver = null;
@@ -195,8 +195,8 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 				xColumnCombo.Items.Add(new ComboItem(columns.Tables[ResourceStrings.kzw(825019518)].Rows[i][ResourceStrings.kzw(825011843)].ToString(), ResolveLabel(columns.Tables[ResourceStrings.kzw(825019518)].Rows[i][ResourceStrings.kzw(825020242)].ToString())));
 			}
 		}
-		xColumnCombo.SelectedIndex = FindItemIndex(xColumnCombo, table.oeg(ResourceStrings.kzw(825030997)).ToString());
-		firstValueBox.Text = table.oeg(ResourceStrings.kzw(825031022)).ToString();
+		xColumnCombo.SelectedIndex = FindItemIndex(xColumnCombo, table.GetValue(ResourceStrings.kzw(825030997)).ToString());
+		firstValueBox.Text = table.GetValue(ResourceStrings.kzw(825031022)).ToString();
 
 		yColumnCombo.Items.Clear();
 		for (int i = 0; i <= columns.Tables[ResourceStrings.kzw(825019518)].Rows.Count - 1; i++)
@@ -207,20 +207,20 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 				yColumnCombo.Items.Add(new ComboItem(columns.Tables[ResourceStrings.kzw(825019518)].Rows[i][ResourceStrings.kzw(825011843)].ToString(), ResolveLabel(columns.Tables[ResourceStrings.kzw(825019518)].Rows[i][ResourceStrings.kzw(825020242)].ToString())));
 			}
 		}
-		yColumnCombo.SelectedIndex = FindItemIndex(yColumnCombo, table.oeg(ResourceStrings.kzw(825030837)).ToString());
-		secondValueBox.Text = table.oeg(ResourceStrings.kzw(825031032)).ToString();
+		yColumnCombo.SelectedIndex = FindItemIndex(yColumnCombo, table.GetValue(ResourceStrings.kzw(825030837)).ToString());
+		secondValueBox.Text = table.GetValue(ResourceStrings.kzw(825031032)).ToString();
 
 		columns.Dispose();
 	}
 
 	private void SaveChartSettings()
 	{
-		table.kau(ResourceStrings.kzw(825030942), (object)chartToolbar.ChartType);
+		table.SetValue(ResourceStrings.kzw(825030942), (object)chartToolbar.ChartType);
 
-		table.kau(ResourceStrings.kzw(825030997), (object)((ComboItem)xColumnCombo.Items[xColumnCombo.SelectedIndex]).GetValue());
-		table.kau(ResourceStrings.kzw(825031022), (object)firstValueBox.Text);
-		table.kau(ResourceStrings.kzw(825030837), (object)((ComboItem)yColumnCombo.Items[yColumnCombo.SelectedIndex]).GetValue());
-		table.kau(ResourceStrings.kzw(825031032), (object)secondValueBox.Text);
+		table.SetValue(ResourceStrings.kzw(825030997), (object)((ComboItem)xColumnCombo.Items[xColumnCombo.SelectedIndex]).GetValue());
+		table.SetValue(ResourceStrings.kzw(825031022), (object)firstValueBox.Text);
+		table.SetValue(ResourceStrings.kzw(825030837), (object)((ComboItem)yColumnCombo.Items[yColumnCombo.SelectedIndex]).GetValue());
+		table.SetValue(ResourceStrings.kzw(825031032), (object)secondValueBox.Text);
 	}
 
 
@@ -232,7 +232,7 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 		if (hasQuery)
 		{
 			string query = TextHelper.hdb(result, ResourceStrings.kzw(825030786), ResourceStrings.kzw(825030807)).Replace(ResourceStrings.kzw(825030895), AppConfig.FirstIndex.ToString());
-			string value = DatabaseInitializer.SqliteExecutor.ods(query).ToString();
+			string value = DatabaseInitializer.SqliteExecutor.ExecuteScalar(query).ToString();
 			result = result.Replace(TextHelper.hdb(result, ResourceStrings.kzw(825030786), ResourceStrings.kzw(825030807)), string.Empty).Replace(ResourceStrings.kzw(825030880), value);
 		}
 
@@ -294,33 +294,33 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 	private void LoadListTransfer()
 	{
 		listTransferPanel.SourceXml(File.ReadAllText(AppPaths2.iji));
-		listTransferPanel.SelectedItemsXml(table.oeg(ResourceStrings.kzw(825030900)).ToString());
+		listTransferPanel.SelectedItemsXml(table.GetValue(ResourceStrings.kzw(825030900)).ToString());
 		listTransferPanel.LoadLists();
 	}
 
 	private void SaveListTransfer()
 	{
 		listTransferPanel.BuildSelectedXml();
-		table.kau(ResourceStrings.kzw(825030900), (object)listTransferPanel.SelectedItemsXml());
+		table.SetValue(ResourceStrings.kzw(825030900), (object)listTransferPanel.SelectedItemsXml());
 	}
 
 	private void LoadItemList()
 	{
 		itemListEditor.SetSourceXml(File.ReadAllText(AppPaths2.iji));
-		itemListEditor.SetSelectedXml(table.oeg(ResourceStrings.kzw(825016967)).ToString());
+		itemListEditor.SetSelectedXml(table.GetValue(ResourceStrings.kzw(825016967)).ToString());
 		itemListEditor.LoadAvailableItems();
 	}
 
 	private void SaveItemList()
 	{
 		itemListEditor.BuildSelectedXml();
-		table.kau(ResourceStrings.kzw(825016967), (object)itemListEditor.GetSelectedXml());
+		table.SetValue(ResourceStrings.kzw(825016967), (object)itemListEditor.GetSelectedXml());
 	}
 
 	private void LoadEntryEditor()
 	{
 		entryEditor.imu(File.ReadAllText(AppPaths2.iji));
-		entryEditor.imt(table.oeg(ResourceStrings.kzw(825016988)).ToString());
+		entryEditor.imt(table.GetValue(ResourceStrings.kzw(825016988)).ToString());
 		entryEditor.imx(styleText);
 		entryEditor.nwf();
 	}
@@ -328,7 +328,7 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 	private void SaveEntryEditor()
 	{
 		entryEditor.nwh();
-		table.kau(ResourceStrings.kzw(825016988), (object)entryEditor.imt());
+		table.SetValue(ResourceStrings.kzw(825016988), (object)entryEditor.imt());
 	}
 
 	protected override void Dispose(bool disposing)

@@ -180,7 +180,7 @@ public sealed partial class DataComboPanel : UserControl
 
         private void TbAppointmentDate_DoubkeClick(object sender, EventArgs e)
         {
-                bool bSkip = ((this.DesignMode) || (!DatabaseInitializer.ConnectionHolder.odv()) || (GetLabelMode()));
+                bool bSkip = ((this.DesignMode) || (!DatabaseInitializer.ConnectionHolder.IsConnected()) || (GetLabelMode()));
                 if (!bSkip)
                 {
                         bool bRefresh = LineStore.ShowLinesDialog(GetDataField(), dcbAppointmentDate.UseFileId ? AppConfig.FirstIndex : -1);

@@ -39,8 +39,6 @@ public sealed partial class DatabaseInitializer
             return Connection != null && Connection.State == ConnectionState.Open;
         }
 
-        public static bool odv() { return IsConnected(); }
-
         // Consultation (read-only) mode: the database file may be read but not written.
         public static bool IsConsultationMode()
         {
@@ -109,14 +107,8 @@ public sealed partial class DatabaseInitializer
         public static int Execute(string table, int id) { return DeleteById(table, id); }
         // ReportHelper's delete of a calendar's rows: a table the database does not have is skipped.
         public static int Execute(string table, string where) { return SqliteQueries.ContainsTable(table) ? Delete(table, where) : 0; }
-        public static int jzw(string sql) { return Execute(sql); }
-        public static int jzw(string table, int id) { return DeleteById(table, id); }
-        public static int jzw(string table, string where) { return Delete(table, where); }
-        public static object jzw(string table, string column, string where, string order) { return Execute(table, column, where, order); }
         // The id of the last row that matches where (callers use it for the row they just inserted).
         public static int jzx(string table, string where) { object value = Execute(table, ResourceStrings.Get(825008235), where, ResourceStrings.Get(825008235) + " DESC"); return value == DBNull.Value ? -1 : Convert.ToInt32(value); }
-        public static int jzy(string table, string where) { return FindId(table, where); }
-        public static object ods(string sql) { return ExecuteScalar(sql); }
     }
 
     public sealed partial class ReaderHelper
@@ -138,8 +130,6 @@ public sealed partial class DatabaseInitializer
 
         public static object Field(string table, string column, int id) { return GetValue(table, column, id); }
         public static void Field(string table, string column, int id, object value) { SetValue(table, column, id, value); }
-        public static object kak(string table, string column, int id) { return GetValue(table, column, id); }
-        public static void kak(string table, string column, int id, object value) { SetValue(table, column, id, value); }
     }
 
     // The rows of the SQL held in Statements, with a current row. IsLoaded is the end-of-rows flag:
@@ -290,7 +280,6 @@ public sealed partial class DatabaseInitializer
             MoveFirst();
         }
         public int RowCount() { return RecordCount(); }
-        public int oed() { return RecordCount(); }
         public object GetField(string column) { return GetValue(column); }
         public void SetField(string column, object value) { SetValue(column, value); }
         public void AddRow() { AddNew(); }
@@ -299,19 +288,6 @@ public sealed partial class DatabaseInitializer
         public void DeleteRow() { Delete(); }
         public bool Seek(int id) { return MoveTo(id); }
         public bool Find(int id) { return MoveTo(id); }
-        public void kau() { Open(); }
-        public void kau(string column, object value) { SetValue(column, value); }
-        public bool kau(int id) { return MoveTo(id); }
-        public object oeg(string column) { return GetValue(column); }
-        public bool odz() { return IsEmpty(); }
-        public void kay() { MoveFirst(); }
-        public void kba() { MoveNext(); }
-        public void kbb() { MoveLast(); }
-        public void kaz() { MovePrevious(); }
-        public void kbc() { AddNew(); }
-        public void kbf() { Save(); }
-        public void kbd() { Delete(); }
-        public void kav() { Close(); }
     }
 
     public sealed partial class SqliteTableBuffer
@@ -361,9 +337,6 @@ public sealed partial class DatabaseInitializer
                 disposed = true;
             }
         }
-
-        public void kai() { Open(); }
-        public void kaj() { Close(); }
     }
 
     // A data adapter and its command builder over one SELECT.

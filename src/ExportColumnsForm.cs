@@ -194,7 +194,7 @@ public sealed class ExportColumnsForm : System.Windows.Forms.Form {
             if (NoteText != string.Empty) {
                 table.Statements.Lines.Add(ResourceStrings.kzw(825020258) + NoteText);
             }
-            table.kau();
+            table.Open();
 
             ProgressForm progress = new ProgressForm();
             progress.Text = ResourceStrings.kzw(825020274);
@@ -207,7 +207,7 @@ public sealed class ExportColumnsForm : System.Windows.Forms.Form {
             progress.jxo.Visible = true;
             progress.jxp.Visible = false;
             progress.jxj.Minimum = 0;
-            progress.jxj.Maximum = table.oed();
+            progress.jxj.Maximum = table.RecordCount();
             progress.jxj.Value = 0;
             progress.Show();
             progress.Refresh();
@@ -223,7 +223,7 @@ public sealed class ExportColumnsForm : System.Windows.Forms.Form {
             }
             output.Lines.Add(line);
 
-            if (!table.odz()) {
+            if (!table.IsEmpty()) {
                 do {
                     rowCount++;
                     if (progress.jxj.Value < progress.jxj.Maximum) {
@@ -234,13 +234,13 @@ public sealed class ExportColumnsForm : System.Windows.Forms.Form {
                     columnCount = lstSelectedPrintingProducts.Items.Count;
                     for (int i = 0; i < columnCount; i++) {
                         string columnName = lstSelectedPrintingProducts.Items[i].ToString();
-                        line += table.oeg(ValueExtractor.ExtractBetweenMarkers(ColumnSource.GetLines(), columnName)).ToString().Replace(ResourceStrings.kzw(825007758), ResourceStrings.kzw(825005867));
+                        line += table.GetValue(ValueExtractor.ExtractBetweenMarkers(ColumnSource.GetLines(), columnName)).ToString().Replace(ResourceStrings.kzw(825007758), ResourceStrings.kzw(825005867));
                         if (i < columnCount - 1) {
                             line += ValueExtractor.SegmentMarkers.kcc(cmbExportDelimiter.Text);
                         }
                     }
                     output.Lines.Add(line);
-                    table.kba();
+                    table.MoveNext();
                 } while (!table.IsLoaded);
             }
 
@@ -248,7 +248,7 @@ public sealed class ExportColumnsForm : System.Windows.Forms.Form {
             output.WriteFileWithEncoding(fileName, System.Text.Encoding.Default);
             System.Windows.Forms.MessageBox.Show(ResourceStrings.kzw(825020070) + rowCount.ToString() + ResourceStrings.kzw(825020040), ResourceStrings.kzw(825020136), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             output.Dispose();
-            table.kav();
+            table.Close();
         } else {
             System.Windows.Forms.MessageBox.Show(ResourceStrings.kzw(825020150), ResourceStrings.kzw(825020136), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
         }

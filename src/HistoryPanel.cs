@@ -76,7 +76,7 @@ public sealed partial class HistoryPanel : UserControl
             adp.Statements.hdm.Add(ResourceStrings.kzw(825077114));
             adp.Statements.hdm.Add(ResourceStrings.kzw(825076924));
             adp.Statements.hdm.Add(ResourceStrings.kzw(825076873) + month.ToString() + ResourceStrings.kzw(825076970) + itemId.ToString());
-            adp.kau();
+            adp.Open();
 
             dgv_Zap.DataSource = adp.Data.Tables[0];
 
@@ -94,7 +94,7 @@ public sealed partial class HistoryPanel : UserControl
     {
         //В случае, если мы работаем не в среде дизайнера, и происходит первая загрузка элементов, то происходит
         //обращение к базе данных, если данные уже загружены, то их необходимо перезагрузить
-        if ((!this.DesignMode) && (DatabaseInitializer.ConnectionHolder.odv()))
+        if ((!this.DesignMode) && (DatabaseInitializer.ConnectionHolder.IsConnected()))
         {
             if (adp.Data.Tables.Count == 0) { LoadGrid(); }
             if (adp.Data.Tables.Count > 0)
@@ -236,7 +236,7 @@ public sealed partial class HistoryPanel : UserControl
     {
         if (MessageBox.Show(ResourceStrings.kzw(825076616), ResourceStrings.kzw(825002063), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
         {
-            DatabaseInitializer.SqliteExecutor.jzw(ResourceStrings.kzw(825076861), GetSelectedId());
+            DatabaseInitializer.SqliteExecutor.DeleteById(ResourceStrings.kzw(825076861), GetSelectedId());
             RefreshGrid(-1);
         }
 

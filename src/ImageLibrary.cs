@@ -368,44 +368,44 @@ public sealed class ImageLibrary : UserControl
     public static void RemoveItemFromGroup(int ownerId, int groupId)
     {
         DatabaseInitializer.SqliteTable table = new DatabaseInitializer.SqliteTable(ResourceStrings.kzw(825074658) + groupId.ToString() + ResourceStrings.kzw(825076970) + ownerId.ToString());
-        table.kau();
-        bool done = table.odz();
+        table.Open();
+        bool done = table.IsEmpty();
         if (!done)
         {
             do
             {
-                FileUtils.DeleteFile(AppDirectories.CacheDirectory() + ResourceStrings.kzw(824975637) + table.oeg(ResourceStrings.kzw(825008235)).ToString() + ResourceStrings.kzw(825013359));
+                FileUtils.DeleteFile(AppDirectories.CacheDirectory() + ResourceStrings.kzw(824975637) + table.GetValue(ResourceStrings.kzw(825008235)).ToString() + ResourceStrings.kzw(825013359));
 
-                table.kba();
+                table.MoveNext();
                 done = !table.IsLoaded;
             }
             while (done);
         }
-        table.kav();
+        table.Close();
         table.Dispose();
 
-        DatabaseInitializer.SqliteExecutor.jzw(ResourceStrings.kzw(824985819), ResourceStrings.kzw(825075839) + groupId.ToString() + ResourceStrings.kzw(825075719) + ownerId.ToString());
+        DatabaseInitializer.SqliteExecutor.Delete(ResourceStrings.kzw(824985819), ResourceStrings.kzw(825075839) + groupId.ToString() + ResourceStrings.kzw(825075719) + ownerId.ToString());
     }
     public static void MoveItemToGroup(int ownerId, int targetGroupId, int sourceGroupId)
     {
         int newId = -1;
         DatabaseInitializer.SqliteTable table = new DatabaseInitializer.SqliteTable(ResourceStrings.kzw(825074658) + sourceGroupId.ToString() + ResourceStrings.kzw(825076970) + ownerId.ToString());
-        table.kau();
-        bool more = table.odz();
+        table.Open();
+        bool more = table.IsEmpty();
         if (!more)
         {
             do
             {
-                newId = DatabaseInitializer.SqliteQueries.CloneTableRow(ResourceStrings.kzw(824985819), System.Convert.ToInt32(table.oeg(ResourceStrings.kzw(825008235))));
-                DatabaseInitializer.ReaderHelper.kak(ResourceStrings.kzw(824985819), ResourceStrings.kzw(825025866), newId, targetGroupId);
-                FileUtils.CopyFile(AppDirectories.CacheDirectory() + ResourceStrings.kzw(824975637) + table.oeg(ResourceStrings.kzw(825008235)).ToString() + ResourceStrings.kzw(825013359), AppDirectories.CacheDirectory() + ResourceStrings.kzw(824975637) + newId.ToString() + ResourceStrings.kzw(825013359), true);
+                newId = DatabaseInitializer.SqliteQueries.CloneTableRow(ResourceStrings.kzw(824985819), System.Convert.ToInt32(table.GetValue(ResourceStrings.kzw(825008235))));
+                DatabaseInitializer.ReaderHelper.SetValue(ResourceStrings.kzw(824985819), ResourceStrings.kzw(825025866), newId, targetGroupId);
+                FileUtils.CopyFile(AppDirectories.CacheDirectory() + ResourceStrings.kzw(824975637) + table.GetValue(ResourceStrings.kzw(825008235)).ToString() + ResourceStrings.kzw(825013359), AppDirectories.CacheDirectory() + ResourceStrings.kzw(824975637) + newId.ToString() + ResourceStrings.kzw(825013359), true);
 
-                table.kba();
+                table.MoveNext();
                 more = !table.IsLoaded;
             }
             while (more);
         }
-        table.kav();
+        table.Close();
         table.Dispose();
     }
     public void LoadItems(int selectId)
@@ -414,7 +414,7 @@ public sealed class ImageLibrary : UserControl
         DatabaseInitializer.SqlStatementBatch batch = new DatabaseInitializer.SqlStatementBatch(ResourceStrings.kzw(825074646));
         batch.Statements.Add(ResourceStrings.kzw(824995312) + categoryId.ToString() + (AllowDefaultGroup && editingId == -1 ? string.Empty : ResourceStrings.kzw(825076970) + editingId.ToString()) + ResourceStrings.kzw(825075559) + this.Tag.ToString());
         batch.Statements.Add(ResourceStrings.kzw(825074543));
-        batch.kai();
+        batch.Open();
         string itemText = string.Empty;
         itemPaths.Clear();
         imageList.Images.Clear();
@@ -442,7 +442,7 @@ public sealed class ImageLibrary : UserControl
                 }
             }
         }
-        batch.kaj();
+        batch.Close();
         batch.Dispose();
 
         listView.Items.Clear();
@@ -680,7 +680,7 @@ public sealed class ImageLibrary : UserControl
             skip = System.Windows.Forms.MessageBox.Show(ResourceStrings.kzw(825074218) + SelectedItemPath() + ResourceStrings.kzw(825074205), ResourceStrings.kzw(825002063), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) != System.Windows.Forms.DialogResult.Yes;
             if (!skip)
             {
-                DatabaseInitializer.SqliteExecutor.jzw(ResourceStrings.kzw(824985819), SelectedItemId()); // Usuwa rekord z bazy danych.;
+                DatabaseInitializer.SqliteExecutor.DeleteById(ResourceStrings.kzw(824985819), SelectedItemId()); // Usuwa rekord z bazy danych.;
                 skip = !File.Exists(ImageUtils.BuildLabel(SelectedItemId(), ResourceStrings.kzw(824975637)));
                 if (!skip)
                 {

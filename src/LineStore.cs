@@ -144,11 +144,11 @@ public sealed class LineStore {
   /// </summary>
   public static bool CreateEntry(int intKey) {
     bool result = false;
-    int key = DatabaseInitializer.SqliteExecutor.jzy(ResourceStrings.kzw(824985839), ResourceStrings.kzw(824984887) + intKey.ToString());
+    int key = DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.kzw(824985839), ResourceStrings.kzw(824984887) + intKey.ToString());
 
     if (key == -1) {
-      key = DatabaseInitializer.SqliteQueries.CloneTableRow(ResourceStrings.kzw(824985839), DatabaseInitializer.SqliteExecutor.jzy(ResourceStrings.kzw(824985839), ResourceStrings.kzw(824995711)));
-      DatabaseInitializer.ReaderHelper.kak(ResourceStrings.kzw(824985839), ResourceStrings.kzw(825023387), key, intKey);
+      key = DatabaseInitializer.SqliteQueries.CloneTableRow(ResourceStrings.kzw(824985839), DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.kzw(824985839), ResourceStrings.kzw(824995711)));
+      DatabaseInitializer.ReaderHelper.SetValue(ResourceStrings.kzw(824985839), ResourceStrings.kzw(825023387), key, intKey);
 
       result = true;
     }

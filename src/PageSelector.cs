@@ -237,7 +237,7 @@ public sealed class PageSelector : UserControl
     /// </summary>
     public void LoadPages()
     {
-        if (!DesignMode && DatabaseInitializer.ConnectionHolder.odv())
+        if (!DesignMode && DatabaseInitializer.ConnectionHolder.IsConnected())
         {
             cboPages.Items.Clear();
 

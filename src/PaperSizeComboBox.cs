@@ -221,7 +221,7 @@ public sealed partial class PaperSizeComboBox : UserControl
 
   public void PopulatePaperSizes()
   {
-    int num = !this.DesignMode && DatabaseInitializer.ConnectionHolder.odv() && !this.IsTextMode() ? 1 : 0;
+    int num = !this.DesignMode && DatabaseInitializer.ConnectionHolder.IsConnected() && !this.IsTextMode() ? 1 : 0;
     if (num == 0)
       return;
     this.PaperCombo.Items.Clear();

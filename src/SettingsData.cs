@@ -28,7 +28,7 @@ public sealed class SettingsData
 	public static int LoadIntSetting()
 	{
 		int result = -1;
-		object value = DatabaseInitializer.SqliteExecutor.jzw("sysDate", "Hij", "shiftNo=" + AppConfig.FirstIndex.ToString(), string.Empty);
+		object value = DatabaseInitializer.SqliteExecutor.Execute("sysDate", "Hij", "shiftNo=" + AppConfig.FirstIndex.ToString(), string.Empty);
 		bool flag = value != DBNull.Value && value != null;
 		if (flag)
 		{
@@ -77,7 +77,7 @@ public sealed class SettingsData
 			{
 				text += " AND payType=3 ";
 			}
-			object value = DatabaseInitializer.SqliteExecutor.ods(text);
+			object value = DatabaseInitializer.SqliteExecutor.ExecuteScalar(text);
 			bool flag5 = value != DBNull.Value && value != null;
 			if (flag5)
 			{

@@ -1357,7 +1357,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 			flag = !(this.pressedButton == MouseButtons.None);
 			if (!flag)
 			{
-				flag = this.DesignMode || !DatabaseInitializer.ConnectionHolder.odv();
+				flag = this.DesignMode || !DatabaseInitializer.ConnectionHolder.IsConnected();
 				if (!flag)
 				{
 					this.DrawMouseTimeMarker(e.Graphics);
@@ -1541,8 +1541,8 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 						if (!flag)
 						{
 							messageParts = new string[] { ResourceStrings.kzw(825045505), this.items.GetSelected().Start.etq.ToString(ResourceStrings.kzw(825007762)), ResourceStrings.kzw(824976143), this.items.GetSelected().Start.etr.ToString(ResourceStrings.kzw(825007762)), ResourceStrings.kzw(825045487), this.items.GetSelected().Anchor.etq.ToString(ResourceStrings.kzw(825007762)), ResourceStrings.kzw(824976143), this.items.GetSelected().Anchor.etr.ToString(ResourceStrings.kzw(825007762)), ResourceStrings.kzw(825045270), this.items.GetSelected().Id.ToString() };
-							DatabaseInitializer.SqliteExecutor.jzw(string.Concat(messageParts));
-							DatabaseInitializer.SqliteExecutor.jzw(ResourceStrings.kzw(825045316) + AppHost.DateCalculator.msb(this.items.GetSelected().Id) + ResourceStrings.kzw(825045130) + this.items.GetSelected().Id.ToString());
+							DatabaseInitializer.SqliteExecutor.Execute(string.Concat(messageParts));
+							DatabaseInitializer.SqliteExecutor.Execute(ResourceStrings.kzw(825045316) + AppHost.DateCalculator.msb(this.items.GetSelected().Id) + ResourceStrings.kzw(825045130) + this.items.GetSelected().Id.ToString());
 							this.OnItemEdited(new EventArgs());
 						}
 					}
@@ -1903,14 +1903,14 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 					{
 						this.table.Statements.hdm[0] = this.table.Statements.hdm[0].Replace(ResourceStrings.kzw(825038294), ResourceStrings.kzw(825044939));
 					}
-					this.table.kau();
+					this.table.Open();
 				}
 				catch (Exception)
 				{
 					MessageBox.Show(ResourceStrings.kzw(825044953));
 				}
 			}
-			this.table.kau();
+			this.table.Open();
 		}
 		else
 		{
@@ -1944,7 +1944,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 		bool showPrimaryIcon;
 		bool canDelete;
 		bool isLocked;
-		bool flag = this.DesignMode || !DatabaseInitializer.ConnectionHolder.odv();
+		bool flag = this.DesignMode || !DatabaseInitializer.ConnectionHolder.IsConnected();
 		if (!flag)
 		{
 			flag = this.table.Data.Tables.Count <= 0;

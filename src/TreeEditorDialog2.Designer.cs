@@ -268,32 +268,32 @@ public sealed class TreeEditorDialog2 : Form
         using (DatabaseInitializer.SqliteTable db = new DatabaseInitializer.SqliteTable())
         {
             db.Statements.hdm.Add("SELECT ID,TITLE,ORD,LAYER FROM CALENDAR_TREE WHERE DEL_FLG = 0 ORDER BY ORD,LAYER");
-            db.kau();
+            db.Open();
 
             this.treeview.Nodes.Clear();
-            if (!db.odz())
+            if (!db.IsEmpty())
             {
                 do
                 {
-                    _ORD = System.Convert.ToInt32(db.oeg("ORD"));
-                    _Title = db.oeg("TITLE").ToString();
-                    _LVL = System.Convert.ToInt32(db.oeg("LAYER"));
+                    _ORD = System.Convert.ToInt32(db.GetValue("ORD"));
+                    _Title = db.GetValue("TITLE").ToString();
+                    _LVL = System.Convert.ToInt32(db.GetValue("LAYER"));
 
                     if (_LVL == 0)
                     {
-                        _tnode = this.treeview.Nodes.Add(db.oeg("ID").ToString(), _Title, this.iconIndex, this.iconIndex);
+                        _tnode = this.treeview.Nodes.Add(db.GetValue("ID").ToString(), _Title, this.iconIndex, this.iconIndex);
                         _tnode.Tag = "Now";
                         _OYN = 0;
                     }
                     else if (_LVL == _OYN)
                     {
-                        _tnode = _tnode.Parent.Nodes.Add(db.oeg("ID").ToString(), _Title, this.iconIndex, this.iconIndex);
+                        _tnode = _tnode.Parent.Nodes.Add(db.GetValue("ID").ToString(), _Title, this.iconIndex, this.iconIndex);
                         _tnode.Tag = "Now";
                         _OYN = _tnode.Level;
                     }
                     else if (_LVL > _OYN)
                     {
-                        _tnode = _tnode.Nodes.Add(db.oeg("ID").ToString(), _Title, this.iconIndex, this.iconIndex);
+                        _tnode = _tnode.Nodes.Add(db.GetValue("ID").ToString(), _Title, this.iconIndex, this.iconIndex);
                         _tnode.Tag = "Now";
                         _OYN = _tnode.Level;
                     }
@@ -304,14 +304,14 @@ public sealed class TreeEditorDialog2 : Form
                             _tnode = _tnode.Parent;
                             _OYN = _tnode.Level;
                         }
-                        _tnode = _tnode.Nodes.Add(db.oeg("ID").ToString(), _Title, this.iconIndex, this.iconIndex);
+                        _tnode = _tnode.Nodes.Add(db.GetValue("ID").ToString(), _Title, this.iconIndex, this.iconIndex);
                         _tnode.Tag = "Now";
                         _OYN = _tnode.Level;
                     }
-                    db.kba();
+                    db.MoveNext();
                 } while (!db.IsLoaded);
             }
-            db.kav();
+            db.Close();
         }
     }
 
@@ -333,15 +333,15 @@ public sealed class TreeEditorDialog2 : Form
         using (DatabaseInitializer.SqliteTable db = new DatabaseInitializer.SqliteTable())
         {
             db.Statements.hdm.Add("SELECT ID,TITLE,ORD,LAYER FROM CALENDAR_TREE WHERE DEL_FLG = 0 ORDER BY ORD,LAYER");
-            db.kau();
+            db.Open();
 
             for (i = 0; i <= this.DelKeys.Count - 1; i++)
             {
                 if (DelKeys[i].IndexOf("New_") == -1)
                 {
-                    if (db.kau(System.Convert.ToInt32(DelKeys[i])))
+                    if (db.MoveTo(System.Convert.ToInt32(DelKeys[i])))
                     {
-                        db.kbd();
+                        db.Delete();
                     }
                 }
             }
@@ -352,33 +352,33 @@ public sealed class TreeEditorDialog2 : Form
 
                 if ((string)anode.Tag == "New_")
                 {
-                    db.kbc();
-                    db.kau("TITLE", anode.Text);
-                    db.kau("LAYER", anode.Level);
-                    db.kau("ORD", NodeNo);
+                    db.AddNew();
+                    db.SetValue("TITLE", anode.Text);
+                    db.SetValue("LAYER", anode.Level);
+                    db.SetValue("ORD", NodeNo);
                 }
                 else if ((string)anode.Tag == "UPD_")
                 {
-                    if (db.kau(System.Convert.ToInt32(anode.Name)))
+                    if (db.MoveTo(System.Convert.ToInt32(anode.Name)))
                     {
-                        db.kau("TITLE", anode.Text);
-                        db.kau("ORD", NodeNo);
+                        db.SetValue("TITLE", anode.Text);
+                        db.SetValue("ORD", NodeNo);
                     }
                 }
                 else
                 {
-                    if (db.kau(System.Convert.ToInt32(anode.Name)))
+                    if (db.MoveTo(System.Convert.ToInt32(anode.Name)))
                     {
-                        if (NodeNo != System.Convert.ToInt32(db.oeg("ORD")))
+                        if (NodeNo != System.Convert.ToInt32(db.GetValue("ORD")))
                         {
-                            db.kau("ORD", NodeNo);
+                            db.SetValue("ORD", NodeNo);
                         }
                     }
                 }
                 NodeNo++;
             }
-            db.kbf();
-            db.kav();
+            db.Save();
+            db.Close();
         }
 
     }

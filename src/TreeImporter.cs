@@ -25,51 +25,51 @@ public sealed class TreeImporter {
     dbaDepartmentEtalon.Statements.hdm.Add(ResourceStrings.kzw(825020214) + departmentName);
     dbaDepartmentEtalon.Statements.hdm.Add(ResourceStrings.kzw(824995312) + intImageID.ToString());
     dbaDepartmentEtalon.Statements.hdm.Add(ResourceStrings.kzw(824995291));
-    dbaDepartmentEtalon.kau();
-    dbaDepartmentEtalon.kay();
+    dbaDepartmentEtalon.Open();
+    dbaDepartmentEtalon.MoveFirst();
 
-    if (!(dbaDepartmentEtalon.odz()) && strPath.Length > 1) {
+    if (!(dbaDepartmentEtalon.IsEmpty()) && strPath.Length > 1) {
       for (intReplace = 0; intReplace < strPath.Length - 1; intReplace++) {
         while (!(dbaDepartmentEtalon.IsLoaded) &&
-               (dbaDepartmentEtalon.oeg(ResourceStrings.kzw(825023688)).ToString() != strPath[intReplace] ||
-                Convert.ToInt32(dbaDepartmentEtalon.oeg(ResourceStrings.kzw(825023704))) != intReplace)) {
-          dbaDepartmentEtalon.kba();
+               (dbaDepartmentEtalon.GetValue(ResourceStrings.kzw(825023688)).ToString() != strPath[intReplace] ||
+                Convert.ToInt32(dbaDepartmentEtalon.GetValue(ResourceStrings.kzw(825023704))) != intReplace)) {
+          dbaDepartmentEtalon.MoveNext();
         }
       }
     }
 
-    if (!(dbaDepartmentEtalon.odz()) && !(dbaDepartmentEtalon.IsLoaded)) {
-      if (strPath.Length > 1) dbaDepartmentEtalon.kba();
+    if (!(dbaDepartmentEtalon.IsEmpty()) && !(dbaDepartmentEtalon.IsLoaded)) {
+      if (strPath.Length > 1) dbaDepartmentEtalon.MoveNext();
 
       while (!(dbaDepartmentEtalon.IsLoaded) &&
-             Convert.ToInt32(dbaDepartmentEtalon.oeg(ResourceStrings.kzw(825023704))) >= strPath.Length - 1 &&
-             (dbaDepartmentEtalon.oeg(ResourceStrings.kzw(825023688)).ToString() != strPath[strPath.Length - 1] ||
-              Convert.ToInt32(dbaDepartmentEtalon.oeg(ResourceStrings.kzw(825023704))) != strPath.Length - 1)) {
-        dbaDepartmentEtalon.kba();
+             Convert.ToInt32(dbaDepartmentEtalon.GetValue(ResourceStrings.kzw(825023704))) >= strPath.Length - 1 &&
+             (dbaDepartmentEtalon.GetValue(ResourceStrings.kzw(825023688)).ToString() != strPath[strPath.Length - 1] ||
+              Convert.ToInt32(dbaDepartmentEtalon.GetValue(ResourceStrings.kzw(825023704))) != strPath.Length - 1)) {
+        dbaDepartmentEtalon.MoveNext();
       }
     }
 
     isBreak = false;
 
-    if (!(dbaDepartmentEtalon.odz()) &&
-        dbaDepartmentEtalon.oeg(ResourceStrings.kzw(825023688)).ToString() == strPath[strPath.Length - 1] &&
-        Convert.ToInt32(dbaDepartmentEtalon.oeg(ResourceStrings.kzw(825023704))) == strPath.Length - 1) {
+    if (!(dbaDepartmentEtalon.IsEmpty()) &&
+        dbaDepartmentEtalon.GetValue(ResourceStrings.kzw(825023688)).ToString() == strPath[strPath.Length - 1] &&
+        Convert.ToInt32(dbaDepartmentEtalon.GetValue(ResourceStrings.kzw(825023704))) == strPath.Length - 1) {
       isBreak = true;
     }
 
     if (!(isBreak)) {
       intNumberOfGroup = 0;
 
-      if (!(dbaDepartmentEtalon.odz())) {
-        intNumberOfGroup = Convert.ToInt32(dbaDepartmentEtalon.oeg(ResourceStrings.kzw(825023485)));
+      if (!(dbaDepartmentEtalon.IsEmpty())) {
+        intNumberOfGroup = Convert.ToInt32(dbaDepartmentEtalon.GetValue(ResourceStrings.kzw(825023485)));
 
-        if (!(dbaDepartmentEtalon.odz()) && !(dbaDepartmentEtalon.IsLoaded)) {
-          dbaDepartmentEtalon.kbb();
+        if (!(dbaDepartmentEtalon.IsEmpty()) && !(dbaDepartmentEtalon.IsLoaded)) {
+          dbaDepartmentEtalon.MoveLast();
 
-          while (Convert.ToInt32(dbaDepartmentEtalon.oeg(ResourceStrings.kzw(825023485))) >= intNumberOfGroup) {
-            dbaDepartmentEtalon.kau(ResourceStrings.kzw(825023485), Convert.ToInt32(dbaDepartmentEtalon.oeg(ResourceStrings.kzw(825023485))) + 1);
-            dbaDepartmentEtalon.kbf();
-            dbaDepartmentEtalon.kaz();
+          while (Convert.ToInt32(dbaDepartmentEtalon.GetValue(ResourceStrings.kzw(825023485))) >= intNumberOfGroup) {
+            dbaDepartmentEtalon.SetValue(ResourceStrings.kzw(825023485), Convert.ToInt32(dbaDepartmentEtalon.GetValue(ResourceStrings.kzw(825023485))) + 1);
+            dbaDepartmentEtalon.Save();
+            dbaDepartmentEtalon.MovePrevious();
           }
         }
         else {
@@ -77,12 +77,12 @@ public sealed class TreeImporter {
         }
       }
 
-      dbaDepartmentEtalon.kbc();
+      dbaDepartmentEtalon.AddNew();
 
-      dbaDepartmentEtalon.kau(ResourceStrings.kzw(825023387), intImageID);
-      dbaDepartmentEtalon.kau(ResourceStrings.kzw(825023688), strPath[strPath.Length - 1]);
-      dbaDepartmentEtalon.kau(ResourceStrings.kzw(825023704), strPath.Length - 1);
-      dbaDepartmentEtalon.kau(ResourceStrings.kzw(825023485), intNumberOfGroup);
+      dbaDepartmentEtalon.SetValue(ResourceStrings.kzw(825023387), intImageID);
+      dbaDepartmentEtalon.SetValue(ResourceStrings.kzw(825023688), strPath[strPath.Length - 1]);
+      dbaDepartmentEtalon.SetValue(ResourceStrings.kzw(825023704), strPath.Length - 1);
+      dbaDepartmentEtalon.SetValue(ResourceStrings.kzw(825023485), intNumberOfGroup);
 
       // добавляем картику по умолчанию если пустое значение
       if (departmentName.Replace(ResourceStrings.kzw(824972756), string.Empty).Replace(ResourceStrings.kzw(825031104), string.Empty) == ResourceStrings.kzw(824970907)) {
@@ -101,12 +101,12 @@ public sealed class TreeImporter {
         default:
           break;
         }
-        dbaDepartmentEtalon.kau(ResourceStrings.kzw(824970045), ImageUtils.ImageToBmpBytes(ImageConverter.bqv(newImg)));
+        dbaDepartmentEtalon.SetValue(ResourceStrings.kzw(824970045), ImageUtils.ImageToBmpBytes(ImageConverter.bqv(newImg)));
 
         newImg.Dispose();
       }
 
-      dbaDepartmentEtalon.kbf();
+      dbaDepartmentEtalon.Save();
     }
 
     dbaDepartmentEtalon.Dispose();

@@ -116,25 +116,25 @@ public sealed class TreeNodeSearchHelper
             {
                 DatabaseInitializer.SqliteTable table = new DatabaseInitializer.SqliteTable();                        
                 table.Statements.Lines.Add(ResourceStrings.kzw(824986155) + tableName + ResourceStrings.kzw(825029612) + ownerId.ToString() + ResourceStrings.kzw(825023714));
-                table.kau();
-                table.kau(id);
+                table.Open();
+                table.MoveTo(id);
 
-                result = table.oeg(ResourceStrings.kzw(825023688)).ToString();
-                level = Convert.ToInt32(table.oeg(ResourceStrings.kzw(825023704)));
+                result = table.GetValue(ResourceStrings.kzw(825023688)).ToString();
+                level = Convert.ToInt32(table.GetValue(ResourceStrings.kzw(825023704)));
 
                 if (level > 0)
-                    while (Convert.ToInt32(table.oeg(ResourceStrings.kzw(825023704))) != 0)
+                    while (Convert.ToInt32(table.GetValue(ResourceStrings.kzw(825023704))) != 0)
                     {
-                        table.kaz();
+                        table.MovePrevious();
                                     
-                        if (Convert.ToInt32(table.oeg(ResourceStrings.kzw(825023704))) < level)
+                        if (Convert.ToInt32(table.GetValue(ResourceStrings.kzw(825023704))) < level)
                         {
-                            result = table.oeg(ResourceStrings.kzw(825023688)).ToString() + ResourceStrings.kzw(825006963) + result;
-                            level = Convert.ToInt32(table.oeg(ResourceStrings.kzw(825023704)));
+                            result = table.GetValue(ResourceStrings.kzw(825023688)).ToString() + ResourceStrings.kzw(825006963) + result;
+                            level = Convert.ToInt32(table.GetValue(ResourceStrings.kzw(825023704)));
                         }
                     }
 
-                table.kav();
+                table.Close();
                 table.Dispose();
             }
             return result;

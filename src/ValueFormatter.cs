@@ -3,7 +3,7 @@ public sealed class ValueFormatter
 	public static string FormatCount(int count, EditMode mode)
 	{
 		string result = string.Empty;
-		result = DatabaseInitializer.ReaderHelper.kak((mode == EditMode.Chart) ? "Diametr:" : "Элемент:", "Caption", count).ToString();
+		result = DatabaseInitializer.ReaderHelper.GetValue((mode == EditMode.Chart) ? "Diametr:" : "Элемент:", "Caption", count).ToString();
 		return result;
 	}
 

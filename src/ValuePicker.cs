@@ -40,7 +40,7 @@ public sealed partial class ValuePicker : System.Windows.Forms.UserControl {
 	
 	public void SetSelectedIndex(int index) {
 		this.selectedIndex = index;
-		bool skip = this.DesignMode || !DatabaseInitializer.ConnectionHolder.odv();
+		bool skip = this.DesignMode || !DatabaseInitializer.ConnectionHolder.IsConnected();
 		if (!skip) {
 			this.valueTextBox.Text = TreeNodeSearchHelper.ResolveFullName(AppConfig.FirstIndex, ResourceStrings.kzw(825024068), index);
 		}
@@ -54,7 +54,7 @@ public sealed partial class ValuePicker : System.Windows.Forms.UserControl {
 	
 	public void SetCurrentValue(string value) {
 		this.CurrentValue = value;
-		bool skip = this.DesignMode || !DatabaseInitializer.ConnectionHolder.odv();
+		bool skip = this.DesignMode || !DatabaseInitializer.ConnectionHolder.IsConnected();
 		if (!skip) {
 			this.valueTextBox.Text = this.CurrentValue;
 		}

@@ -73,11 +73,11 @@ public sealed class ValueStore2 {
     if (iIDParentNode != -1) {
       DatabaseInitializer.SqliteTable dbaDepartmentEtalon = new DatabaseInitializer.SqliteTable();
       dbaDepartmentEtalon.Statements.hdm.Add(ResourceStrings.kzw(824995370) + iIDParentNode.ToString());
-      dbaDepartmentEtalon.kau();
+      dbaDepartmentEtalon.Open();
 
-      if (dbaDepartmentEtalon.odz()) {
-        dbaDepartmentEtalon.kbc();
-        dbaDepartmentEtalon.kau(ResourceStrings.kzw(825023387), iIDParentNode.ToString());
+      if (dbaDepartmentEtalon.IsEmpty()) {
+        dbaDepartmentEtalon.AddNew();
+        dbaDepartmentEtalon.SetValue(ResourceStrings.kzw(825023387), iIDParentNode.ToString());
 
         int intReplace;
         for (intReplace = 0; intReplace < dbaDepartmentEtalon.Data.Tables[0].Columns.Count; intReplace++) {
@@ -85,14 +85,14 @@ public sealed class ValueStore2 {
           string curInt = TextHelper.nnc(columnName);
 
           if (TextHelper.hdd(curInt)) {
-            dbaDepartmentEtalon.kau(columnName, ResourceStrings.kzw(824995353) + Convert.ToInt32(curInt).ToString());
+            dbaDepartmentEtalon.SetValue(columnName, ResourceStrings.kzw(824995353) + Convert.ToInt32(curInt).ToString());
           }
         }
-        dbaDepartmentEtalon.kbf();
+        dbaDepartmentEtalon.Save();
         blVal = true;
       }
 
-      dbaDepartmentEtalon.kav();
+      dbaDepartmentEtalon.Close();
       dbaDepartmentEtalon.Dispose();
     }
 

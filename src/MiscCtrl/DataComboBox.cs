@@ -364,7 +364,7 @@ namespace MiscCtrl
 		}
 		
 		private void Pb_Edit_Click(object sender, System.EventArgs e) {
-			if (!DesignMode && DatabaseInitializer.ConnectionHolder.odv()  && !ReadOnly)
+			if (!DesignMode && DatabaseInitializer.ConnectionHolder.IsConnected()  && !ReadOnly)
 			{
 				LineStore.ShowLinesDialog(DataFieldName, UseFileId ? AppConfig.FirstIndex : -1);
 				RefreshDropDownList();
@@ -373,7 +373,7 @@ namespace MiscCtrl
 
 		private void Cb_List_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
 			if (CanEdit) {
-				if (!DesignMode && DatabaseInitializer.ConnectionHolder.odv() && !ReadOnly) {
+				if (!DesignMode && DatabaseInitializer.ConnectionHolder.IsConnected() && !ReadOnly) {
 					if (ReservedTypes.ReservedFirst.det(sender, DataFieldName, UseFileId ? AppConfig.FirstIndex : -1, e)) {
 						RefreshDropDownList();
 					}
@@ -382,14 +382,14 @@ namespace MiscCtrl
 		}
 		
 		private void Cb_List_KeyPress(System.Object sender, KeyPressEventArgs e) {
-			if (!DesignMode && DatabaseInitializer.ConnectionHolder.odv()  && ReadOnly)
+			if (!DesignMode && DatabaseInitializer.ConnectionHolder.IsConnected()  && ReadOnly)
 			{
 				e.Handled = true;
 			}
 		}
 		
 		public void RefreshDropDownList() {
-			if (!DesignMode && DatabaseInitializer.ConnectionHolder.odv()  && !ReadOnly)
+			if (!DesignMode && DatabaseInitializer.ConnectionHolder.IsConnected()  && !ReadOnly)
 			{
 				string cs = Text;
 				

@@ -136,7 +136,7 @@ public sealed class CalendarForm : Form
 
 	private void saveLayoutButton_Click(object sender, EventArgs e)
 	{
-		SettingsData.Defaults.caw(calendarBox.GetColumnOrder().Replace(ResourceStrings.kzw(825020170), string.Empty), calendarBox.GetColumnWidths().Replace(ResourceStrings.kzw(825020177), string.Empty));
+		SettingsData.Defaults.SaveGridLayout(calendarBox.GetColumnOrder().Replace(ResourceStrings.kzw(825020170), string.Empty), calendarBox.GetColumnWidths().Replace(ResourceStrings.kzw(825020177), string.Empty));
 	}
 
 	protected override void Dispose(bool disposing)

@@ -74,8 +74,8 @@ public sealed class CalendarPopup2 : System.Windows.Forms.Form
 
 
         lblDate.Text = SelectedDate.Day.ToString();
-        lblYear.Text = TextHelper.hdi(SelectedDate.ToString("yyyy"));
-        lblMonth.Text = TextHelper.hdi(SelectedDate.ToString("MM"));
+        lblYear.Text = TextHelper.FormatText(SelectedDate.ToString("yyyy"));
+        lblMonth.Text = TextHelper.FormatText(SelectedDate.ToString("MM"));
         dateIcon.SetDate(SelectedDate);
         lblMonthName.SetDate(SelectedDate);
         lblDayOfWeek.SetDate(SelectedDate);

@@ -231,9 +231,9 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 		bool hasQuery = result.IndexOf(ResourceStrings.kzw(825030786)) != -1;
 		if (hasQuery)
 		{
-			string query = TextHelper.hdb(result, ResourceStrings.kzw(825030786), ResourceStrings.kzw(825030807)).Replace(ResourceStrings.kzw(825030895), AppConfig.FirstIndex.ToString());
+			string query = TextHelper.GetBetween(result, ResourceStrings.kzw(825030786), ResourceStrings.kzw(825030807)).Replace(ResourceStrings.kzw(825030895), AppConfig.FirstIndex.ToString());
 			string value = DatabaseInitializer.SqliteExecutor.ExecuteScalar(query).ToString();
-			result = result.Replace(TextHelper.hdb(result, ResourceStrings.kzw(825030786), ResourceStrings.kzw(825030807)), string.Empty).Replace(ResourceStrings.kzw(825030880), value);
+			result = result.Replace(TextHelper.GetBetween(result, ResourceStrings.kzw(825030786), ResourceStrings.kzw(825030807)), string.Empty).Replace(ResourceStrings.kzw(825030880), value);
 		}
 
 		return result;
@@ -322,12 +322,12 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 		entryEditor.imu(File.ReadAllText(AppPaths2.iji));
 		entryEditor.imt(table.GetValue(ResourceStrings.kzw(825016988)).ToString());
 		entryEditor.imx(styleText);
-		entryEditor.nwf();
+		entryEditor.LoadFilter();
 	}
 
 	private void SaveEntryEditor()
 	{
-		entryEditor.nwh();
+		entryEditor.SaveFilter();
 		table.SetValue(ResourceStrings.kzw(825016988), (object)entryEditor.imt());
 	}
 

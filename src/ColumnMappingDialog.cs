@@ -121,7 +121,7 @@ public sealed partial class ColumnMappingDialog : System.Windows.Forms.Form
 		theImportRows = objExtractNamesAndHeadersEtc.GetLines();
 		MappingSpec = BuildMappingSpec();
 		HasHeader = headerCheck.Checked;
-		Delimiter = ValueExtractor.SegmentMarkers.kcc(cboSep.Text);
+		Delimiter = ValueExtractor.SegmentMarkers.GetMarker(cboSep.Text);
 		this.DialogResult = DialogResult.OK;
 	}
 
@@ -183,7 +183,7 @@ public sealed partial class ColumnMappingDialog : System.Windows.Forms.Form
 	{
 		DataSet ds = new DataSet();
 		ds.Tables.Add(new DataTable());
-		string[] headerTitles = objExtractNamesAndHeadersEtc.Lines.Count > 0 ? objExtractNamesAndHeadersEtc.Lines[0].Split(ValueExtractor.SegmentMarkers.kcc(cboSep.Text).ToCharArray()) : new string[0];
+		string[] headerTitles = objExtractNamesAndHeadersEtc.Lines.Count > 0 ? objExtractNamesAndHeadersEtc.Lines[0].Split(ValueExtractor.SegmentMarkers.GetMarker(cboSep.Text).ToCharArray()) : new string[0];
 		foreach (string str in headerTitles)
 		{
 			string sx = str;
@@ -198,7 +198,7 @@ public sealed partial class ColumnMappingDialog : System.Windows.Forms.Form
 
 		for (int i1 = 1; i1 < objExtractNamesAndHeadersEtc.Lines.Count; i1++)
 		{
-			string[] TheRowValues = objExtractNamesAndHeadersEtc.Lines[i1].Split(ValueExtractor.SegmentMarkers.kcc(cboSep.Text).ToCharArray());
+			string[] TheRowValues = objExtractNamesAndHeadersEtc.Lines[i1].Split(ValueExtractor.SegmentMarkers.GetMarker(cboSep.Text).ToCharArray());
 			if (ds.Tables[0].Columns.Count >= TheRowValues.Length)
 				ds.Tables[0].Rows.Add(TheRowValues);
 		}
@@ -210,7 +210,7 @@ public sealed partial class ColumnMappingDialog : System.Windows.Forms.Form
 	{
 		mappedList.Items.Clear();
 		lstColHeaders.Items.Clear();
-		string[] theColumnHeaders = objExtractNamesAndHeadersEtc.Lines.Count > 0 ? objExtractNamesAndHeadersEtc.Lines[0].Split(ValueExtractor.SegmentMarkers.kcc(cboSep.Text).ToCharArray()) : new string[0];
+		string[] theColumnHeaders = objExtractNamesAndHeadersEtc.Lines.Count > 0 ? objExtractNamesAndHeadersEtc.Lines[0].Split(ValueExtractor.SegmentMarkers.GetMarker(cboSep.Text).ToCharArray()) : new string[0];
 		foreach (string csvField in theColumnHeaders)
 		{
 			int i = CheckAgainstTableHeaders(csvField);
@@ -243,7 +243,7 @@ public sealed partial class ColumnMappingDialog : System.Windows.Forms.Form
 		for (int I = 0; I <= ds.Tables[ResourceStrings.kzw(825019518)].Rows.Count - 1; I++)
 			if (Convert.ToBoolean(ds.Tables[ResourceStrings.kzw(825019518)].Rows[I][ResourceStrings.kzw(825019469)]))
 				lstAvbCols.Items.Add(new ColumnOption(ds.Tables[ResourceStrings.kzw(825019518)].Rows[I][ResourceStrings.kzw(825011843)].ToString(),
-					PathParts.Resources2.kyd(ds.Tables[ResourceStrings.kzw(825019518)].Rows[I][ResourceStrings.kzw(825020242)].ToString())));
+					PathParts.Resources2.Format(ds.Tables[ResourceStrings.kzw(825019518)].Rows[I][ResourceStrings.kzw(825020242)].ToString())));
 
 		lstAvbCols.Update();
 

@@ -75,7 +75,7 @@ public sealed partial class DelimitedImportForm : Form
             Lines = sourceFile.GetLines();
             Mappings = new string[mappingList.Items.Count];
             mappingList.Items.CopyTo(Mappings, 0);
-            SelectedSeparator = ValueExtractor.SegmentMarkers.kcc(separatorComboBox.Text);
+            SelectedSeparator = ValueExtractor.SegmentMarkers.GetMarker(separatorComboBox.Text);
             DialogResult = DialogResult.OK;
         }
     }
@@ -123,14 +123,14 @@ public sealed partial class DelimitedImportForm : Form
     {
         DataSet preview = new DataSet();
         preview.Tables.Add(new DataTable());
-        string[] columns = sourceFile.Lines.Count > 0 ? sourceFile.Lines[0].Split(ValueExtractor.SegmentMarkers.kcc(separatorComboBox.Text).ToCharArray()) : new string[0];
+        string[] columns = sourceFile.Lines.Count > 0 ? sourceFile.Lines[0].Split(ValueExtractor.SegmentMarkers.GetMarker(separatorComboBox.Text).ToCharArray()) : new string[0];
         foreach (string column in columns)
         {
             preview.Tables[0].Columns.Add(new DataColumn(column));
         }
         for (int index = 1; index < sourceFile.Lines.Count; index++)
         {
-            string[] values = sourceFile.Lines[index].Split(ValueExtractor.SegmentMarkers.kcc(separatorComboBox.Text).ToCharArray());
+            string[] values = sourceFile.Lines[index].Split(ValueExtractor.SegmentMarkers.GetMarker(separatorComboBox.Text).ToCharArray());
             if (!(preview.Tables[0].Columns.Count < values.Length))
             {
                 preview.Tables[0].Rows.Add(values);

@@ -4,6 +4,4 @@ public sealed partial class EntryEditor
     public void imt(string value) { FilterXml = value; }
     public void imu(string value) { FieldsXml = value; }
     public void imx(string value) { ListExpression = value; }
-    public void nwf() { LoadFilter(); }
-    public void nwh() { SaveFilter(); }
 }

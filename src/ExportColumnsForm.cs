@@ -67,7 +67,7 @@ public sealed class ExportColumnsForm : System.Windows.Forms.Form {
         }
         SelectedColumns = new string[lstSelectedPrintingProducts.Items.Count];
         lstSelectedPrintingProducts.Items.CopyTo(SelectedColumns, 0);
-        EncodingName = ValueExtractor.SegmentMarkers.kcc(cmbExportDelimiter.Text);
+        EncodingName = ValueExtractor.SegmentMarkers.GetMarker(cmbExportDelimiter.Text);
         columns = new string[lstSelectedPrintingProducts.Items.Count];
         lstSelectedPrintingProducts.Items.CopyTo(columns, 0);
         RegistryStore.WriteValue(AppConfig.DefaultRoot + ResourceStrings.kzw(824975235) + SettingKey, ResourceStrings.kzw(824975252), TextHelper.hdb(columns));
@@ -217,7 +217,7 @@ public sealed class ExportColumnsForm : System.Windows.Forms.Form {
             line = string.Empty;
             for (int i = 0; i < lstSelectedPrintingProducts.Items.Count; i++) {
                 if (line != string.Empty) {
-                    line += ValueExtractor.SegmentMarkers.kcc(cmbExportDelimiter.Text);
+                    line += ValueExtractor.SegmentMarkers.GetMarker(cmbExportDelimiter.Text);
                 }
                 line += lstSelectedPrintingProducts.Items[i];
             }
@@ -236,7 +236,7 @@ public sealed class ExportColumnsForm : System.Windows.Forms.Form {
                         string columnName = lstSelectedPrintingProducts.Items[i].ToString();
                         line += table.GetValue(ValueExtractor.ExtractBetweenMarkers(ColumnSource.GetLines(), columnName)).ToString().Replace(ResourceStrings.kzw(825007758), ResourceStrings.kzw(825005867));
                         if (i < columnCount - 1) {
-                            line += ValueExtractor.SegmentMarkers.kcc(cmbExportDelimiter.Text);
+                            line += ValueExtractor.SegmentMarkers.GetMarker(cmbExportDelimiter.Text);
                         }
                     }
                     output.Lines.Add(line);

@@ -8,6 +8,4 @@ public static class FileOps
         using (Image image = ImageProcessor.LoadImageSafe(source))
             ImageProcessor.SaveAsJpeg(image, target);
     }
-
-    public static void bvt(string source, string target) { LoadImageFromFile(source, target); }
 }

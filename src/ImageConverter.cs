@@ -13,6 +13,4 @@ public sealed class ImageConverter
         }
         return bitmap;
     }
-
-    public static Bitmap bqv(Image image) { return Normalize(image); }
 }

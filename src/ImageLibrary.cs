@@ -551,7 +551,7 @@ public sealed class ImageLibrary : UserControl
                 byte[] image = memoryStream.ToArray();
 
                 // Tworzenie polecenia w SQL.;
-                SQLiteCommand sqlComm = new System.Data.SQLite.SQLiteCommand(ResourceStrings.kzw(825074499) + TextHelper.hdh(name) + ResourceStrings.kzw(825076839) + this.Tag.ToString() + ResourceStrings.kzw(825020383) + editingId.ToString() + ResourceStrings.kzw(825020383) + categoryId.ToString() + ResourceStrings.kzw(825002488), databaseConnection);
+                SQLiteCommand sqlComm = new System.Data.SQLite.SQLiteCommand(ResourceStrings.kzw(825074499) + TextHelper.EscapeQuotes(name) + ResourceStrings.kzw(825076839) + this.Tag.ToString() + ResourceStrings.kzw(825020383) + editingId.ToString() + ResourceStrings.kzw(825020383) + categoryId.ToString() + ResourceStrings.kzw(825002488), databaseConnection);
                 sqlComm.Parameters.Add(new System.Data.SQLite.SQLiteParameter(ResourceStrings.kzw(825074545), System.Data.DbType.Binary, image.Length, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), null, System.Data.DataRowVersion.Current, image));
                 sqlComm.ExecuteNonQuery();
                 sqlComm.Dispose();
@@ -623,7 +623,7 @@ public sealed class ImageLibrary : UserControl
                         sqlQuery = ResourceStrings.kzw(825074408);
                     }
                     var sqlComm = new System.Data.SQLite.SQLiteCommand(ResourceStrings.kzw(825074422) + sqlQuery +
-                        ResourceStrings.kzw(825074392) + TextHelper.hdh(name) + ResourceStrings.kzw(825076666) + SelectedItemId(), databaseConnection);
+                        ResourceStrings.kzw(825074392) + TextHelper.EscapeQuotes(name) + ResourceStrings.kzw(825076666) + SelectedItemId(), databaseConnection);
                     if (imageChanged)
                     {
                         sqlComm.Parameters.Add(new System.Data.SQLite.SQLiteParameter(ResourceStrings.kzw(825074545), System.Data.DbType.Binary, image.Length, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), null, System.Data.DataRowVersion.Current, image));

@@ -40,7 +40,7 @@ public sealed class ImageUtils {
   /// <param name="fileTo"></param>
   public static void CopyFile(string fileFrom, string fileTo) {
     if (SuffixChecker.EndsWithCode(fileFrom) == true) {
-      FileOps.bvt(fileFrom, fileTo);
+      FileOps.LoadImageFromFile(fileFrom, fileTo);
     } else {
       File.Copy(fileFrom, fileTo);
     }

@@ -56,7 +56,7 @@ public sealed class LineStore {
 
       SQLiteConnection dbConnection = new SQLiteConnection(DatabaseInitializer.ConnectionHolder.ConnectionString);
       SQLiteCommand cmd1 = new SQLiteCommand(ResourceStrings.kzw(824995778) + strStringNameFiled + ResourceStrings.kzw(824995621) +
-                                            TextHelper.hdh(ArrayHelper.Join(ArrayHelper.nmu(strText))) + ResourceStrings.kzw(824995644) + intID.ToString());
+                                            TextHelper.EscapeQuotes(ArrayHelper.Join(ArrayHelper.nmu(strText))) + ResourceStrings.kzw(824995644) + intID.ToString());
 
       cmd1.Connection = DatabaseInitializer.ConnectionHolder.Connection;
       dbConnection.Open();
@@ -132,7 +132,7 @@ public sealed class LineStore {
       int intNumber;
       for (intNumber = 0; intNumber < tables.Length; intNumber++) {
         string fileName = tables[intNumber];
-        string[] strFileNames = PathStore.oia(xml, ResourceStrings.kzw(825011843), ResourceStrings.kzw(825020311), fileName).Trim().Split(';');
+        string[] strFileNames = PathStore.LookupValue(xml, ResourceStrings.kzw(825011843), ResourceStrings.kzw(825020311), fileName).Trim().Split(';');
         SaveLines(fileName, -1, strFileNames);
       }
     }

@@ -196,7 +196,7 @@ public sealed partial class ListTransferPanel : UserControl {
         
         for (int index = 0; index <= dataset.Tables[ResourceStrings.kzw(825019518)].Rows.Count - 1; ++index) {
             if (AvailableFlagColumn() == string.Empty || Convert.ToBoolean(dataset.Tables[ResourceStrings.kzw(825019518)].Rows[index][AvailableFlagColumn()]) == true) {
-                availableList.Items.Add(new ListEntry(dataset.Tables[ResourceStrings.kzw(825019518)].Rows[index][ResourceStrings.kzw(825011843)].ToString(), PathParts.Resources2.kyd(dataset.Tables[ResourceStrings.kzw(825019518)].Rows[index][ResourceStrings.kzw(825020242)].ToString())));
+                availableList.Items.Add(new ListEntry(dataset.Tables[ResourceStrings.kzw(825019518)].Rows[index][ResourceStrings.kzw(825011843)].ToString(), PathParts.Resources2.Format(dataset.Tables[ResourceStrings.kzw(825019518)].Rows[index][ResourceStrings.kzw(825020242)].ToString())));
             }
         }
 
@@ -210,12 +210,12 @@ public sealed partial class ListTransferPanel : UserControl {
 
             document.Load(new XmlTextReader(new StringReader(SelectedItemsXml())) { XmlResolver = null });
 
-            if (XmlHelper.kyv(document, ResourceStrings.kzw(824990939)) != null) {
-                string[] text = XmlHelper.kyv(document, ResourceStrings.kzw(824990939));
+            if (XmlHelper.GetNodeNames(document, ResourceStrings.kzw(824990939)) != null) {
+                string[] text = XmlHelper.GetNodeNames(document, ResourceStrings.kzw(824990939));
 
                 for (int index = 0; index < text.Length; ++index) {
                     string fname = text[index];
-                    string fkey = XmlHelper.okj(document, ResourceStrings.kzw(824990758) + fname + ResourceStrings.kzw(824990729));
+                    string fkey = XmlHelper.GetValue(document, ResourceStrings.kzw(824990758) + fname + ResourceStrings.kzw(824990729));
                     string ftext = FindText(availableList, fkey);
 
                     if (ftext != string.Empty) {
@@ -227,7 +227,7 @@ public sealed partial class ListTransferPanel : UserControl {
         else {
             for (int index = 0; index <= dataset.Tables[ResourceStrings.kzw(825019518)].Rows.Count - 1; ++index) {
                 if (SelectedFlagColumn() == string.Empty || Convert.ToBoolean(dataset.Tables[ResourceStrings.kzw(825019518)].Rows[index][SelectedFlagColumn()]) == true) {
-                    selectedList.Items.Add(new ListEntry(dataset.Tables[ResourceStrings.kzw(825019518)].Rows[index][ResourceStrings.kzw(825011843)].ToString(), PathParts.Resources2.kyd(dataset.Tables[ResourceStrings.kzw(825019518)].Rows[index][ResourceStrings.kzw(825020242)].ToString())));
+                    selectedList.Items.Add(new ListEntry(dataset.Tables[ResourceStrings.kzw(825019518)].Rows[index][ResourceStrings.kzw(825011843)].ToString(), PathParts.Resources2.Format(dataset.Tables[ResourceStrings.kzw(825019518)].Rows[index][ResourceStrings.kzw(825020242)].ToString())));
                 }
             }
         }

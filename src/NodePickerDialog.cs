@@ -36,10 +36,10 @@ public sealed class NodePickerDialog : System.Windows.Forms.Form
     {
         imageList.Images.Clear();
 
-        imageList.Images.Add(ResourceImages.nmr(ResourceStrings.kzw(825016831)));
+        imageList.Images.Add(ResourceImages.GetImage(ResourceStrings.kzw(825016831)));
         imageList.Images.SetKeyName((imageList.Images.Count - 1), "0");
 
-        imageList.Images.Add(ResourceImages.nmr(ResourceStrings.kzw(825016621)));
+        imageList.Images.Add(ResourceImages.GetImage(ResourceStrings.kzw(825016621)));
         imageList.Images.SetKeyName((imageList.Images.Count - 1), "1");
 
         initializeClassifier();

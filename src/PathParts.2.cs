@@ -9,8 +9,6 @@ public sealed partial class PathParts
             return title.Replace(ResourceStrings.Get(824972756), string.Empty).Replace(ResourceStrings.Get(825031104).Trim(), string.Empty);
         }
 
-        public static string kyd(string title) { return Format(title); }
-
         public sealed partial class SpareGroup
         {
             // A date and time as the database keeps them ("yyyy-MM-dd HH:mm:ss"), for an SQL text literal.

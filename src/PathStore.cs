@@ -36,12 +36,6 @@ public static class PathStore
         return LookupValue(source, keyField, valueField, key);
     }
 
-    // Same as LookupValue.
-    public static string oia(string source, string keyField, string valueField, string key)
-    {
-        return LookupValue(source, keyField, valueField, key);
-    }
-
     // The values of field in every row that has it, in document order; when filterField is
     // not empty only the rows whose filterField is filterValue.
     public static string[] kip(string source, string field, string filterField, string filterValue)

@@ -31,8 +31,6 @@ public static class ResourceImages
         return image;
     }
 
-    public static Image nmr(string name) { return GetImage(name); }
-
     // True when there is no image of that name (GetImage would give the placeholder).
     public static bool nms(string name) { return FindFile(name) == null; }
 }

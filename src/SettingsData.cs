@@ -21,7 +21,6 @@ public sealed class SettingsData
 			ValueStore.SetStringValue(AppConfig.FirstIndex, "Grid", "ColumnOrder", order);
 			ValueStore.SetStringValue(AppConfig.FirstIndex, "Grid", "ColumnWidths", widths);
 		}
-		public static void caw(string order, string widths) { SaveGridLayout(order, widths); }
 		public static string GetColumnOrder() { return ValueStore.GetStringValue(AppConfig.FirstIndex, "Grid", "ColumnOrder", string.Empty); }
 		public static string GetColumnWidths() { return ValueStore.GetStringValue(AppConfig.FirstIndex, "Grid", "ColumnWidths", string.Empty); }
 	}

@@ -184,7 +184,7 @@ public sealed class SkinnedPanel : System.Windows.Forms.Panel
     System.Drawing.Size size = new System.Drawing.Size(200, 200);
     if (!ResourceImages.nms(this.GetImagePath()))
     {
-      System.Drawing.Bitmap bitmap2 = new System.Drawing.Bitmap(ResourceImages.nmr(this.GetImagePath()));
+      System.Drawing.Bitmap bitmap2 = new System.Drawing.Bitmap(ResourceImages.GetImage(this.GetImagePath()));
       System.Drawing.Bitmap bitmap3 = new System.Drawing.Bitmap(size.Width, size.Height);
       int num = columnIndex * size.Width;
       if (num + size.Width <= bitmap2.Width)
@@ -210,7 +210,7 @@ public sealed class SkinnedPanel : System.Windows.Forms.Panel
     System.Drawing.Size size = new System.Drawing.Size(48, 48);
     if (!ResourceImages.nms(this.GetFramePath()))
     {
-      System.Drawing.Bitmap bitmap2 = new System.Drawing.Bitmap(ResourceImages.nmr(this.GetFramePath()));
+      System.Drawing.Bitmap bitmap2 = new System.Drawing.Bitmap(ResourceImages.GetImage(this.GetFramePath()));
       System.Drawing.Bitmap bitmap3 = new System.Drawing.Bitmap(size.Width, size.Height);
       int num1 = frameIndex / 17;
       int num2 = frameIndex - num1 * 17;

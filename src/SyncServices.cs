@@ -31,7 +31,6 @@ public static partial class SyncServices
         }
 
         public static void Refresh() { Clear(); }
-        public static void gso() { Clear(); }
     }
 
     public static class Settings

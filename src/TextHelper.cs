@@ -146,12 +146,6 @@ public static class TextHelper
         return GetBetween(text, startMarker, endMarker);
     }
 
-    // Same as GetBetween.
-    public static string hdb(string text, string startMarker, string endMarker)
-    {
-        return GetBetween(text, startMarker, endMarker);
-    }
-
     // The text between the first two occurrences of marker ("a|title|b" with "|" gives "title").
     public static string hdb(string text, string marker)
     {
@@ -294,12 +288,6 @@ public static class TextHelper
         return text.Replace("'", "''");
     }
 
-    // Same as EscapeQuotes.
-    public static string hdh(string text)
-    {
-        return EscapeQuotes(text);
-    }
-
     // Makes the quotes of a value harmless inside an SQL string literal (same as EscapeQuotes).
     public static string DisableQuotes(string text)
     {
@@ -316,12 +304,6 @@ public static class TextHelper
         if (string.IsNullOrEmpty(text))
             return text ?? string.Empty;
         return char.ToUpper(text[0], CultureInfo.CurrentCulture) + text.Substring(1);
-    }
-
-    // Same as FormatText.
-    public static string hdi(string text)
-    {
-        return FormatText(text);
     }
 
     // Every word starting with a capital and going on in lower case ("MONTHLY report" gives "Monthly Report").

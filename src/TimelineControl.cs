@@ -2244,7 +2244,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	private void ClearMenu_Click(object sender, EventArgs e)
 	{
-		SyncServices.Cache.gso();
+		SyncServices.Cache.Clear();
 		this.OnClearRequested(new EventArgs());
 	}
 

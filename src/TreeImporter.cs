@@ -86,22 +86,22 @@ public sealed class TreeImporter {
 
       // добавляем картику по умолчанию если пустое значение
       if (departmentName.Replace(ResourceStrings.kzw(824972756), string.Empty).Replace(ResourceStrings.kzw(825031104), string.Empty) == ResourceStrings.kzw(824970907)) {
-        newImg = new Bitmap(ResourceImages.nmr(ResourceStrings.kzw(824995108)));
+        newImg = new Bitmap(ResourceImages.GetImage(ResourceStrings.kzw(824995108)));
 
         switch (strPath.Length - 1) {
         case 1:
-          newImg = ResourceImages.nmr(ResourceStrings.kzw(824995095));
+          newImg = ResourceImages.GetImage(ResourceStrings.kzw(824995095));
           break;
         case 2:
-          newImg = ResourceImages.nmr(ResourceStrings.kzw(824995142));
+          newImg = ResourceImages.GetImage(ResourceStrings.kzw(824995142));
           break;
         case 3:
-          newImg = ResourceImages.nmr(ResourceStrings.kzw(824995000));
+          newImg = ResourceImages.GetImage(ResourceStrings.kzw(824995000));
           break;
         default:
           break;
         }
-        dbaDepartmentEtalon.SetValue(ResourceStrings.kzw(824970045), ImageUtils.ImageToBmpBytes(ImageConverter.bqv(newImg)));
+        dbaDepartmentEtalon.SetValue(ResourceStrings.kzw(824970045), ImageUtils.ImageToBmpBytes(ImageConverter.Normalize(newImg)));
 
         newImg.Dispose();
       }

@@ -12,8 +12,6 @@ public static class ValueExtractor
             if (name == ResourceStrings.kzw(825019848)) return " ";
             return name;
         }
-
-        public static string kcc(string name) { return GetMarker(name); }
     }
 
     // The value after "=" on the line whose key (before "=", less "_Sys") is key; "" when there is none.

@@ -9,7 +9,7 @@ public sealed class ValueFormatter
 
 	public static string ReadTemplate(string path, string fieldName)
 	{
-		string template = PathStore.oia(System.IO.File.ReadAllText(path), "<dataNULL fmt=\"", "\">", fieldName);
+		string template = PathStore.LookupValue(System.IO.File.ReadAllText(path), "<dataNULL fmt=\"", "\">", fieldName);
 		return template;
 	}
 

@@ -33,12 +33,6 @@ public static class XmlHelper
         return GetValue(document, path);
     }
 
-    // Same as GetValue.
-    public static string okj(XmlDocument document, string path)
-    {
-        return GetValue(document, path);
-    }
-
     // The names of the nodes the path selects, null when it selects none. The name of a node is
     // its "Name" attribute, else its first attribute (e.g. <Column Number="1">), else its element name.
     // These names are then used to build the paths of the values of each node.
@@ -59,12 +53,6 @@ public static class XmlHelper
 
     // Same as GetNodeNames.
     public static string[] GetChildNames(XmlDocument document, string path)
-    {
-        return GetNodeNames(document, path);
-    }
-
-    // Same as GetNodeNames.
-    public static string[] kyv(XmlDocument document, string path)
     {
         return GetNodeNames(document, path);
     }

@@ -17,7 +17,7 @@ public static class XmlValueHelper
 	
 		doc.Load(new XmlTextReader(new StringReader(xmlstr)){XmlResolver=null});
 		
-		string[] arr=XmlHelper.kyv(doc,targetnode);
+		string[] arr=XmlHelper.GetNodeNames(doc,targetnode);
 		
 		return arr;
 	}
@@ -40,16 +40,16 @@ public static class XmlValueHelper
 	
 		doc.Load(new XmlTextReader(new StringReader(xmlstr)){XmlResolver=null});
 		
-		if(XmlHelper.kyv(doc,targetnode)!=null)
+		if(XmlHelper.GetNodeNames(doc,targetnode)!=null)
 		{
-		string[] arr=XmlHelper.kyv(doc,targetnode);
+		string[] arr=XmlHelper.GetNodeNames(doc,targetnode);
 		for(int i=0;i<arr.Length;i++)
 		{
 			string objName=arr[i];
 			
 			if(objName==attrvalue)
 			{
-				returnstr=XmlHelper.okj(doc,targetnode+ResourceStrings.kzw(824973648)+objName+ResourceStrings.kzw(824973645) +attrname);
+				returnstr=XmlHelper.GetValue(doc,targetnode+ResourceStrings.kzw(824973648)+objName+ResourceStrings.kzw(824973645) +attrname);
 				
 				break;
 			}
@@ -67,9 +67,9 @@ public static class XmlValueHelper
 		
 		doc.Load(new XmlTextReader(new StringReader(xmlstr)){XmlResolver=null});
 		
-		if(XmlHelper.kyv(doc,targetnode)!=null)
+		if(XmlHelper.GetNodeNames(doc,targetnode)!=null)
 		{
-			string[] arr=XmlHelper.kyv(doc,targetnode);
+			string[] arr=XmlHelper.GetNodeNames(doc,targetnode);
 
 			for(int i=0;i<arr.Length;i++)
 			{
@@ -115,17 +115,17 @@ public static class XmlValueHelper
 	
 		doc.Load(new XmlTextReader(new StringReader(xmlstr)){XmlResolver=null});
 		
-		if(XmlHelper.kyv(doc,targetnode)!=null)
+		if(XmlHelper.GetNodeNames(doc,targetnode)!=null)
 		{
-			string[] arr=XmlHelper.kyv(doc,targetnode);
+			string[] arr=XmlHelper.GetNodeNames(doc,targetnode);
 			for(int i=0;i<arr.Length;i++)
 			{
 				string objName=arr[i];
-				string tempstr=XmlHelper.okj(doc,targetnode +ResourceStrings.kzw(824973648) +objName+ResourceStrings.kzw(824973645)+attrname);
+				string tempstr=XmlHelper.GetValue(doc,targetnode +ResourceStrings.kzw(824973648) +objName+ResourceStrings.kzw(824973645)+attrname);
 				
 				if(tempstr==intxt)
 				{
-					returnstr=XmlHelper.okj(doc,targetnode +ResourceStrings.kzw(824973648) +objName+ResourceStrings.kzw(824973645)+attrvalue);
+					returnstr=XmlHelper.GetValue(doc,targetnode +ResourceStrings.kzw(824973648) +objName+ResourceStrings.kzw(824973645)+attrvalue);
 					
 				}
 			}
@@ -160,9 +160,9 @@ public static class XmlValueHelper
 		
 		doc.Load(new XmlTextReader(new StringReader(xmlstr)){XmlResolver=null});
 		
-		if(XmlHelper.kyv(doc,targetnode)!=null)
+		if(XmlHelper.GetNodeNames(doc,targetnode)!=null)
 		{
-			string[] arr=XmlHelper.kyv(doc,targetnode);
+			string[] arr=XmlHelper.GetNodeNames(doc,targetnode);
 			for(int i=0;i<arr.Length;i++)
 			{
 				string objName=arr[i];
@@ -202,13 +202,13 @@ public static class XmlValueHelper
 		XmlDocument doc= new XmlDocument();
 	
 		doc.Load(new XmlTextReader(new StringReader(xmlstr)){XmlResolver=null});
-		if(XmlHelper.kyv(doc,targetnode)!=null)
+		if(XmlHelper.GetNodeNames(doc,targetnode)!=null)
 		{
-			string[] arr=XmlHelper.kyv(doc,targetnode);
+			string[] arr=XmlHelper.GetNodeNames(doc,targetnode);
 			for(int i=0;i<arr.Length;i++)
 			{
 				string objName=arr[i];
-				string tempstr= XmlHelper.okj(doc,targetnode +ResourceStrings.kzw(824973648) +objName+ResourceStrings.kzw(824973645)+attrname);
+				string tempstr= XmlHelper.GetValue(doc,targetnode +ResourceStrings.kzw(824973648) +objName+ResourceStrings.kzw(824973645)+attrname);
 				if(tempstr==attrvalue)
 				{
 					returnbool=true;

@@ -153,13 +153,13 @@ public sealed class ItemNotesEditor : UserControl
     {
         if (ItemSelectedIndex != -1)
         {
-            LineStore.SaveLines(PathStore.oia(GetCurrentPath(), ResourceStrings.kzw(825020242), ResourceStrings.kzw(825011843), lstItems.Items[ItemSelectedIndex].ToString()), GetCurrentPage(), txtNotes.Lines);
+            LineStore.SaveLines(PathStore.LookupValue(GetCurrentPath(), ResourceStrings.kzw(825020242), ResourceStrings.kzw(825011843), lstItems.Items[ItemSelectedIndex].ToString()), GetCurrentPage(), txtNotes.Lines);
         }
 
         ItemSelectedIndex = lstItems.SelectedIndex;
         if (ItemSelectedIndex != -1)
         {
-            txtNotes.Lines = LineStore.LoadLines(PathStore.oia(GetCurrentPath(), ResourceStrings.kzw(825020242), ResourceStrings.kzw(825011843), lstItems.Items[ItemSelectedIndex].ToString()), GetCurrentPage());
+            txtNotes.Lines = LineStore.LoadLines(PathStore.LookupValue(GetCurrentPath(), ResourceStrings.kzw(825020242), ResourceStrings.kzw(825011843), lstItems.Items[ItemSelectedIndex].ToString()), GetCurrentPage());
         }
     }
 

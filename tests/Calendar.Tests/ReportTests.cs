@@ -242,9 +242,9 @@ public class ReportTests
         EntryEditor editor = new EntryEditor();
         editor.imu(File.ReadAllText(AppPaths2.iji));
         editor.imt(filter);
-        editor.nwf();
+        editor.LoadFilter();
         editor.imt(string.Empty);
-        editor.nwh();
+        editor.SaveFilter();
         Assert.Equal(filter, editor.imt());
     }
 

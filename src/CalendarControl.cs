@@ -1217,7 +1217,7 @@ public sealed class CalendarControl : UserControl
     int llngday = ((e.Y - this.GetHeaderHeight()) / this.GetRowHeight()) + 1;
     if ((this.GetShowIcons() && this.GetDayIcon() != null))
     {
-      if (this.GetMonthlyCount(llngday) > 0 && UiHelpers.IsOutsideRect(new Point(e.X, e.Y), new Rectangle(this.GetDayRectangle(llngday).Width - this.GetIconSize().Width - this.GetDayIcon().Width - 6, this.GetDayRectangle(llngday).Top, this.GetDayIcon().Width, this.GetDayRectangle(llngday).Height)))
+      if (this.GetMonthlyCount(llngday) > 0 && UiHelpers.IsInsideRect(new Point(e.X, e.Y), new Rectangle(this.GetDayRectangle(llngday).Width - this.GetIconSize().Width - this.GetDayIcon().Width - 6, this.GetDayRectangle(llngday).Top, this.GetDayIcon().Width, this.GetDayRectangle(llngday).Height)))
       {
         System.DateTime ldt28 = new DateTime(this.GetDisplayYear(), this.GetDisplayMonth(), llngday, 0, 0, 0, 0);
         SettingsData.ShowDateDialog(ldt28, true, false);
@@ -1258,7 +1258,7 @@ public sealed class CalendarControl : UserControl
 
     if (this.GetShowIcons() && this.GetDayIcon() != null)
     {
-      if (this.GetMonthlyCount(lintday) > 0 && UiHelpers.IsOutsideRect(new Point(e.X, e.Y), new Rectangle(this.GetDayRectangle(lintday).Width - this.GetIconSize().Width - this.GetDayIcon().Width - 6, this.GetDayRectangle(lintday).Top, this.GetDayIcon().Width, this.GetDayRectangle(lintday).Height)))
+      if (this.GetMonthlyCount(lintday) > 0 && UiHelpers.IsInsideRect(new Point(e.X, e.Y), new Rectangle(this.GetDayRectangle(lintday).Width - this.GetIconSize().Width - this.GetDayIcon().Width - 6, this.GetDayRectangle(lintday).Top, this.GetDayIcon().Width, this.GetDayRectangle(lintday).Height)))
       {
         Cursor = Cursors.Hand;
       }

@@ -1410,21 +1410,21 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 				this.DragItemStart = new DateUtil.TimeOfDay(this.items.FindById(this.SelectedIndex).Start);
 				this.DragItemAnchor = new DateUtil.TimeOfDay(this.items.FindById(this.SelectedIndex).Anchor);
 				this.DragItemEnd = new DateUtil.TimeOfDay(this.items.FindById(this.SelectedIndex).End);
-				flag = !UiHelpers.IsOutsideRect(new System.Drawing.Point(e.X, e.Y), new Rectangle(this.SelectedItemRect.Left, this.SelectedItemRect.Top, this.SelectedItemRect.Width, 2));
+				flag = !UiHelpers.IsInsideRect(new System.Drawing.Point(e.X, e.Y), new Rectangle(this.SelectedItemRect.Left, this.SelectedItemRect.Top, this.SelectedItemRect.Width, 2));
 				if (!flag)
 				{
 					this.dragMode = DragMode.ResizeStart;
 				}
 				else
 				{
-					flag = !UiHelpers.IsOutsideRect(new System.Drawing.Point(e.X, e.Y), new Rectangle(this.SelectedItemRect.Left, this.SelectedItemRect.Top + this.SelectedItemRect.Height - 2, this.SelectedItemRect.Width, 2));
+					flag = !UiHelpers.IsInsideRect(new System.Drawing.Point(e.X, e.Y), new Rectangle(this.SelectedItemRect.Left, this.SelectedItemRect.Top + this.SelectedItemRect.Height - 2, this.SelectedItemRect.Width, 2));
 					if (!flag)
 					{
 						this.dragMode = DragMode.ResizeEnd;
 					}
 					else
 					{
-						flag = !UiHelpers.IsOutsideRect(new System.Drawing.Point(e.X, e.Y), new Rectangle(this.SelectedItemRect.Left, this.SelectedItemRect.Top, 10, 10));
+						flag = !UiHelpers.IsInsideRect(new System.Drawing.Point(e.X, e.Y), new Rectangle(this.SelectedItemRect.Left, this.SelectedItemRect.Top, 10, 10));
 						if (!flag)
 						{
 							this.dragMode = DragMode.Move;
@@ -1639,27 +1639,27 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 			}
 			else
 			{
-				flag = !UiHelpers.IsOutsideRect(new System.Drawing.Point(e.X, e.Y), this.SelectedItemRect);
+				flag = !UiHelpers.IsInsideRect(new System.Drawing.Point(e.X, e.Y), this.SelectedItemRect);
 				if (!flag)
 				{
 					flag = (this.HoverIndex == -1 || this.items[this.items.IndexOfId(this.HoverIndex)].IsLocked);
 					if (!flag)
 					{
-						flag = !UiHelpers.IsOutsideRect(new System.Drawing.Point(e.X, e.Y), new Rectangle(this.SelectedItemRect.Left, this.SelectedItemRect.Top, this.SelectedItemRect.Width, 2));
+						flag = !UiHelpers.IsInsideRect(new System.Drawing.Point(e.X, e.Y), new Rectangle(this.SelectedItemRect.Left, this.SelectedItemRect.Top, this.SelectedItemRect.Width, 2));
 						if (!flag)
 						{
 							this.Cursor = System.Windows.Forms.Cursors.HSplit;
 						}
 						else
 						{
-							flag = !UiHelpers.IsOutsideRect(new System.Drawing.Point(e.X, e.Y), new Rectangle(this.SelectedItemRect.Left, this.SelectedItemRect.Top + this.SelectedItemRect.Height - 2, this.SelectedItemRect.Width, 2));
+							flag = !UiHelpers.IsInsideRect(new System.Drawing.Point(e.X, e.Y), new Rectangle(this.SelectedItemRect.Left, this.SelectedItemRect.Top + this.SelectedItemRect.Height - 2, this.SelectedItemRect.Width, 2));
 							if (!flag)
 							{
 								this.Cursor = System.Windows.Forms.Cursors.HSplit;
 							}
 							else
 							{
-								flag = !UiHelpers.IsOutsideRect(new System.Drawing.Point(e.X, e.Y), new Rectangle(this.SelectedItemRect.Left, this.SelectedItemRect.Top, 10, 10));
+								flag = !UiHelpers.IsInsideRect(new System.Drawing.Point(e.X, e.Y), new Rectangle(this.SelectedItemRect.Left, this.SelectedItemRect.Top, 10, 10));
 								if (!flag)
 								{
 									this.Cursor = System.Windows.Forms.Cursors.SizeAll;
@@ -1860,7 +1860,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 			if (!flag)
 			{
 				Rectangle r = this.GetItemRect(i);
-				flag = !UiHelpers.IsOutsideRect(new System.Drawing.Point(x, y), r);
+				flag = !UiHelpers.IsInsideRect(new System.Drawing.Point(x, y), r);
 				if (!flag)
 				{
 					targetId = this.items[i].Id;

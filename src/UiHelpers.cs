@@ -26,7 +26,7 @@ public sealed class UiHelpers
 
     #region "Utils methods"
 
-    public static bool IsOutsideRect(Point point, Rectangle rect)
+    public static bool IsInsideRect(Point point, Rectangle rect)
     {
         bool result = false;
         bool returnValue;

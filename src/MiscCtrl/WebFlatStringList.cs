@@ -600,7 +600,7 @@ namespace MiscCtrl
                 }
                 else
                 {
-                    if (HasScrollBar && UiHelpers.IsOutsideRect(new Point(e.X, e.Y), GetScrollBarBounds()))
+                    if (HasScrollBar && UiHelpers.IsInsideRect(new Point(e.X, e.Y), GetScrollBarBounds()))
                     {
                         _firstItemIndex = _scrollBarOverItemIndex;
                     }
@@ -626,7 +626,7 @@ namespace MiscCtrl
             {
                 if (HasScrollBar)
                 {
-                    if (UiHelpers.IsOutsideRect(new Point(e.X, e.Y), GetScrollBarBounds()))
+                    if (UiHelpers.IsInsideRect(new Point(e.X, e.Y), GetScrollBarBounds()))
                     {
                         _scrollBarOverItemIndex = 0;
                         int scrollBarIndex = e.Y - GetThumbSize() / 2;
@@ -655,7 +655,7 @@ namespace MiscCtrl
             }
             if (GetAllowDrag() == true && e.Button == MouseButtons.Left)
             {
-                if (UiHelpers.IsOutsideRect(new Point(e.X, e.Y), GetContentBounds()))
+                if (UiHelpers.IsInsideRect(new Point(e.X, e.Y), GetContentBounds()))
                 {
                     int offset = YPositionToItemIndex(_scrollStartPoint) - overIndex;
                     int value = _scrollStartIndex + offset;
@@ -875,7 +875,7 @@ namespace MiscCtrl
         private int YPositionToItemIndex(Point point)
         {
             int val = -1;
-            bool flag3 = UiHelpers.IsOutsideRect(point, new Rectangle(0, 0, Width - (HasScrollBar ? GetScrollBarWidth() : 0), Height));
+            bool flag3 = UiHelpers.IsInsideRect(point, new Rectangle(0, 0, Width - (HasScrollBar ? GetScrollBarWidth() : 0), Height));
             if (flag3)
             {
                 flag3 = GetItems().Count > 0;
@@ -1090,7 +1090,7 @@ namespace MiscCtrl
             bool val = false;
             Point point = ItemsPosition(itemIndex);
             Rectangle targetRect = new Rectangle(0, 0, Width, Height);
-            bool flag2 = !UiHelpers.IsOutsideRect(point, targetRect) || !UiHelpers.IsOutsideRect(new Point(point.X, point.Y + GetItemHeight()), targetRect);
+            bool flag2 = !UiHelpers.IsInsideRect(point, targetRect) || !UiHelpers.IsInsideRect(new Point(point.X, point.Y + GetItemHeight()), targetRect);
             if (!flag2)
             {
                 val = true;

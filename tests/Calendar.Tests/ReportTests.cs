@@ -13,7 +13,7 @@ public class ReportTests
     public ReportTests()
     {
         TestDatabase.Open();
-        // The appointments table (step 5 adds it to the update script) with the columns the definitions use.
+        // The appointments table (the update script adds it) with the columns the definitions use.
         DatabaseInitializer.SqliteExecutor.Execute("CREATE TABLE IF NOT EXISTS Appointments (ID INTEGER PRIMARY KEY AUTOINCREMENT, FileID INTEGER, Title TEXT, Status INTEGER, StartTime DATETIME, EndTime DATETIME)");
         string[][] rows = { new[] { "Gym", "1" }, new[] { "Meeting", "2" }, new[] { "Meeting", "2" }, new[] { "Dentist", "3" } };
         foreach (string[] row in rows)

@@ -83,15 +83,15 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 
 		if (isNew)
 		{
-			table.SetValue(ResourceStrings.kzw(825023387), (object)AppConfig.FirstIndex.ToString());
+			table.SetValue(ResourceStrings.kzw(825023387), AppConfig.FirstIndex.ToString());
 			table.SetValue(ResourceStrings.kzw(825030972), (object)DateTime.Now);
 			table.SetValue(ResourceStrings.kzw(825030925), (object)DateTime.Now);
 			bool isChart = editMode == EditMode.Chart;
 			if (isChart)
 			{
 				table.SetValue(ResourceStrings.kzw(825030942), (object)yw.ChartKind.Bar);
-				table.SetValue(ResourceStrings.kzw(825031022), (object)ResourceStrings.kzw(825031008));
-				table.SetValue(ResourceStrings.kzw(825031032), (object)ResourceStrings.kzw(825030986));
+				table.SetValue(ResourceStrings.kzw(825031022), ResourceStrings.kzw(825031008));
+				table.SetValue(ResourceStrings.kzw(825031032), ResourceStrings.kzw(825030986));
 			}
 		}
 		LoadEditors();
@@ -217,10 +217,10 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 	{
 		table.SetValue(ResourceStrings.kzw(825030942), (object)chartToolbar.ChartType);
 
-		table.SetValue(ResourceStrings.kzw(825030997), (object)((ComboItem)xColumnCombo.Items[xColumnCombo.SelectedIndex]).GetValue());
-		table.SetValue(ResourceStrings.kzw(825031022), (object)firstValueBox.Text);
-		table.SetValue(ResourceStrings.kzw(825030837), (object)((ComboItem)yColumnCombo.Items[yColumnCombo.SelectedIndex]).GetValue());
-		table.SetValue(ResourceStrings.kzw(825031032), (object)secondValueBox.Text);
+		table.SetValue(ResourceStrings.kzw(825030997), ((ComboItem)xColumnCombo.Items[xColumnCombo.SelectedIndex]).GetValue());
+		table.SetValue(ResourceStrings.kzw(825031022), firstValueBox.Text);
+		table.SetValue(ResourceStrings.kzw(825030837), ((ComboItem)yColumnCombo.Items[yColumnCombo.SelectedIndex]).GetValue());
+		table.SetValue(ResourceStrings.kzw(825031032), secondValueBox.Text);
 	}
 
 
@@ -301,7 +301,7 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 	private void SaveListTransfer()
 	{
 		listTransferPanel.BuildSelectedXml();
-		table.SetValue(ResourceStrings.kzw(825030900), (object)listTransferPanel.SelectedItemsXml());
+		table.SetValue(ResourceStrings.kzw(825030900), listTransferPanel.SelectedItemsXml());
 	}
 
 	private void LoadItemList()
@@ -314,7 +314,7 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 	private void SaveItemList()
 	{
 		itemListEditor.BuildSelectedXml();
-		table.SetValue(ResourceStrings.kzw(825016967), (object)itemListEditor.GetSelectedXml());
+		table.SetValue(ResourceStrings.kzw(825016967), itemListEditor.GetSelectedXml());
 	}
 
 	private void LoadEntryEditor()
@@ -328,7 +328,7 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 	private void SaveEntryEditor()
 	{
 		entryEditor.SaveFilter();
-		table.SetValue(ResourceStrings.kzw(825016988), (object)entryEditor.imt());
+		table.SetValue(ResourceStrings.kzw(825016988), entryEditor.imt());
 	}
 
 	protected override void Dispose(bool disposing)

@@ -29,7 +29,7 @@ public sealed class CurrencyTextBox : TextBox
     {
         decimalSeparator = NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
         this.SuspendLayout();
-        this.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular)), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        this.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.Name = "hnl";
         DisplayText = 0.ToString(TextHelper.hdb(DecimalPlaces));
         this.ResumeLayout(false);

@@ -1185,7 +1185,7 @@ public sealed partial class DayTimelineControl2 : UserControl
         do
         {
             vorg = timeChanged;
-            vnew = (TimeChangedEventHandler)Delegate.Combine((Delegate)vorg, (Delegate)pHandler);
+            vnew = (TimeChangedEventHandler)Delegate.Combine(vorg, pHandler);
         } while (System.Threading.Interlocked.CompareExchange<TimeChangedEventHandler>(ref timeChanged, vnew, vorg) != vorg);
     }
 
@@ -1196,7 +1196,7 @@ public sealed partial class DayTimelineControl2 : UserControl
         do
         {
             vorg = timeChanged;
-            vnew = (TimeChangedEventHandler)Delegate.Remove((Delegate)vorg, (Delegate)pHandler);
+            vnew = (TimeChangedEventHandler)Delegate.Remove(vorg, pHandler);
         } while (System.Threading.Interlocked.CompareExchange<TimeChangedEventHandler>(ref timeChanged, vnew, vorg) != vorg);
     }
 
@@ -1204,7 +1204,7 @@ public sealed partial class DayTimelineControl2 : UserControl
     {
         if (timeChanged != null)
         {
-            timeChanged.Invoke((Object)this, pEvent);
+            timeChanged.Invoke(this, pEvent);
         }
     }
     

@@ -331,7 +331,7 @@ public sealed class DecimalRangeBox : UserControl
         // 
         captionLabel.Dock = System.Windows.Forms.DockStyle.Top;
         captionLabel.FlatStyle = System.Windows.Forms.FlatStyle.System;
-        captionLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular)), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        captionLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         captionLabel.Location = new System.Drawing.Point(0, 0);
         captionLabel.Margin = new System.Windows.Forms.Padding(0);
         captionLabel.Name = "lmLbl";
@@ -355,7 +355,7 @@ public sealed class DecimalRangeBox : UserControl
         // lmDash
         // 
         separatorLabel.FlatStyle = System.Windows.Forms.FlatStyle.System;
-        separatorLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular)), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        separatorLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         separatorLabel.ForeColor = System.Drawing.Color.Black;
         separatorLabel.Location = new System.Drawing.Point(150, 3);
         separatorLabel.Margin = new System.Windows.Forms.Padding(0);
@@ -369,7 +369,7 @@ public sealed class DecimalRangeBox : UserControl
         // upperLimit
         // 
         upperLimit.axr(true);
-        upperLimit.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular)), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        upperLimit.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         upperLimit.ForeColor = System.Drawing.Color.Black;
         upperLimit.Location = new System.Drawing.Point(175, 0);
         upperLimit.axr(0m);
@@ -386,7 +386,7 @@ public sealed class DecimalRangeBox : UserControl
         // lowerLimit
         // 
         lowerLimit.axr(true);
-        lowerLimit.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Regular)), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        lowerLimit.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         lowerLimit.ForeColor = System.Drawing.Color.Black;
         lowerLimit.Location = new System.Drawing.Point(0, 0);
         lowerLimit.axr(0m);

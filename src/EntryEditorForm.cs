@@ -41,12 +41,12 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
 
         if (isNew == true)
         {
-            this.table.SetField(ResourceStrings.Get(825023387), (object)AppConfig.FirstIndex.ToString());
+            this.table.SetField(ResourceStrings.Get(825023387), AppConfig.FirstIndex.ToString());
             this.table.SetField(ResourceStrings.Get(825025866), (object)RowIndex);
             this.table.SetField(ResourceStrings.Get(825030972), (object)System.DateTime.Now);
             this.table.SetField(ResourceStrings.Get(825030925), (object)System.DateTime.Now);
             this.table.SetField(ResourceStrings.Get(825025885), (object)System.DateTime.Now);
-            this.table.SetField(ResourceStrings.Get(825025709), (object)String.Empty);
+            this.table.SetField(ResourceStrings.Get(825025709), String.Empty);
         }
 
         LoadFields();
@@ -135,7 +135,7 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
     private void StoreFields()
     {
         this.table.SetField(ResourceStrings.Get(825025885), dateBox.GetValue());
-        this.table.SetField(ResourceStrings.Get(825025709), (object)this.descriptionTextBox.Text);
+        this.table.SetField(ResourceStrings.Get(825025709), this.descriptionTextBox.Text);
         this.table.SetField(ResourceStrings.Get(825030925), (object)System.DateTime.Now);
     }
 
@@ -253,19 +253,19 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
         this.footerPanel.Name = ResourceStrings.Get(825004933);
         this.footerPanel.Padding = new System.Windows.Forms.Padding(10, 5, 10, 5);
         this.footerPanel.SetBottomImage(null);
-        this.footerPanel.SetBottomImageHeight(((int)(0)));
+        this.footerPanel.SetBottomImageHeight(0);
         this.footerPanel.SetBottomLeftImage(null);
         this.footerPanel.SetBottomRightImage(null);
         this.footerPanel.SetCenterImage(null);
         this.footerPanel.SetLeftImage(null);
-        this.footerPanel.SetLeftImageWidth(((int)(0)));
+        this.footerPanel.SetLeftImageWidth(0);
         this.footerPanel.SetRightImage(null);
         this.footerPanel.SetTopImage(null);
         this.footerPanel.SetTopLeftImage(null);
-        this.footerPanel.SetRightImageWidth(((int)(0)));
+        this.footerPanel.SetRightImageWidth(0);
         this.footerPanel.SetTopRightImage(null);
         this.footerPanel.SetBackgroundImage(null);
-        this.footerPanel.SetTopImageHeight(((int)(0)));
+        this.footerPanel.SetTopImageHeight(0);
         this.footerPanel.SetHoverImage(null);
         this.footerPanel.SetPressedImage(null);
         this.footerPanel.SetInnerBorderColor(System.Drawing.Color.White);
@@ -282,18 +282,18 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
         this.okButton.BackColor = System.Drawing.Color.Transparent;
         this.okButton.SetGlossColor1(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
         this.okButton.SetGlossColor2(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
-        this.okButton.SetBorderOffset(((int)(0)));
-        this.okButton.SetCornerRadius(((int)(5)));
+        this.okButton.SetBorderOffset(0);
+        this.okButton.SetCornerRadius(5);
         this.okButton.SetBorderHighlightColor(System.Drawing.Color.White);
         this.okButton.SetBorderShadowColor(System.Drawing.Color.Silver);
-        this.okButton.SetBorderWidth(((int)(1)));
+        this.okButton.SetBorderWidth(1);
         this.okButton.SetBorderColor(System.Drawing.Color.Silver);
         this.okButton.SetDisabledBorderColor(System.Drawing.Color.Gainsboro);
         this.okButton.SetShowBorder(true);
         this.okButton.SetShowGloss(true);
         this.okButton.SetDescription(String.Empty);
         this.okButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
-        this.okButton.SetImagePadding(((int)(8)));
+        this.okButton.SetImagePadding(8);
         this.okButton.Cursor = System.Windows.Forms.Cursors.Hand;
         this.okButton.SetButtonState(ButtonState.Normal);
         this.okButton.SetDisabledImage(null);
@@ -301,7 +301,7 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
         this.okButton.Font = new System.Drawing.Font(ResourceStrings.Get(825007787), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.okButton.SetFocusColor(System.Drawing.Color.AliceBlue);
         this.okButton.SetImage(((System.Drawing.Bitmap)(resources.GetObject(ResourceStrings.Get(825004861)))));
-        this.okButton.SetTextPadding(((int)(2)));
+        this.okButton.SetTextPadding(2);
         this.okButton.SetIsToggle(false);
         this.okButton.SetFontWeight(700);
         this.okButton.Location = new System.Drawing.Point(527, 5);
@@ -317,18 +317,18 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
         this.okButton.SetTextColor(System.Drawing.Color.Black);
         this.okButton.SetTextFont(new System.Drawing.Font(ResourceStrings.Get(825007787), 10));
         this.okButton.SetTextShadowColor(System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
-        this.okButton.SetShadowOffset(((int)(0)));
+        this.okButton.SetShadowOffset(0);
         this.okButton.TabIndex = 35;
         this.okButton.TabStop = false;
         this.okButton.Tag = ResourceStrings.Get(825005025);
         this.okButton.Text = ResourceStrings.Get(825004829);
-        this.okButton.SetTextOffsetX(((int)(0)));
+        this.okButton.SetTextOffsetX(0);
         this.okButton.SetTextShadowEnabled(false);
         this.okButton.SetHoverFontWeight(700);
         this.okButton.SetTextImageRelation(System.Windows.Forms.TextImageRelation.ImageBeforeText);
         this.okButton.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
         this.okButton.SetHoverShadowColor(System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
-        this.okButton.SetTextOffsetY(((int)(0)));
+        this.okButton.SetTextOffsetY(0);
         this.okButton.SetTopColor(System.Drawing.Color.WhiteSmoke);
         this.okButton.SetBottomColor(System.Drawing.Color.LightGray);
         this.okButton.SetUseGradient(true);
@@ -347,18 +347,18 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
         this.cancelButton.BackColor = System.Drawing.Color.Transparent;
         this.cancelButton.SetGlossColor1(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
         this.cancelButton.SetGlossColor2(System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))));
-        this.cancelButton.SetBorderOffset(((int)(0)));
-        this.cancelButton.SetCornerRadius(((int)(5)));
+        this.cancelButton.SetBorderOffset(0);
+        this.cancelButton.SetCornerRadius(5);
         this.cancelButton.SetBorderHighlightColor(System.Drawing.Color.White);
         this.cancelButton.SetBorderShadowColor(System.Drawing.Color.Silver);
-        this.cancelButton.SetBorderWidth(((int)(1)));
+        this.cancelButton.SetBorderWidth(1);
         this.cancelButton.SetBorderColor(System.Drawing.Color.Silver);
         this.cancelButton.SetDisabledBorderColor(System.Drawing.Color.Gainsboro);
         this.cancelButton.SetShowBorder(true);
         this.cancelButton.SetShowGloss(true);
         this.cancelButton.SetDescription(String.Empty);
         this.cancelButton.SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality.HighQuality);
-        this.cancelButton.SetImagePadding(((int)(8)));
+        this.cancelButton.SetImagePadding(8);
         this.cancelButton.Cursor = System.Windows.Forms.Cursors.Hand;
         this.cancelButton.SetButtonState(ButtonState.Normal);
         this.cancelButton.SetDisabledImage(null);
@@ -366,7 +366,7 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
         this.cancelButton.Font = new System.Drawing.Font(ResourceStrings.Get(825007787), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.cancelButton.SetFocusColor(System.Drawing.Color.AliceBlue);
         this.cancelButton.SetImage(((System.Drawing.Bitmap)(resources.GetObject(ResourceStrings.Get(825004820)))));
-        this.cancelButton.SetTextPadding(((int)(2)));
+        this.cancelButton.SetTextPadding(2);
         this.cancelButton.SetIsToggle(false);
         this.cancelButton.SetFontWeight(700);
         this.cancelButton.Location = new System.Drawing.Point(623, 5);
@@ -381,18 +381,18 @@ public sealed class EntryEditorForm : System.Windows.Forms.Form
         this.cancelButton.SetTextColor(System.Drawing.Color.Black);
         this.cancelButton.SetTextFont(new System.Drawing.Font(ResourceStrings.Get(825007787), 10));
         this.cancelButton.SetTextShadowColor(System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
-        this.cancelButton.SetShadowOffset(((int)(0)));
+        this.cancelButton.SetShadowOffset(0);
         this.cancelButton.TabIndex = 34;
         this.cancelButton.TabStop = false;
         this.cancelButton.Tag = ResourceStrings.Get(825005025);
         this.cancelButton.Text = ResourceStrings.Get(825004876);
-        this.cancelButton.SetTextOffsetX(((int)(0)));
+        this.cancelButton.SetTextOffsetX(0);
         this.cancelButton.SetTextShadowEnabled(false);
         this.cancelButton.SetHoverFontWeight(700);
         this.cancelButton.SetTextImageRelation(System.Windows.Forms.TextImageRelation.ImageBeforeText);
         this.cancelButton.SetTextRenderingHint(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
         this.cancelButton.SetHoverShadowColor(System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
-        this.cancelButton.SetTextOffsetY(((int)(0)));
+        this.cancelButton.SetTextOffsetY(0);
         this.cancelButton.SetTopColor(System.Drawing.Color.WhiteSmoke);
         this.cancelButton.SetBottomColor(System.Drawing.Color.LightGray);
         this.cancelButton.SetUseGradient(true);

@@ -1453,7 +1453,7 @@ public sealed class ImageLibrary : UserControl
         deleteButton.jme(Color.FromArgb(40, 0, 0, 0));
         deleteButton.jms(1);
         deleteButton.jmb(StringTrimming.EllipsisCharacter);
-        toolTip.SetToolTip((Control)this.deleteButton, ResourceStrings.kzw(825022339));
+        toolTip.SetToolTip(this.deleteButton, ResourceStrings.kzw(825022339));
         deleteButton.Click += DeleteClicked;
         // 
         // editButton
@@ -1519,7 +1519,7 @@ public sealed class ImageLibrary : UserControl
         editButton.jme(Color.FromArgb(40, 0, 0, 0));
         editButton.jms(1);
         editButton.jmb(StringTrimming.EllipsisCharacter);
-        toolTip.SetToolTip((Control)this.editButton, ResourceStrings.kzw(825022415));
+        toolTip.SetToolTip(this.editButton, ResourceStrings.kzw(825022415));
         editButton.Click += EditClicked;
         // 
         // addButton
@@ -1585,7 +1585,7 @@ public sealed class ImageLibrary : UserControl
         addButton.jme(Color.FromArgb(40, 0, 0, 0));
         addButton.jms(1);
         addButton.jmb(StringTrimming.EllipsisCharacter);
-        toolTip.SetToolTip((Control)this.addButton, ResourceStrings.kzw(825022270));
+        toolTip.SetToolTip(this.addButton, ResourceStrings.kzw(825022270));
         addButton.Click += AddClicked;
         // 
         // showButton
@@ -1651,7 +1651,7 @@ public sealed class ImageLibrary : UserControl
         showButton.jme(Color.FromArgb(40, 0, 0, 0));
         showButton.jms(1);
         showButton.jmb(StringTrimming.EllipsisCharacter);
-        toolTip.SetToolTip((Control)this.showButton, ResourceStrings.kzw(825090004));
+        toolTip.SetToolTip(this.showButton, ResourceStrings.kzw(825090004));
         showButton.Click += ShowClicked;
         // 
         // saveAsButton
@@ -1717,7 +1717,7 @@ public sealed class ImageLibrary : UserControl
         saveAsButton.jme(Color.FromArgb(40, 0, 0, 0));
         saveAsButton.jms(1);
         saveAsButton.jmb(StringTrimming.EllipsisCharacter);
-        toolTip.SetToolTip((Control)this.saveAsButton, ResourceStrings.kzw(824974932));
+        toolTip.SetToolTip(this.saveAsButton, ResourceStrings.kzw(824974932));
         saveAsButton.Click += SaveAsClicked;
         // 
         // extraButton
@@ -1783,7 +1783,7 @@ public sealed class ImageLibrary : UserControl
         extraButton.jme(Color.FromArgb(40, 0, 0, 0));
         extraButton.jms(1);
         extraButton.jmb(StringTrimming.EllipsisCharacter);
-        toolTip.SetToolTip((Control)this.extraButton, ResourceStrings.kzw(825074888));
+        toolTip.SetToolTip(this.extraButton, ResourceStrings.kzw(825074888));
         extraButton.Click += PrintClicked;
         // 
         // sideLabel

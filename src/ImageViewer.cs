@@ -141,7 +141,7 @@ public sealed class ImageViewer : UserControl
         // btnReset
         // 
         this.btnReset.ButtonShape = ButtonShape.Rectangle;
-        this.btnReset.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.btnReset.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
         this.btnReset.BackColor = System.Drawing.Color.Transparent;
         this.btnReset.BackColor2 = System.Drawing.Color.FromArgb(100, 255, 255, 255);
         this.btnReset.BorderColor = System.Drawing.Color.FromArgb(100, 255, 255, 255);
@@ -189,7 +189,7 @@ public sealed class ImageViewer : UserControl
         // btnClear
         // 
         this.btnClear.ButtonShape = ButtonShape.Rectangle;
-        this.btnClear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.btnClear.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
         this.btnClear.BackColor = System.Drawing.Color.Transparent;
         this.btnClear.BackColor2 = System.Drawing.Color.FromArgb(100, 255, 255, 255);
         this.btnClear.BorderColor = System.Drawing.Color.FromArgb(100, 255, 255, 255);
@@ -237,7 +237,7 @@ public sealed class ImageViewer : UserControl
         // btnGo
         // 
         this.btnGo.ButtonShape = ButtonShape.Rectangle;
-        this.btnGo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+        this.btnGo.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
         this.btnGo.BackColor = System.Drawing.Color.Transparent;
         this.btnGo.BackColor2 = System.Drawing.Color.FromArgb(100, 255, 255, 255);
         this.btnGo.BorderColor = System.Drawing.Color.FromArgb(100, 255, 255, 255);

@@ -362,7 +362,7 @@ public sealed partial class ImageViewerForm : System.Windows.Forms.Form
                     {
                         ImageBox.Dock = DockStyle.Top;
                         Application.DoEvents();
-                        ImageBox.Height = (int)((float)ImageBox.Width * (float)((float)ImageBox.Image.Height / (float)ImageBox.Image.Width));
+                        ImageBox.Height = (int)((float)ImageBox.Width * ((float)ImageBox.Image.Height / (float)ImageBox.Image.Width));
                         ImageBox.SizeMode = PictureBoxSizeMode.Zoom;
                         ImageBox.Left = 0;
                         ImageBox.Top = 0;
@@ -382,8 +382,8 @@ public sealed partial class ImageViewerForm : System.Windows.Forms.Form
                     ImageBox.Dock = DockStyle.None;
                     Application.DoEvents();
                     ImageBox.SizeMode = PictureBoxSizeMode.StretchImage;
-                    ImageBox.Width = (int)((float)ImageBox.Image.Width * ((float)imageZoom / 100f));
-                    ImageBox.Height = (int)((float)ImageBox.Image.Height * ((float)imageZoom / 100f));
+                    ImageBox.Width = (int)((float)ImageBox.Image.Width * (imageZoom / 100f));
+                    ImageBox.Height = (int)((float)ImageBox.Image.Height * (imageZoom / 100f));
                     ImageBox.Left = 0;
                     ImageBox.Top = 0;
                     break;

@@ -181,7 +181,7 @@ public sealed class NineSlicePanel : System.Windows.Forms.UserControl {
 			if((GetFrameIndex()!=0)) {
 				using(System.Drawing.Image shifted=ImageProcessor.OffsetRgbChannels(GetTopStartImage(),GetFrameIndex())) e.Graphics.DrawImage(shifted,r);
 			} else {
-				e.Graphics.DrawImage((System.Drawing.Image)GetTopStartImage(),r);
+				e.Graphics.DrawImage(GetTopStartImage(),r);
 			} left+=GetTopStartImage().Width;
 		}
 		if((GetTopEndImage()!=null)) {
@@ -189,7 +189,7 @@ public sealed class NineSlicePanel : System.Windows.Forms.UserControl {
 			if((GetFrameIndex()!=0)) {
 				using(System.Drawing.Image shifted=ImageProcessor.OffsetRgbChannels(GetTopEndImage(),GetFrameIndex())) e.Graphics.DrawImage(shifted,r);
 			} else {
-				e.Graphics.DrawImage((System.Drawing.Image)GetTopEndImage(),r);
+				e.Graphics.DrawImage(GetTopEndImage(),r);
 			} right-=GetTopEndImage().Width+1;
 		}
 		if((GetTopFillImage()!=null)) {
@@ -198,53 +198,53 @@ public sealed class NineSlicePanel : System.Windows.Forms.UserControl {
 				if((GetFrameIndex()!=0)) {
 					using(System.Drawing.Image shifted=ImageProcessor.OffsetRgbChannels(GetTopFillImage(),GetFrameIndex())) e.Graphics.DrawImage(shifted,r);
 				} else {
-					e.Graphics.DrawImage((System.Drawing.Image)GetTopFillImage(),r);
+					e.Graphics.DrawImage(GetTopFillImage(),r);
 				}
 			}
 		}
 		left=this.Padding.Left;
 		right=this.Width-this.Padding.Right;
 		if((GetBottomStartImage()!=null)) {
-			e.Graphics.DrawImage((System.Drawing.Image)GetBottomStartImage(),new System.Drawing.Rectangle(left,this.Height-GetBottomStartImage().Height,GetBottomStartImage().Width,GetBottomStartImage().Height));
+			e.Graphics.DrawImage(GetBottomStartImage(),new System.Drawing.Rectangle(left,this.Height-GetBottomStartImage().Height,GetBottomStartImage().Width,GetBottomStartImage().Height));
 			left+=GetBottomStartImage().Width;
 		}
 		if((GetBottomEndImage()!=null)) {
-			e.Graphics.DrawImage((System.Drawing.Image)GetBottomEndImage(),new System.Drawing.Rectangle(right-GetBottomEndImage().Width,this.Height-GetBottomEndImage().Height,GetBottomEndImage().Width,GetBottomEndImage().Height));
+			e.Graphics.DrawImage(GetBottomEndImage(),new System.Drawing.Rectangle(right-GetBottomEndImage().Width,this.Height-GetBottomEndImage().Height,GetBottomEndImage().Width,GetBottomEndImage().Height));
 			right-=GetBottomEndImage().Width+1;
 		}
 		if((GetBottomFillImage()!=null)) {
 			for(int i=left;i<=right;i++) {
-				e.Graphics.DrawImage((System.Drawing.Image)GetBottomFillImage(),new System.Drawing.Rectangle(i,this.Height-GetBottomFillImage().Height,GetBottomFillImage().Width,GetBottomFillImage().Height));
+				e.Graphics.DrawImage(GetBottomFillImage(),new System.Drawing.Rectangle(i,this.Height-GetBottomFillImage().Height,GetBottomFillImage().Width,GetBottomFillImage().Height));
 			}
 		}
 		int top=this.Padding.Top;
 		int bottom=this.Height-this.Padding.Top-this.Padding.Bottom;
 		if((GetLeftStartImage()!=null)) {
-			e.Graphics.DrawImage((System.Drawing.Image)GetLeftStartImage(),new System.Drawing.Rectangle(this.Padding.Left,this.Padding.Top,GetLeftStartImage().Width,GetLeftStartImage().Height));
+			e.Graphics.DrawImage(GetLeftStartImage(),new System.Drawing.Rectangle(this.Padding.Left,this.Padding.Top,GetLeftStartImage().Width,GetLeftStartImage().Height));
 			top+=GetLeftStartImage().Height;
 		}
 		if((GetLeftEndImage()!=null)) {
-			e.Graphics.DrawImage((System.Drawing.Image)GetLeftEndImage(),new System.Drawing.Rectangle(this.Padding.Left,this.Height-GetLeftEndImage().Height-this.Padding.Top-this.Padding.Bottom,GetLeftEndImage().Width,GetLeftEndImage().Height));
+			e.Graphics.DrawImage(GetLeftEndImage(),new System.Drawing.Rectangle(this.Padding.Left,this.Height-GetLeftEndImage().Height-this.Padding.Top-this.Padding.Bottom,GetLeftEndImage().Width,GetLeftEndImage().Height));
 			bottom-=GetLeftEndImage().Height+1;
 		}
 		if((GetLeftFillImage()!=null)) {
 			for(int i=top;i<=bottom;i++) {
-				e.Graphics.DrawImage((System.Drawing.Image)GetLeftFillImage(),new System.Drawing.Rectangle(this.Padding.Left,i,GetLeftFillImage().Width,GetLeftFillImage().Height));
+				e.Graphics.DrawImage(GetLeftFillImage(),new System.Drawing.Rectangle(this.Padding.Left,i,GetLeftFillImage().Width,GetLeftFillImage().Height));
 			}
 		}
 		top=this.Padding.Top;
 		bottom=this.Height-this.Padding.Top-this.Padding.Bottom;
 		if((GetRightStartImage()!=null)) {
-			e.Graphics.DrawImage((System.Drawing.Image)GetRightStartImage(),new System.Drawing.Rectangle(this.Width-GetRightStartImage().Width-this.Padding.Right,this.Padding.Top,GetRightStartImage().Width,GetRightStartImage().Height));
+			e.Graphics.DrawImage(GetRightStartImage(),new System.Drawing.Rectangle(this.Width-GetRightStartImage().Width-this.Padding.Right,this.Padding.Top,GetRightStartImage().Width,GetRightStartImage().Height));
 			top+=GetRightStartImage().Height;
 		}
 		if((GetRightEndImage()!=null)) {
-			e.Graphics.DrawImage((System.Drawing.Image)GetRightEndImage(),new System.Drawing.Rectangle(this.Width-GetRightEndImage().Width-this.Padding.Right,this.Height-GetRightEndImage().Height-this.Padding.Top-this.Padding.Bottom,GetRightEndImage().Width,GetRightEndImage().Height));
+			e.Graphics.DrawImage(GetRightEndImage(),new System.Drawing.Rectangle(this.Width-GetRightEndImage().Width-this.Padding.Right,this.Height-GetRightEndImage().Height-this.Padding.Top-this.Padding.Bottom,GetRightEndImage().Width,GetRightEndImage().Height));
 			bottom-=GetRightEndImage().Height+1;
 		}
 		if((GetRightFillImage()!=null)) {
 			for(int i=top;i<=bottom;i++) {
-				e.Graphics.DrawImage((System.Drawing.Image)GetRightFillImage(),new System.Drawing.Rectangle(this.Width-GetRightFillImage().Width-this.Padding.Right,i,GetRightFillImage().Width,GetRightFillImage().Height));
+				e.Graphics.DrawImage(GetRightFillImage(),new System.Drawing.Rectangle(this.Width-GetRightFillImage().Width-this.Padding.Right,i,GetRightFillImage().Width,GetRightFillImage().Height));
 			}
 		}
 		this.ResumeLayout(true);

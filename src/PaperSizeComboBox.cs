@@ -225,23 +225,23 @@ public sealed partial class PaperSizeComboBox : UserControl
     if (num == 0)
       return;
     this.PaperCombo.Items.Clear();
-    this.PaperCombo.Items.Add((object) new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825069329), new SizeF(0.0f, 0.0f)));
-    this.PaperCombo.Items.Add((object) new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088208), new SizeF(14.8f, 21f)));
-    this.PaperCombo.Items.Add((object) new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088039), new SizeF(21f, 29.7f)));
-    this.PaperCombo.Items.Add((object) new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088062), new SizeF(29.7f, 42f)));
-    this.PaperCombo.Items.Add((object) new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088053), new SizeF(12.5f, 17.6f)));
-    this.PaperCombo.Items.Add((object) new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088006), new SizeF(17.6f, 25f)));
-    this.PaperCombo.Items.Add((object) new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088023), new SizeF(25f, 35.3f)));
-    this.PaperCombo.Items.Add((object) new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088104), new SizeF(21.59f, 27.94f)));
-    this.PaperCombo.Items.Add((object) new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088123), new SizeF(21.59f, 35.56f)));
-    this.PaperCombo.Items.Add((object) new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088079), new SizeF(21.59f, 33.02f)));
-    this.PaperCombo.Items.Add((object) new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088089), new SizeF(27.94f, 43.18f)));
-    this.PaperCombo.Items.Add((object) new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825087915), new SizeF(12.8f, 18.2f)));
-    this.PaperCombo.Items.Add((object) new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825087932), new SizeF(18.2f, 25.7f)));
-    this.PaperCombo.Items.Add((object) new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825087885), new SizeF(25.7f, 36.4f)));
-    this.PaperCombo.Items.Add((object) new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825087902), new SizeF(18.4f, 26f)));
-    this.PaperCombo.Items.Add((object) new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825087889), new SizeF(13f, 18.4f)));
-    this.PaperCombo.Items.Add((object) new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825087972), new SizeF(14f, 20.3f)));
+    this.PaperCombo.Items.Add(new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825069329), new SizeF(0.0f, 0.0f)));
+    this.PaperCombo.Items.Add(new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088208), new SizeF(14.8f, 21f)));
+    this.PaperCombo.Items.Add(new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088039), new SizeF(21f, 29.7f)));
+    this.PaperCombo.Items.Add(new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088062), new SizeF(29.7f, 42f)));
+    this.PaperCombo.Items.Add(new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088053), new SizeF(12.5f, 17.6f)));
+    this.PaperCombo.Items.Add(new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088006), new SizeF(17.6f, 25f)));
+    this.PaperCombo.Items.Add(new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088023), new SizeF(25f, 35.3f)));
+    this.PaperCombo.Items.Add(new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088104), new SizeF(21.59f, 27.94f)));
+    this.PaperCombo.Items.Add(new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088123), new SizeF(21.59f, 35.56f)));
+    this.PaperCombo.Items.Add(new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088079), new SizeF(21.59f, 33.02f)));
+    this.PaperCombo.Items.Add(new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825088089), new SizeF(27.94f, 43.18f)));
+    this.PaperCombo.Items.Add(new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825087915), new SizeF(12.8f, 18.2f)));
+    this.PaperCombo.Items.Add(new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825087932), new SizeF(18.2f, 25.7f)));
+    this.PaperCombo.Items.Add(new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825087885), new SizeF(25.7f, 36.4f)));
+    this.PaperCombo.Items.Add(new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825087902), new SizeF(18.4f, 26f)));
+    this.PaperCombo.Items.Add(new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825087889), new SizeF(13f, 18.4f)));
+    this.PaperCombo.Items.Add(new PaperSizeComboBox.PaperSizeItem(ResourceStrings.kzw(825087972), new SizeF(14f, 20.3f)));
   }
 
   public void SetIndexValue(int value)
@@ -265,7 +265,7 @@ public sealed partial class PaperSizeComboBox : UserControl
     do
     {
       previous = current;
-      PaperSizeComboBox.SelectionChangedHandler combined = (PaperSizeComboBox.SelectionChangedHandler) System.Delegate.Combine((System.Delegate) previous, (System.Delegate) handler);
+      PaperSizeComboBox.SelectionChangedHandler combined = (PaperSizeComboBox.SelectionChangedHandler) System.Delegate.Combine(previous, handler);
       current = System.Threading.Interlocked.CompareExchange<PaperSizeComboBox.SelectionChangedHandler>(ref this.selectionChanged, combined, previous);
     }
     while (current != previous);
@@ -278,7 +278,7 @@ public sealed partial class PaperSizeComboBox : UserControl
     do
     {
       previous = current;
-      PaperSizeComboBox.SelectionChangedHandler combined = (PaperSizeComboBox.SelectionChangedHandler) System.Delegate.Remove((System.Delegate) previous, (System.Delegate) handler);
+      PaperSizeComboBox.SelectionChangedHandler combined = (PaperSizeComboBox.SelectionChangedHandler) System.Delegate.Remove(previous, handler);
       current = System.Threading.Interlocked.CompareExchange<PaperSizeComboBox.SelectionChangedHandler>(ref this.selectionChanged, combined, previous);
     }
     while (current != previous);
@@ -288,7 +288,7 @@ public sealed partial class PaperSizeComboBox : UserControl
   {
     if (this.selectionChanged == null)
       return;
-    this.selectionChanged((object) this, e);
+    this.selectionChanged(this, e);
   }
 
   protected override void Dispose(bool disposing)
@@ -328,7 +328,7 @@ public sealed partial class PaperSizeComboBox : UserControl
     this.PaperCombo.Size = new Size(300, 22);
     this.PaperCombo.TabIndex = 146;
     this.PaperCombo.Tag = (object) ResourceStrings.kzw(825079822);
-    this.toolTip.SetToolTip((Control) this.PaperCombo, ResourceStrings.kzw(825079809));
+    this.toolTip.SetToolTip(this.PaperCombo, ResourceStrings.kzw(825079809));
     this.PaperCombo.SelectedIndexChanged += new EventHandler(this.PaperCombo_SelectedIndexChanged);
     this.displayTextBox.BackColor = Color.WhiteSmoke;
     this.displayTextBox.Dock = DockStyle.Top;
@@ -344,9 +344,9 @@ public sealed partial class PaperSizeComboBox : UserControl
     this.displayTextBox.Tag = (object) ResourceStrings.kzw(825080002);
     this.AutoScaleDimensions = new SizeF(6f, 13f);
     this.AutoScaleMode = AutoScaleMode.None;
-    this.Controls.Add((Control) this.displayTextBox);
-    this.Controls.Add((Control) this.PaperCombo);
-    this.Controls.Add((Control) this.captionLabel);
+    this.Controls.Add(this.displayTextBox);
+    this.Controls.Add(this.PaperCombo);
+    this.Controls.Add(this.captionLabel);
     this.Font = new Font(ResourceStrings.kzw(825004479), 8.25f);
     this.Name = ResourceStrings.kzw(825087984);
     this.Size = new Size(300, 77);

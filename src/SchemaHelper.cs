@@ -54,7 +54,7 @@ public sealed class SchemaHelper
     public static string GetNameBeforeDot(string item) {
         string t = string.Empty;
         string tmp = item.Replace(ResourceStrings.Get(824972756), string.Empty).Replace(ResourceStrings.Get(825031104), string.Empty);
-        t = tmp.Split((char) '.')[0];
+        t = tmp.Split('.')[0];
 
         return t;
     }
@@ -62,7 +62,7 @@ public sealed class SchemaHelper
     public static string GetNameAfterDot(string item) {
         string t = string.Empty;
         string tmp = item.Replace(ResourceStrings.Get(824972756), string.Empty).Replace(ResourceStrings.Get(825031104), string.Empty);
-        t = tmp.Split((char) '.')[1];
+        t = tmp.Split('.')[1];
 
         return t;
     }

@@ -143,7 +143,7 @@ public sealed class SkinnedPanel : System.Windows.Forms.Panel
     if (frameTile == null)
       return;
     System.Drawing.Rectangle rect = new System.Drawing.Rectangle(this.GetImageLocation().X, this.GetImageLocation().Y, this.GetImageSize().Width, this.GetImageSize().Height);
-    graphics.DrawImage((System.Drawing.Image) frameTile, rect);
+    graphics.DrawImage(frameTile, rect);
     frameTile.Dispose();
   }
 
@@ -159,22 +159,22 @@ public sealed class SkinnedPanel : System.Windows.Forms.Panel
     int num2 = tile.Height;
     int num3 = num1 / 2;
     int num4 = num2 / 2;
-    graphics.DrawImage((System.Drawing.Image) tile, new System.Drawing.Rectangle(rect.Left, rect.Top, num3, num4), new System.Drawing.Rectangle(x, y, num3, num4), System.Drawing.GraphicsUnit.Pixel);
-    graphics.DrawImage((System.Drawing.Image) tile, new System.Drawing.Rectangle(rect.Right - num3, rect.Top, num3, num4), new System.Drawing.Rectangle(x + num1 - num3, y, num3, num4), System.Drawing.GraphicsUnit.Pixel);
-    graphics.DrawImage((System.Drawing.Image) tile, new System.Drawing.Rectangle(rect.Left, rect.Bottom - num4, num3, num4), new System.Drawing.Rectangle(x, num2 - num4, y + num3, num4), System.Drawing.GraphicsUnit.Pixel);
-    graphics.DrawImage((System.Drawing.Image) tile, new System.Drawing.Rectangle(rect.Right - num3, rect.Bottom - num4, num3, num4), new System.Drawing.Rectangle(x + num1 - num3, y + num2 - num4, num3, num4), System.Drawing.GraphicsUnit.Pixel);
+    graphics.DrawImage(tile, new System.Drawing.Rectangle(rect.Left, rect.Top, num3, num4), new System.Drawing.Rectangle(x, y, num3, num4), System.Drawing.GraphicsUnit.Pixel);
+    graphics.DrawImage(tile, new System.Drawing.Rectangle(rect.Right - num3, rect.Top, num3, num4), new System.Drawing.Rectangle(x + num1 - num3, y, num3, num4), System.Drawing.GraphicsUnit.Pixel);
+    graphics.DrawImage(tile, new System.Drawing.Rectangle(rect.Left, rect.Bottom - num4, num3, num4), new System.Drawing.Rectangle(x, num2 - num4, y + num3, num4), System.Drawing.GraphicsUnit.Pixel);
+    graphics.DrawImage(tile, new System.Drawing.Rectangle(rect.Right - num3, rect.Bottom - num4, num3, num4), new System.Drawing.Rectangle(x + num1 - num3, y + num2 - num4, num3, num4), System.Drawing.GraphicsUnit.Pixel);
     for (int left = rect.Left + num3; left <= rect.Right - num3; ++left)
     {
-      graphics.DrawImage((System.Drawing.Image) tile, new System.Drawing.Rectangle(left, rect.Top, 1, num4), new System.Drawing.Rectangle(x + num3, y, 1, num4), System.Drawing.GraphicsUnit.Pixel);
-      graphics.DrawImage((System.Drawing.Image) tile, new System.Drawing.Rectangle(left, rect.Bottom - num4, 1, num4), new System.Drawing.Rectangle(x + num3, y + num2 - num4, 1, num4), System.Drawing.GraphicsUnit.Pixel);
+      graphics.DrawImage(tile, new System.Drawing.Rectangle(left, rect.Top, 1, num4), new System.Drawing.Rectangle(x + num3, y, 1, num4), System.Drawing.GraphicsUnit.Pixel);
+      graphics.DrawImage(tile, new System.Drawing.Rectangle(left, rect.Bottom - num4, 1, num4), new System.Drawing.Rectangle(x + num3, y + num2 - num4, 1, num4), System.Drawing.GraphicsUnit.Pixel);
     }
     for (int top = rect.Top + num4; top <= rect.Bottom - num4; ++top)
     {
-      graphics.DrawImage((System.Drawing.Image) tile, new System.Drawing.Rectangle(rect.Left, top, num3, 1), new System.Drawing.Rectangle(x, y + num4, num3, 1), System.Drawing.GraphicsUnit.Pixel);
-      graphics.DrawImage((System.Drawing.Image) tile, new System.Drawing.Rectangle(rect.Right - num3, top, num3, 1), new System.Drawing.Rectangle(x + num1 - num3, y + num4, num3, 1), System.Drawing.GraphicsUnit.Pixel);
+      graphics.DrawImage(tile, new System.Drawing.Rectangle(rect.Left, top, num3, 1), new System.Drawing.Rectangle(x, y + num4, num3, 1), System.Drawing.GraphicsUnit.Pixel);
+      graphics.DrawImage(tile, new System.Drawing.Rectangle(rect.Right - num3, top, num3, 1), new System.Drawing.Rectangle(x + num1 - num3, y + num4, num3, 1), System.Drawing.GraphicsUnit.Pixel);
     }
     System.Drawing.Color pixel = tile.GetPixel(x + num3, y + num4);
-    graphics.FillRectangle((System.Drawing.Brush) new System.Drawing.SolidBrush(pixel), new System.Drawing.Rectangle(rect.Left + num3 - 1, rect.Top + num4 - 1, rect.Right - num3 - (rect.Left + num3) + 1, rect.Bottom - num4 - (rect.Top + num4) + 1));
+    graphics.FillRectangle(new System.Drawing.SolidBrush(pixel), new System.Drawing.Rectangle(rect.Left + num3 - 1, rect.Top + num4 - 1, rect.Right - num3 - (rect.Left + num3) + 1, rect.Bottom - num4 - (rect.Top + num4) + 1));
     tile.Dispose();
   }
 
@@ -189,13 +189,13 @@ public sealed class SkinnedPanel : System.Windows.Forms.Panel
       int num = columnIndex * size.Width;
       if (num + size.Width <= bitmap2.Width)
       {
-        using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage((System.Drawing.Image) bitmap3))
+        using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(bitmap3))
         {
           graphics.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
           graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
           graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
           graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
-          graphics.DrawImage((System.Drawing.Image) bitmap2, new System.Drawing.RectangleF(0.0f, 0.0f, (float) size.Width, (float) size.Height), new System.Drawing.RectangleF((float) num, 0.0f, (float) size.Width, (float) size.Height), System.Drawing.GraphicsUnit.Pixel);
+          graphics.DrawImage(bitmap2, new System.Drawing.RectangleF(0.0f, 0.0f, (float) size.Width, (float) size.Height), new System.Drawing.RectangleF((float) num, 0.0f, (float) size.Width, (float) size.Height), System.Drawing.GraphicsUnit.Pixel);
         }
         bitmap1 = bitmap3;
       }
@@ -218,13 +218,13 @@ public sealed class SkinnedPanel : System.Windows.Forms.Panel
       int num4 = num1 * size.Height;
       if (num3 + size.Width <= bitmap2.Width && num4 + size.Height <= bitmap2.Height)
       {
-        using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage((System.Drawing.Image) bitmap3))
+        using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(bitmap3))
         {
           graphics.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
           graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
           graphics.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
           graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
-          graphics.DrawImage((System.Drawing.Image) bitmap2, new System.Drawing.RectangleF(0.0f, 0.0f, (float) size.Width, (float) size.Height), new System.Drawing.RectangleF((float) num3, (float) num4, (float) size.Width, (float) size.Height), System.Drawing.GraphicsUnit.Pixel);
+          graphics.DrawImage(bitmap2, new System.Drawing.RectangleF(0.0f, 0.0f, (float) size.Width, (float) size.Height), new System.Drawing.RectangleF((float) num3, (float) num4, (float) size.Width, (float) size.Height), System.Drawing.GraphicsUnit.Pixel);
         }
         bitmap1 = bitmap3;
       }

@@ -199,7 +199,7 @@ public sealed class TimePickerForm : Form
     this.okButton.bvf(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
     this.okButton.bvq(Color.FromArgb(50, 0, 0, 0));
     this.okButton.bvo(0);
-    this.toolTip.SetToolTip((Control) this.okButton, ResourceStrings.kzw(824976007));
+    this.toolTip.SetToolTip(this.okButton, ResourceStrings.kzw(824976007));
     this.okButton.bvf(Color.WhiteSmoke);
     this.okButton.bvg(Color.LightGray);
     this.okButton.bvh(true);
@@ -255,7 +255,7 @@ public sealed class TimePickerForm : Form
     this.cancelButton.bvf(System.Drawing.Text.TextRenderingHint.ClearTypeGridFit);
     this.cancelButton.bvq(Color.FromArgb(50, 0, 0, 0));
     this.cancelButton.bvo(0);
-    this.toolTip.SetToolTip((Control) this.cancelButton, ResourceStrings.kzw(825004876));
+    this.toolTip.SetToolTip(this.cancelButton, ResourceStrings.kzw(825004876));
     this.cancelButton.bvf(Color.WhiteSmoke);
     this.cancelButton.bvg(Color.LightGray);
     this.cancelButton.bvh(true);
@@ -264,13 +264,13 @@ public sealed class TimePickerForm : Form
     this.cancelButton.Click += new EventHandler(this.CancelButton_Click);
     this.bottomPanel.BackColor = Color.White;
     this.bottomPanel.BorderStyle = BorderStyle.FixedSingle;
-    this.bottomPanel.Controls.Add((Control) this.buttonPanel);
+    this.bottomPanel.Controls.Add(this.buttonPanel);
     this.bottomPanel.Location = new Point(0, 202);
     this.bottomPanel.Name = ResourceStrings.kzw(825010679);
     this.bottomPanel.Size = new Size(88, 33);
     this.bottomPanel.TabIndex = 40;
-    this.buttonPanel.Controls.Add((Control) this.okButton);
-    this.buttonPanel.Controls.Add((Control) this.cancelButton);
+    this.buttonPanel.Controls.Add(this.okButton);
+    this.buttonPanel.Controls.Add(this.cancelButton);
     this.buttonPanel.Dock = DockStyle.Bottom;
     this.buttonPanel.Location = new Point(0, 11);
     this.buttonPanel.Name = ResourceStrings.kzw(825009716);
@@ -346,9 +346,9 @@ public sealed class TimePickerForm : Form
     this.AutoValidate = AutoValidate.Disable;
     this.BackColor = Color.White;
     this.ClientSize = new Size(80, 196);
-    this.Controls.Add((Control) this.minuteListBox);
-    this.Controls.Add((Control) this.bottomPanel);
-    this.Controls.Add((Control) this.hourListBox);
+    this.Controls.Add(this.minuteListBox);
+    this.Controls.Add(this.bottomPanel);
+    this.Controls.Add(this.hourListBox);
     this.FormBorderStyle = FormBorderStyle.None;
     this.ImeMode = ImeMode.Close;
     this.MaximizeBox = false;

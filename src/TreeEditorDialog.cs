@@ -128,8 +128,8 @@ public sealed class TreeEditorDialog : Form
             selectedPath = TreeNodeSearchHelper.ResolveFullName(AppConfig.FirstIndex, ResourceStrings.GetString(825024068), selectedId);
         }
 
-        selectedPath = TreeNodeSearchHelper.FindNodeByTagInTree((TreeView)tvwProget, ResourceStrings.GetString(825024126), false).Text + ResourceStrings.GetString(825006963) + selectedPath;
-        TreeNode node = TreeNodeSearchHelper.FindTopNodeByFullPath((TreeView)tvwProget, selectedPath);
+        selectedPath = TreeNodeSearchHelper.FindNodeByTagInTree(tvwProget, ResourceStrings.GetString(825024126), false).Text + ResourceStrings.GetString(825006963) + selectedPath;
+        TreeNode node = TreeNodeSearchHelper.FindTopNodeByFullPath(tvwProget, selectedPath);
         if (node != null)
         {
             tvwProget.SelectedNode = node;
@@ -156,7 +156,7 @@ public sealed class TreeEditorDialog : Form
 
         if (tvwProget.SelectedNode != null)
         {
-            selectedPath = tvwProget.SelectedNode.FullPath.Replace(TreeNodeSearchHelper.FindNodeByTagInTree((TreeView)tvwProget, ResourceStrings.GetString(825024126), false).Text + ResourceStrings.GetString(825006963), string.Empty);
+            selectedPath = tvwProget.SelectedNode.FullPath.Replace(TreeNodeSearchHelper.FindNodeByTagInTree(tvwProget, ResourceStrings.GetString(825024126), false).Text + ResourceStrings.GetString(825006963), string.Empty);
             selectedId = TreeNodeSearchHelper.LookupIdByPath(AppConfig.FirstIndex, ResourceStrings.GetString(825024068), selectedPath);
 
         }
@@ -255,12 +255,12 @@ public sealed class TreeEditorDialog : Form
 
     private void mnuAllExpand_Click(object sender, EventArgs e)
     {
-        TreeNodeSearchHelper.FindNodeByTagInTree((TreeView)tvwProget, ResourceStrings.GetString(825024126), false).ExpandAll();
+        TreeNodeSearchHelper.FindNodeByTagInTree(tvwProget, ResourceStrings.GetString(825024126), false).ExpandAll();
     }
 
     private void mnuAllCollapse_Click(object sender, EventArgs e)
     {
-        TreeNodeSearchHelper.FindNodeByTagInTree((TreeView)tvwProget, ResourceStrings.GetString(825024126), false).Collapse();
+        TreeNodeSearchHelper.FindNodeByTagInTree(tvwProget, ResourceStrings.GetString(825024126), false).Collapse();
     }
 
     private void mnuSortAsc_Click(object sender, EventArgs e)
@@ -379,7 +379,7 @@ public sealed class TreeEditorDialog : Form
         List<int> arrayNodeId = new List<int>();
         miniCnt = 0;
 
-        TreeNode rootTreeNode = TreeNodeSearchHelper.FindNodeByTagInTree((TreeView)tvwProget, ResourceStrings.GetString(825024126), false);
+        TreeNode rootTreeNode = TreeNodeSearchHelper.FindNodeByTagInTree(tvwProget, ResourceStrings.GetString(825024126), false);
         GetTree(rootTreeNode, arrayNodeId, true);
 
         SqliteTable table = new SqliteTable();

@@ -13,7 +13,7 @@ public sealed class ValueStore
     public ValueStore() { }
 
     public static int GetIdByName(string e) {
-        int i = (int) DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824999548), ResourceStrings.Get(824999495) + TextHelper.EscapeQuotes(e) + ResourceStrings.Get(824990695));
+        int i = DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824999548), ResourceStrings.Get(824999495) + TextHelper.EscapeQuotes(e) + ResourceStrings.Get(824990695));
 
         if (i == -1) {
             i = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824999548));
@@ -26,7 +26,7 @@ public sealed class ValueStore
     public static int GetIdByNameAndType(string e, ValueType i) {
         int o;
 
-        if ((o = (int) DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824999310), ResourceStrings.Get(824999317) + TextHelper.EscapeQuotes(e) + ResourceStrings.Get(824999411) + Convert.ToInt32(i))) == -1) {
+        if ((o = DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824999310), ResourceStrings.Get(824999317) + TextHelper.EscapeQuotes(e) + ResourceStrings.Get(824999411) + Convert.ToInt32(i))) == -1) {
             o = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824999310));
             DatabaseInitializer.SqliteExecutor.Update(ResourceStrings.Get(824999310), ResourceStrings.Get(824999337) + TextHelper.EscapeQuotes(e) + ResourceStrings.Get(824999212) + Convert.ToInt32(i), ResourceStrings.Get(824999354) + o);
         }
@@ -40,7 +40,7 @@ public sealed class ValueStore
         int itemNameID = ValueStore.GetIdByName(itemName);
         int keyNameID  = ValueStore.GetIdByNameAndType(keyName, ValueStore.ValueType.Integer);
 
-        if ((itemID = (int) DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824999227), ResourceStrings.Get(824999168) + itemNameID.ToString() + ResourceStrings.Get(824999289) + keyNameID.ToString() + ResourceStrings.Get(824999081) + id.ToString())) == -1) {
+        if ((itemID = DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824999227), ResourceStrings.Get(824999168) + itemNameID.ToString() + ResourceStrings.Get(824999289) + keyNameID.ToString() + ResourceStrings.Get(824999081) + id.ToString())) == -1) {
             itemID = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824999227));
             DatabaseInitializer.SqliteExecutor.Update(ResourceStrings.Get(824999227), ResourceStrings.Get(824999070) + id.ToString() + ResourceStrings.Get(824999149) + itemNameID.ToString() + ResourceStrings.Get(824999161) + keyNameID.ToString() + ResourceStrings.Get(824999105) + defaultValue.ToString(), ResourceStrings.Get(824999354) + itemID.ToString());
         }
@@ -60,7 +60,7 @@ public sealed class ValueStore
         int itemNameID = ValueStore.GetIdByName(itemName);
         int keyNameID = ValueStore.GetIdByNameAndType(keyName, ValueStore.ValueType.Integer);
 
-        if ((itemID = (int) DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824999227), ResourceStrings.Get(824999168) + itemNameID.ToString() + ResourceStrings.Get(824999289) + keyNameID.ToString() + ResourceStrings.Get(824999081) + id.ToString())) == -1) {
+        if ((itemID = DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824999227), ResourceStrings.Get(824999168) + itemNameID.ToString() + ResourceStrings.Get(824999289) + keyNameID.ToString() + ResourceStrings.Get(824999081) + id.ToString())) == -1) {
             itemID = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824999227));
             DatabaseInitializer.SqliteExecutor.Update(ResourceStrings.Get(824999227), ResourceStrings.Get(824999070) + id.ToString() + ResourceStrings.Get(824999149) + itemNameID.ToString() + ResourceStrings.Get(824999161) + keyNameID.ToString() + ResourceStrings.Get(824999105) + value.ToString(), ResourceStrings.Get(824999354) + itemID.ToString());
         } else {
@@ -76,7 +76,7 @@ public sealed class ValueStore
         int itemNameID = ValueStore.GetIdByName(itemName);
         int keyNameID = ValueStore.GetIdByNameAndType(keyName, ValueStore.ValueType.Boolean);
 
-        if ((itemID = (int) DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998948), ResourceStrings.Get(824998921) + itemNameID.ToString() + ResourceStrings.Get(824999010) + keyNameID.ToString() + ResourceStrings.Get(824998994) + id.ToString())) == -1) {
+        if ((itemID = DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998948), ResourceStrings.Get(824998921) + itemNameID.ToString() + ResourceStrings.Get(824999010) + keyNameID.ToString() + ResourceStrings.Get(824998994) + id.ToString())) == -1) {
             itemID = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824998948));
             DatabaseInitializer.SqliteExecutor.Update(ResourceStrings.Get(824998948), ResourceStrings.Get(824999070) + id.ToString() + ResourceStrings.Get(824999149) + itemNameID.ToString() + ResourceStrings.Get(824999161) + keyNameID.ToString() + ResourceStrings.Get(824999105) + Convert.ToInt32(defaultValue), ResourceStrings.Get(824999354) + itemID.ToString());
         }
@@ -95,7 +95,7 @@ public sealed class ValueStore
         int itemNameID = ValueStore.GetIdByName(itemName);
         int keyNameID = ValueStore.GetIdByNameAndType(keyName, ValueStore.ValueType.Boolean);
 
-        if ((itemID = (int) DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998948), ResourceStrings.Get(824998921) + itemNameID.ToString() + ResourceStrings.Get(824999010) + keyNameID.ToString() + ResourceStrings.Get(824998994) + id.ToString())) == -1) {
+        if ((itemID = DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998948), ResourceStrings.Get(824998921) + itemNameID.ToString() + ResourceStrings.Get(824999010) + keyNameID.ToString() + ResourceStrings.Get(824998994) + id.ToString())) == -1) {
             itemID = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824998948));
             DatabaseInitializer.SqliteExecutor.Update(ResourceStrings.Get(824998948), ResourceStrings.Get(824999070) + id.ToString() + ResourceStrings.Get(824999149) + itemNameID.ToString() + ResourceStrings.Get(824999161) + keyNameID.ToString() + ResourceStrings.Get(824999105) + Convert.ToInt32(value).ToString(), ResourceStrings.Get(824999354) + itemID.ToString());
         } else {
@@ -111,7 +111,7 @@ public sealed class ValueStore
         int itemNameID = ValueStore.GetIdByName(itemName);
         int keyNameID = ValueStore.GetIdByNameAndType(keyName, ValueStore.ValueType.String);
 
-        if ((itemID = (int) DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998791), ResourceStrings.Get(824998893) + itemNameID.ToString() + ResourceStrings.Get(824998855) + keyNameID.ToString() + ResourceStrings.Get(824998712) + id.ToString())) == -1) {
+        if ((itemID = DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998791), ResourceStrings.Get(824998893) + itemNameID.ToString() + ResourceStrings.Get(824998855) + keyNameID.ToString() + ResourceStrings.Get(824998712) + id.ToString())) == -1) {
             itemID = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824998791));
             DatabaseInitializer.SqliteExecutor.Update(ResourceStrings.Get(824998791), ResourceStrings.Get(824999070) + id.ToString() + ResourceStrings.Get(824999149) + itemNameID.ToString() + ResourceStrings.Get(824999161) + keyNameID.ToString() + ResourceStrings.Get(824998766) + TextHelper.EscapeQuotes(defaultValue ?? String.Empty) + ResourceStrings.Get(824990695), ResourceStrings.Get(824999354) + itemID.ToString());
         }
@@ -130,7 +130,7 @@ public sealed class ValueStore
         int itemNameID = ValueStore.GetIdByName(itemName);
         int keyNameID = ValueStore.GetIdByNameAndType(keyName, ValueStore.ValueType.String);
 
-        if ((itemID = (int) DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998791), ResourceStrings.Get(824998893) + itemNameID.ToString() + ResourceStrings.Get(824998855) + keyNameID.ToString() + ResourceStrings.Get(824998712) + id.ToString())) == -1) {
+        if ((itemID = DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998791), ResourceStrings.Get(824998893) + itemNameID.ToString() + ResourceStrings.Get(824998855) + keyNameID.ToString() + ResourceStrings.Get(824998712) + id.ToString())) == -1) {
             itemID = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824998791));
             DatabaseInitializer.SqliteExecutor.Update(ResourceStrings.Get(824998791), ResourceStrings.Get(824999070) + id.ToString() + ResourceStrings.Get(824999149) + itemNameID.ToString() + ResourceStrings.Get(824999161) + keyNameID.ToString() + ResourceStrings.Get(824998766) + TextHelper.EscapeQuotes(value ?? String.Empty) + ResourceStrings.Get(824990695), ResourceStrings.Get(824999354) + itemID.ToString());
         } else {
@@ -144,7 +144,7 @@ public sealed class ValueStore
         int itemNameID = ValueStore.GetIdByName(itemName);
         int keyNameID = ValueStore.GetIdByNameAndType(keyName, ValueStore.ValueType.Integer);
 
-        if ((itemID = (int) DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998780), ResourceStrings.Get(824998720) + itemNameID.ToString() + ResourceStrings.Get(824998584) + keyNameID.ToString() + ResourceStrings.Get(824998631) + id.ToString())) == -1) {
+        if ((itemID = DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998780), ResourceStrings.Get(824998720) + itemNameID.ToString() + ResourceStrings.Get(824998584) + keyNameID.ToString() + ResourceStrings.Get(824998631) + id.ToString())) == -1) {
             itemID = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824998780));
             DatabaseInitializer.SqliteExecutor.Update(ResourceStrings.Get(824998780), ResourceStrings.Get(824999070) + id.ToString() + ResourceStrings.Get(824999149) + itemNameID.ToString() + ResourceStrings.Get(824999161) + keyNameID.ToString(), ResourceStrings.Get(824999354) + itemID.ToString());
             DatabaseInitializer.ReaderHelper.SetValue(ResourceStrings.Get(824998780), ResourceStrings.Get(824999120), itemID, defaultValue);
@@ -165,7 +165,7 @@ public sealed class ValueStore
         int itemNameID = ValueStore.GetIdByName(itemName);
         int keyNameID = ValueStore.GetIdByNameAndType(keyName, ValueStore.ValueType.Integer);
 
-        if ((itemID = (int) DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998780), ResourceStrings.Get(824998720) + itemNameID.ToString() + ResourceStrings.Get(824998584) + keyNameID.ToString() + ResourceStrings.Get(824998631) + id.ToString())) == -1) {
+        if ((itemID = DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998780), ResourceStrings.Get(824998720) + itemNameID.ToString() + ResourceStrings.Get(824998584) + keyNameID.ToString() + ResourceStrings.Get(824998631) + id.ToString())) == -1) {
             itemID = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824998780));
             DatabaseInitializer.SqliteExecutor.Update(ResourceStrings.Get(824998780), ResourceStrings.Get(824999070) + id.ToString() + ResourceStrings.Get(824999149) + itemNameID.ToString() + ResourceStrings.Get(824999161) + keyNameID.ToString(), ResourceStrings.Get(824999354) + itemID.ToString());
         }
@@ -179,7 +179,7 @@ public sealed class ValueStore
         int itemNameID = ValueStore.GetIdByName(itemName);
         int keyNameID = ValueStore.GetIdByNameAndType(keyName, ValueStore.ValueType.Integer);
 
-        if ((itemID = (int) DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998619), ResourceStrings.Get(824998434) + itemNameID.ToString() + ResourceStrings.Get(824998429) + keyNameID.ToString() + ResourceStrings.Get(824998479) + id.ToString())) == -1) {
+        if ((itemID = DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998619), ResourceStrings.Get(824998434) + itemNameID.ToString() + ResourceStrings.Get(824998429) + keyNameID.ToString() + ResourceStrings.Get(824998479) + id.ToString())) == -1) {
             itemID = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824998619));
             DatabaseInitializer.SqliteExecutor.Update(ResourceStrings.Get(824998619), ResourceStrings.Get(824999070) + id.ToString() + ResourceStrings.Get(824999149) + itemNameID.ToString() + ResourceStrings.Get(824999161) + keyNameID.ToString(), ResourceStrings.Get(824999354) + itemID.ToString());
             DatabaseInitializer.ReaderHelper.SetValue(ResourceStrings.Get(824998619), ResourceStrings.Get(824999120), itemID, defaultValue);
@@ -200,7 +200,7 @@ public sealed class ValueStore
         int itemNameID = ValueStore.GetIdByName(itemName);
         int keyNameID = ValueStore.GetIdByNameAndType(keyName, ValueStore.ValueType.Integer);
 
-        if ((itemID = (int) DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998619), ResourceStrings.Get(824998434) + itemNameID.ToString() + ResourceStrings.Get(824998429) + keyNameID.ToString() + ResourceStrings.Get(824998479) + id.ToString())) == -1) {
+        if ((itemID = DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998619), ResourceStrings.Get(824998434) + itemNameID.ToString() + ResourceStrings.Get(824998429) + keyNameID.ToString() + ResourceStrings.Get(824998479) + id.ToString())) == -1) {
             itemID = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824998619));
             DatabaseInitializer.SqliteExecutor.Update(ResourceStrings.Get(824998619), ResourceStrings.Get(824999070) + id.ToString() + ResourceStrings.Get(824999149) + itemNameID.ToString() + ResourceStrings.Get(824999161) + keyNameID.ToString(), ResourceStrings.Get(824999354) + itemID.ToString());
         }
@@ -214,7 +214,7 @@ public sealed class ValueStore
         int itemNameID = ValueStore.GetIdByName(itemName);
         int keyNameID = ValueStore.GetIdByNameAndType(keyName, ValueStore.ValueType.Integer);
 
-        if ((itemID = (int) DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998310), ResourceStrings.Get(824998284) + itemNameID.ToString() + ResourceStrings.Get(824998374) + keyNameID.ToString() + ResourceStrings.Get(824998359) + id.ToString())) == -1 && defaultValue != null) {
+        if ((itemID = DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998310), ResourceStrings.Get(824998284) + itemNameID.ToString() + ResourceStrings.Get(824998374) + keyNameID.ToString() + ResourceStrings.Get(824998359) + id.ToString())) == -1 && defaultValue != null) {
             itemID = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824998310));
             DatabaseInitializer.SqliteExecutor.Update(ResourceStrings.Get(824998310), ResourceStrings.Get(824999070) + id.ToString() + ResourceStrings.Get(824999149) + itemNameID.ToString() + ResourceStrings.Get(824999161) + keyNameID.ToString(), ResourceStrings.Get(824999354) + itemID.ToString());
             DatabaseInitializer.ReaderHelper.SetValue(ResourceStrings.Get(824998310), ResourceStrings.Get(824999120), itemID, ImageToBytes(defaultValue, ImageFormat.Png));
@@ -235,7 +235,7 @@ public sealed class ValueStore
         int itemNameID = ValueStore.GetIdByName(itemName);
         int keyNameID  = ValueStore.GetIdByNameAndType(keyName, ValueStore.ValueType.Integer);
 
-        if ((itemID = (int) DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998310), ResourceStrings.Get(824998284) + itemNameID.ToString() + ResourceStrings.Get(824998374) + keyNameID.ToString() + ResourceStrings.Get(824998359) + id.ToString())) == -1) {
+        if ((itemID = DatabaseInitializer.SqliteExecutor.FindId(ResourceStrings.Get(824998310), ResourceStrings.Get(824998284) + itemNameID.ToString() + ResourceStrings.Get(824998374) + keyNameID.ToString() + ResourceStrings.Get(824998359) + id.ToString())) == -1) {
             itemID = DatabaseInitializer.SqliteQueries.GetLastInsertId(ResourceStrings.Get(824998310));
             DatabaseInitializer.SqliteExecutor.Update(ResourceStrings.Get(824998310), ResourceStrings.Get(824999070) + id.ToString() + ResourceStrings.Get(824999149) + itemNameID.ToString() + ResourceStrings.Get(824999161) + keyNameID.ToString(), ResourceStrings.Get(824999354) + itemID.ToString());
         }

@@ -110,7 +110,7 @@ public sealed class ItemNotesEditor : UserControl
     /// </summary>
     public void LoadItems()
     {
-        lstItems.Items.AddRange((object[])PathStore.kip(GetCurrentPath(), ResourceStrings.kzw(825020242), string.Empty, string.Empty));
+        lstItems.Items.AddRange(PathStore.kip(GetCurrentPath(), ResourceStrings.kzw(825020242), string.Empty, string.Empty));
         if (lstItems.Items.Count > 0)
         {
             lstItems.SelectedIndex = 0;

@@ -86,8 +86,7 @@ public sealed class AnalogClock
 
     public Bitmap GetFaceImage()
     {
-        Bitmap faceImage = this.faceImage;
-        return faceImage;
+        return this.faceImage;
     }
 
     public void SetFaceImage(Bitmap value)
@@ -98,8 +97,7 @@ public sealed class AnalogClock
 
     public Color GetSecondHandColor()
     {
-        Color secondHandColor = this.secondHandColor;
-        return secondHandColor;
+        return this.secondHandColor;
     }
 
     public void SetSecondHandColor(Color value)
@@ -110,8 +108,7 @@ public sealed class AnalogClock
 
     public int GetSecondHandWidth()
     {
-        int secondHandWidth = this.secondHandWidth;
-        return secondHandWidth;
+        return this.secondHandWidth;
     }
 
     public void SetSecondHandWidth(int value)
@@ -122,8 +119,7 @@ public sealed class AnalogClock
 
     public int GetSecondHandLength()
     {
-        int secondHandLength = this.secondHandLength;
-        return secondHandLength;
+        return this.secondHandLength;
     }
 
     public void SetSecondHandLength(int value)
@@ -134,8 +130,7 @@ public sealed class AnalogClock
 
     public int GetSecondHandTail()
     {
-        int secondHandTail = this.secondHandTail;
-        return secondHandTail;
+        return this.secondHandTail;
     }
 
     public void SetSecondHandTail(int value)
@@ -146,8 +141,7 @@ public sealed class AnalogClock
 
     public Color GetMinuteHandColor()
     {
-        Color minuteHandColor = this.minuteHandColor;
-        return minuteHandColor;
+        return this.minuteHandColor;
     }
 
     public void SetMinuteHandColor(Color value)
@@ -158,8 +152,7 @@ public sealed class AnalogClock
 
     public int GetMinuteHandWidth()
     {
-        int minuteHandWidth = this.minuteHandWidth;
-        return minuteHandWidth;
+        return this.minuteHandWidth;
     }
 
     public void SetMinuteHandWidth(int value)
@@ -170,8 +163,7 @@ public sealed class AnalogClock
 
     public int GetMinuteHandLength()
     {
-        int minuteHandLength = this.minuteHandLength;
-        return minuteHandLength;
+        return this.minuteHandLength;
     }
 
     public void SetMinuteHandLength(int value)
@@ -182,8 +174,7 @@ public sealed class AnalogClock
 
     public int GetMinuteHandTail()
     {
-        int minuteHandTail = this.minuteHandTail;
-        return minuteHandTail;
+        return this.minuteHandTail;
     }
 
     public void SetMinuteHandTail(int value)
@@ -194,8 +185,7 @@ public sealed class AnalogClock
 
     public Color GetHourHandColor()
     {
-        Color hourHandColor = this.hourHandColor;
-        return hourHandColor;
+        return this.hourHandColor;
     }
 
     public void SetHourHandColor(Color value)
@@ -206,8 +196,7 @@ public sealed class AnalogClock
 
     public int GetHourHandWidth()
     {
-        int hourHandWidth = this.hourHandWidth;
-        return hourHandWidth;
+        return this.hourHandWidth;
     }
 
     public void SetHourHandWidth(int value)
@@ -218,8 +207,7 @@ public sealed class AnalogClock
 
     public int GetHourHandLength()
     {
-        int hourHandLength = this.hourHandLength;
-        return hourHandLength;
+        return this.hourHandLength;
     }
 
     public void SetHourHandLength(int value)
@@ -230,8 +218,7 @@ public sealed class AnalogClock
 
     public int GetHourHandTail()
     {
-        int hourHandTail = this.hourHandTail;
-        return hourHandTail;
+        return this.hourHandTail;
     }
 
     public void SetHourHandTail(int value)

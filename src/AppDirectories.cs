@@ -56,8 +56,7 @@ public sealed class AppDirectories
 
         }
 
-        string @as = @do;
-        return @as;
+        return @do;
 
     }
 

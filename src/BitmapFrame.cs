@@ -34,8 +34,7 @@ public sealed class BitmapFrame : UserControl
     
     public Color FillColor()
     {
-        Color e = m_FillColor;
-        return e;
+        return m_FillColor;
     }
     
     public void FillColor(Color e)
@@ -45,8 +44,7 @@ public sealed class BitmapFrame : UserControl
     
     public Color BorderColor()
     {
-        Color e = m_BorderColor;
-        return e;
+        return m_BorderColor;
     }
     
     public void BorderColor(Color e)
@@ -56,8 +54,7 @@ public sealed class BitmapFrame : UserControl
     
     public int EdgeSize()
     {
-        int e = m_Padding;
-        return e;
+        return m_Padding;
     }
     
     public void EdgeSize(int e)
@@ -68,8 +65,7 @@ public sealed class BitmapFrame : UserControl
     
     public int EdgeGap()
     {
-        int e = m_Space;
-        return e;
+        return m_Space;
     }
     
     public void EdgeGap(int e)
@@ -80,8 +76,7 @@ public sealed class BitmapFrame : UserControl
     
     public Bitmap BottomRightImage()
     {
-        Bitmap e = m_LowerRightBitmap;
-        return e;
+        return m_LowerRightBitmap;
     }
     
     public void BottomRightImage(Bitmap e)
@@ -92,8 +87,7 @@ public sealed class BitmapFrame : UserControl
     
     public Bitmap BottomLeftImage()
     {
-        Bitmap e = m_LowerLeftBitmap;
-        return e;
+        return m_LowerLeftBitmap;
     }
     
     public void BottomLeftImage(Bitmap e)
@@ -104,8 +98,7 @@ public sealed class BitmapFrame : UserControl
     
     public Bitmap BottomTile()
     {
-        Bitmap e = m_BottomTile;
-        return e;
+        return m_BottomTile;
     }
     
     public void BottomTile(Bitmap e)
@@ -116,8 +109,7 @@ public sealed class BitmapFrame : UserControl
     
     public Bitmap RightTile()
     {
-        Bitmap e = m_RightTile;
-        return e;
+        return m_RightTile;
     }
     
     public void RightTile(Bitmap e)
@@ -128,8 +120,7 @@ public sealed class BitmapFrame : UserControl
     
     public Bitmap TopRightImage()
     {
-        Bitmap e = m_UpperRightBitmap;
-        return e;
+        return m_UpperRightBitmap;
     }
     
     public void TopRightImage(Bitmap e)

@@ -15,8 +15,7 @@ public sealed class BraceParser
             int @do = e.IndexOf('}');
             @as = e.Substring(by, @do - by);
         }
-        string @if = @as;
-        return @if;
+        return @as;
     }
 
     //--------------
@@ -29,8 +28,7 @@ public sealed class BraceParser
             int @do = e.IndexOf('.') > -1 ? e.IndexOf('.') : e.IndexOf(')');
             @as = e.Substring(by, @do - by);
         }
-        string @if = @as;
-        return @if;
+        return @as;
     }
 
     //--------------
@@ -43,8 +41,7 @@ public sealed class BraceParser
             int @do = e.IndexOf(')');
             @as = e.Substring(by, @do - by);
         }
-        string @if = @as;
-        return @if;
+        return @as;
     }
 
     //--------------
@@ -57,8 +54,7 @@ public sealed class BraceParser
             int @do = e.IndexOf(')');
             @as = e.Substring(by, @do - by);
         }
-        string @if = @as;
-        return @if;
+        return @as;
     }
 
     //----------------
@@ -299,8 +295,7 @@ public sealed class BraceParser
 
         @in.Dispose();
 
-        bool @not = @as;
-        return @not;
+        return @as;
     }
 
     //-----------------

@@ -147,8 +147,7 @@ public sealed class CalendarControl : UserControl
 
   public Bitmap GetOverlayImage()
   {
-    Bitmap result = this.overlayImage;
-    return result;
+    return this.overlayImage;
   }
 
   public void SetOverlayImage(Bitmap value)
@@ -158,8 +157,7 @@ public sealed class CalendarControl : UserControl
 
   public Point GetOverlayOffset()
   {
-    Point result = this.overlayOffset;
-    return result;
+    return this.overlayOffset;
   }
 
   public void SetOverlayOffset(Point value)
@@ -169,8 +167,7 @@ public sealed class CalendarControl : UserControl
 
   public bool GetOverlayVisible()
   {
-    bool result = this.overlayVisible;
-    return result;
+    return this.overlayVisible;
   }
 
   public void SetOverlayVisible(bool value)
@@ -180,8 +177,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetGradientStartColor()
   {
-    Color result = this.gradientStartColor;
-    return result;
+    return this.gradientStartColor;
   }
 
   public void SetGradientStartColor(Color value)
@@ -191,8 +187,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetGradientEndColor()
   {
-    Color result = this.gradientEndColor;
-    return result;
+    return this.gradientEndColor;
   }
 
   public void SetGradientEndColor(Color value)
@@ -202,8 +197,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetHeaderForeColor()
   {
-    Color result = this.headerForeColor;
-    return result;
+    return this.headerForeColor;
   }
 
   public void SetHeaderForeColor(Color value)
@@ -213,8 +207,7 @@ public sealed class CalendarControl : UserControl
 
   public int GetHeaderHeight()
   {
-    int result = this.headerHeight;
-    return result;
+    return this.headerHeight;
   }
 
   public void SetHeaderHeight(int value)
@@ -224,8 +217,7 @@ public sealed class CalendarControl : UserControl
 
   public Font GetHeaderFont()
   {
-    Font result = this.headerFont;
-    return result;
+    return this.headerFont;
   }
 
   public void SetHeaderFont(Font value)
@@ -235,8 +227,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetHeaderShadowColor()
   {
-    Color result = this.headerShadowColor;
-    return result;
+    return this.headerShadowColor;
   }
 
   public void SetHeaderShadowColor(Color value)
@@ -246,8 +237,7 @@ public sealed class CalendarControl : UserControl
 
   public int GetHeaderShadowOffset()
   {
-    int result = this.headerShadowOffset;
-    return result;
+    return this.headerShadowOffset;
   }
 
   public void SetHeaderShadowOffset(int value)
@@ -257,8 +247,7 @@ public sealed class CalendarControl : UserControl
 
   public ContentAlignment GetHeaderAlignment()
   {
-    ContentAlignment result = this.headerAlignment;
-    return result;
+    return this.headerAlignment;
   }
 
   public void SetHeaderAlignment(ContentAlignment value)
@@ -268,8 +257,7 @@ public sealed class CalendarControl : UserControl
 
   public Padding GetHeaderPadding()
   {
-    Padding result = this.headerPadding;
-    return result;
+    return this.headerPadding;
   }
 
   public void SetHeaderPadding(Padding value)
@@ -279,8 +267,7 @@ public sealed class CalendarControl : UserControl
 
   public bool GetUppercaseHeader()
   {
-    bool result = this.uppercaseHeader;
-    return result;
+    return this.uppercaseHeader;
   }
 
   public void SetUppercaseHeader(bool value)
@@ -290,8 +277,7 @@ public sealed class CalendarControl : UserControl
 
   public System.Drawing.Text.TextRenderingHint GetHeaderTextHint()
   {
-    System.Drawing.Text.TextRenderingHint result = this.headerTextHint;
-    return result;
+    return this.headerTextHint;
   }
 
   public void SetHeaderTextHint(System.Drawing.Text.TextRenderingHint value)
@@ -301,8 +287,7 @@ public sealed class CalendarControl : UserControl
 
   public int GetDayCellPadding()
   {
-    int result = this.dayCellPadding;
-    return result;
+    return this.dayCellPadding;
   }
 
   public void SetDayCellPadding(int value)
@@ -312,8 +297,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetWeekdayColor()
   {
-    Color result = this.weekdayColor;
-    return result;
+    return this.weekdayColor;
   }
 
   public void SetWeekdayColor(Color value)
@@ -323,8 +307,7 @@ public sealed class CalendarControl : UserControl
 
   public Font GetWeekdayFont()
   {
-    Font result = this.weekdayFont;
-    return result;
+    return this.weekdayFont;
   }
 
   public void SetWeekdayFont(Font value)
@@ -334,8 +317,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetWeekdayShadowColor()
   {
-    Color result = this.weekdayShadowColor;
-    return result;
+    return this.weekdayShadowColor;
   }
 
   public void SetWeekdayShadowColor(Color value)
@@ -345,8 +327,7 @@ public sealed class CalendarControl : UserControl
 
   public int GetWeekdayShadowOffset()
   {
-    int result = this.weekdayShadowOffset;
-    return result;
+    return this.weekdayShadowOffset;
   }
 
   public void SetWeekdayShadowOffset(int value)
@@ -356,8 +337,7 @@ public sealed class CalendarControl : UserControl
 
   public System.Drawing.Text.TextRenderingHint GetWeekdayTextHint()
   {
-    System.Drawing.Text.TextRenderingHint result = this.weekdayTextHint;
-    return result;
+    return this.weekdayTextHint;
   }
 
   public void SetWeekdayTextHint(System.Drawing.Text.TextRenderingHint value)
@@ -367,8 +347,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetHighlightColor()
   {
-    Color result = this.highlightColor;
-    return result;
+    return this.highlightColor;
   }
 
   public void SetHighlightColor(Color value)
@@ -378,8 +357,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetHighlightTextColor()
   {
-    Color result = this.highlightTextColor;
-    return result;
+    return this.highlightTextColor;
   }
 
   public void SetHighlightTextColor(Color value)
@@ -389,8 +367,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetHighlightShadowColor()
   {
-    Color result = this.highlightShadowColor;
-    return result;
+    return this.highlightShadowColor;
   }
 
   public void SetHighlightShadowColor(Color value)
@@ -400,8 +377,7 @@ public sealed class CalendarControl : UserControl
 
   public int GetHighlightShadowOffset()
   {
-    int result = this.highlightShadowOffset;
-    return result;
+    return this.highlightShadowOffset;
   }
 
   public void SetHighlightShadowOffset(int value)
@@ -411,8 +387,7 @@ public sealed class CalendarControl : UserControl
 
   public bool GetHoverEnabled()
   {
-    bool result = this.hoverEnabled;
-    return result;
+    return this.hoverEnabled;
   }
 
   public void SetHoverEnabled(bool value)
@@ -422,8 +397,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetSelectionColor()
   {
-    Color result = this.selectionColor;
-    return result;
+    return this.selectionColor;
   }
 
   public void SetSelectionColor(Color value)
@@ -433,8 +407,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetSelectionTextColor()
   {
-    Color result = this.selectionTextColor;
-    return result;
+    return this.selectionTextColor;
   }
 
   public void SetSelectionTextColor(Color value)
@@ -444,8 +417,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetSelectionShadowColor()
   {
-    Color result = this.selectionShadowColor;
-    return result;
+    return this.selectionShadowColor;
   }
 
   public void SetSelectionShadowColor(Color value)
@@ -455,8 +427,7 @@ public sealed class CalendarControl : UserControl
 
   public int GetSelectionShadowOffset()
   {
-    int result = this.selectionShadowOffset;
-    return result;
+    return this.selectionShadowOffset;
   }
 
   public void SetSelectionShadowOffset(int value)
@@ -466,8 +437,7 @@ public sealed class CalendarControl : UserControl
 
   public int GetMarkerSpacing()
   {
-    int result = this.markerSpacing;
-    return result;
+    return this.markerSpacing;
   }
 
   public void SetMarkerSpacing(int value)
@@ -477,8 +447,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetDayNumberColor()
   {
-    Color result = this.dayNumberColor;
-    return result;
+    return this.dayNumberColor;
   }
 
   public void SetDayNumberColor(Color value)
@@ -488,8 +457,7 @@ public sealed class CalendarControl : UserControl
 
   public Font GetDayNumberFont()
   {
-    Font result = this.dayNumberFont;
-    return result;
+    return this.dayNumberFont;
   }
 
   public void SetDayNumberFont(Font value)
@@ -499,8 +467,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetDayNumberShadowColor()
   {
-    Color result = this.dayNumberShadowColor;
-    return result;
+    return this.dayNumberShadowColor;
   }
 
   public void SetDayNumberShadowColor(Color value)
@@ -510,8 +477,7 @@ public sealed class CalendarControl : UserControl
 
   public int GetDayNumberShadowOffset()
   {
-    int result = this.dayNumberShadowOffset;
-    return result;
+    return this.dayNumberShadowOffset;
   }
 
   public void SetDayNumberShadowOffset(int value)
@@ -521,8 +487,7 @@ public sealed class CalendarControl : UserControl
 
   public System.Drawing.Text.TextRenderingHint GetDayNumberTextHint()
   {
-    System.Drawing.Text.TextRenderingHint result = this.dayNumberTextHint;
-    return result;
+    return this.dayNumberTextHint;
   }
 
   public void SetDayNumberTextHint(System.Drawing.Text.TextRenderingHint value)
@@ -532,8 +497,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetEmptyCellColor()
   {
-    Color result = this.emptyCellColor;
-    return result;
+    return this.emptyCellColor;
   }
 
   public void SetEmptyCellColor(Color value)
@@ -543,8 +507,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetSaturdayColor()
   {
-    Color result = this.saturdayColor;
-    return result;
+    return this.saturdayColor;
   }
 
   public void SetSaturdayColor(Color value)
@@ -554,8 +517,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetSundayColor()
   {
-    Color result = this.sundayColor;
-    return result;
+    return this.sundayColor;
   }
 
   public void SetSundayColor(Color value)
@@ -565,8 +527,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetGridLineColor()
   {
-    Color result = this.gridLineColor;
-    return result;
+    return this.gridLineColor;
   }
 
   public void SetGridLineColor(Color value)
@@ -576,8 +537,7 @@ public sealed class CalendarControl : UserControl
 
   public int GetGridPadding()
   {
-    int result = this.gridPadding;
-    return result;
+    return this.gridPadding;
   }
 
   public void SetGridPadding(int value)
@@ -587,8 +547,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetEventNameColor()
   {
-    Color result = this.eventNameColor;
-    return result;
+    return this.eventNameColor;
   }
 
   public void SetEventNameColor(Color value)
@@ -598,8 +557,7 @@ public sealed class CalendarControl : UserControl
 
   public Font GetEventNameFont()
   {
-    Font result = this.eventNameFont;
-    return result;
+    return this.eventNameFont;
   }
 
   public void SetEventNameFont(Font value)
@@ -609,8 +567,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetEventNameShadowColor()
   {
-    Color result = this.eventNameShadowColor;
-    return result;
+    return this.eventNameShadowColor;
   }
 
   public void SetEventNameShadowColor(Color value)
@@ -620,8 +577,7 @@ public sealed class CalendarControl : UserControl
 
   public int GetEventNameShadowOffset()
   {
-    int result = this.eventNameShadowOffset;
-    return result;
+    return this.eventNameShadowOffset;
   }
 
   public void SetEventNameShadowOffset(int value)
@@ -631,8 +587,7 @@ public sealed class CalendarControl : UserControl
 
   public System.Drawing.Text.TextRenderingHint GetEventNameTextHint()
   {
-    System.Drawing.Text.TextRenderingHint result = this.eventNameTextHint;
-    return result;
+    return this.eventNameTextHint;
   }
 
   public void SetEventNameTextHint(System.Drawing.Text.TextRenderingHint value)
@@ -642,8 +597,7 @@ public sealed class CalendarControl : UserControl
 
   public int GetDisplayMonth()
   {
-    int result = this.displayMonth;
-    return result;
+    return this.displayMonth;
   }
 
   public void SetDisplayMonth(int value)
@@ -653,8 +607,7 @@ public sealed class CalendarControl : UserControl
 
   public int GetDisplayYear()
   {
-    int result = this.displayYear;
-    return result;
+    return this.displayYear;
   }
 
   public void SetDisplayYear(int value)
@@ -664,8 +617,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetWeekNumberColor()
   {
-    Color result = this.weekNumberColor;
-    return result;
+    return this.weekNumberColor;
   }
 
   public void SetWeekNumberColor(Color value)
@@ -675,8 +627,7 @@ public sealed class CalendarControl : UserControl
 
   public Font GetWeekNumberFont()
   {
-    Font result = this.weekNumberFont;
-    return result;
+    return this.weekNumberFont;
   }
 
   public void SetWeekNumberFont(Font value)
@@ -686,8 +637,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetWeekNumberShadowColor()
   {
-    Color result = this.weekNumberShadowColor;
-    return result;
+    return this.weekNumberShadowColor;
   }
 
   public void SetWeekNumberShadowColor(Color value)
@@ -697,8 +647,7 @@ public sealed class CalendarControl : UserControl
 
   public int GetWeekNumberShadowOffset()
   {
-    int result = this.weekNumberShadowOffset;
-    return result;
+    return this.weekNumberShadowOffset;
   }
 
   public void SetWeekNumberShadowOffset(int value)
@@ -708,8 +657,7 @@ public sealed class CalendarControl : UserControl
 
   public System.Drawing.Text.TextRenderingHint GetWeekNumberTextHint()
   {
-    System.Drawing.Text.TextRenderingHint result = this.weekNumberTextHint;
-    return result;
+    return this.weekNumberTextHint;
   }
 
   public void SetWeekNumberTextHint(System.Drawing.Text.TextRenderingHint value)
@@ -719,8 +667,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetProgressColor()
   {
-    Color result = this.progressColor;
-    return result;
+    return this.progressColor;
   }
 
   public void SetProgressColor(Color value)
@@ -730,8 +677,7 @@ public sealed class CalendarControl : UserControl
 
   public Color GetProgressBackColor()
   {
-    Color result = this.progressBackColor;
-    return result;
+    return this.progressBackColor;
   }
 
   public void SetProgressBackColor(Color value)
@@ -741,8 +687,7 @@ public sealed class CalendarControl : UserControl
 
   public Size GetIconSize()
   {
-    Size result = this.iconSize;
-    return result;
+    return this.iconSize;
   }
 
   public void SetIconSize(Size value)
@@ -752,8 +697,7 @@ public sealed class CalendarControl : UserControl
 
   public bool GetShowIcons()
   {
-    bool result = this.showIcons;
-    return result;
+    return this.showIcons;
   }
 
   public void SetShowIcons(bool value)
@@ -763,8 +707,7 @@ public sealed class CalendarControl : UserControl
 
   public Bitmap GetDayIcon()
   {
-    Bitmap result = this.dayIcon;
-    return result;
+    return this.dayIcon;
   }
 
   public void SetDayIcon(Bitmap value)
@@ -774,8 +717,7 @@ public sealed class CalendarControl : UserControl
 
   public int GetTopImageY()
   {
-    int result = this.topImageY;
-    return result;
+    return this.topImageY;
   }
 
   public void SetTopImageY(int value)
@@ -787,8 +729,7 @@ public sealed class CalendarControl : UserControl
 
   public Bitmap GetTopFillImage()
   {
-    Bitmap result = this.topFillImage;
-    return result;
+    return this.topFillImage;
   }
 
   public void SetTopFillImage(Bitmap value)
@@ -798,8 +739,7 @@ public sealed class CalendarControl : UserControl
 
   public Bitmap GetTopLeftImage()
   {
-    Bitmap result = this.topLeftImage;
-    return result;
+    return this.topLeftImage;
   }
 
   public void SetTopLeftImage(Bitmap value)
@@ -809,8 +749,7 @@ public sealed class CalendarControl : UserControl
 
   public Bitmap GetTopRightImage()
   {
-    Bitmap result = this.topRightImage;
-    return result;
+    return this.topRightImage;
   }
 
   public void SetTopRightImage(Bitmap value)
@@ -820,8 +759,7 @@ public sealed class CalendarControl : UserControl
 
   public Bitmap GetBottomFillImage()
   {
-    Bitmap result = this.bottomFillImage;
-    return result;
+    return this.bottomFillImage;
   }
 
   public void SetBottomFillImage(Bitmap value)
@@ -831,8 +769,7 @@ public sealed class CalendarControl : UserControl
 
   public Bitmap GetBottomLeftImage()
   {
-    Bitmap result = this.bottomLeftImage;
-    return result;
+    return this.bottomLeftImage;
   }
 
   public void SetBottomLeftImage(Bitmap value)
@@ -842,8 +779,7 @@ public sealed class CalendarControl : UserControl
 
   public Bitmap GetBottomRightImage()
   {
-    Bitmap result = this.bottomRightImage;
-    return result;
+    return this.bottomRightImage;
   }
 
   public void SetBottomRightImage(Bitmap value)
@@ -853,8 +789,7 @@ public sealed class CalendarControl : UserControl
 
   public System.Drawing.Drawing2D.CompositingQuality GetCompositingQuality()
   {
-    System.Drawing.Drawing2D.CompositingQuality result = this.compositingQuality;
-    return result;
+    return this.compositingQuality;
   }
 
   public void SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality value)
@@ -864,8 +799,7 @@ public sealed class CalendarControl : UserControl
 
   public System.Drawing.Drawing2D.SmoothingMode GetSmoothingMode()
   {
-    System.Drawing.Drawing2D.SmoothingMode result = this.smoothingMode;
-    return result;
+    return this.smoothingMode;
   }
 
   public void SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode value)
@@ -875,8 +809,7 @@ public sealed class CalendarControl : UserControl
 
   public int GetRowHeight()
   {
-    int result = (Height - GetHeaderHeight()) / 31;
-    return result;
+    return (Height - GetHeaderHeight()) / 31;
   }
 
   protected override void OnLoad(EventArgs e)
@@ -1186,8 +1119,7 @@ public sealed class CalendarControl : UserControl
 
   private Rectangle GetDayRectangle(int intDay)
   {
-    Rectangle result = new Rectangle(0, this.GetRowHeight() * (intDay - 1) + GetHeaderHeight(), this.Width, this.GetRowHeight());
-    return result;
+    return new Rectangle(0, this.GetRowHeight() * (intDay - 1) + GetHeaderHeight(), this.Width, this.GetRowHeight());
   }
 
   private int GetMonthlyCount(int intDay)
@@ -1198,8 +1130,7 @@ public sealed class CalendarControl : UserControl
       lintmae = this.monthlyCounts[intDay - 1];
     }
 
-    int result = lintmae;
-    return result;
+    return lintmae;
   }
 
   private void HandleMouseDown(object sender, MouseEventArgs e)

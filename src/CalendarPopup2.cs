@@ -45,8 +45,7 @@ public sealed class CalendarPopup2 : System.Windows.Forms.Form
         {
 			CreateParams cp = base.CreateParams;
 			cp.ClassStyle |= 0x00020000;
-			CreateParams v_CP = cp;
-			return v_CP;
+			return cp;
         }
     }
     #endregion

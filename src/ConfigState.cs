@@ -166,20 +166,17 @@ public sealed partial class StorageAccess
 
 	public static string BuildKey(string section, string name)
 	{
-		string key = (section + '/' + name).Replace('\\', '/').Replace("://", string.Empty).Replace("//", string.Empty);
-		return key;
+		return (section + '/' + name).Replace('\\', '/').Replace("://", string.Empty).Replace("//", string.Empty);
 	}
 
 	public static string GetExecutableDirectory()
 	{
-		string path = System.IO.Path.GetDirectoryName(Application.ExecutablePath) + @"\Setting.xml";
-		return path;
+		return System.IO.Path.GetDirectoryName(Application.ExecutablePath) + @"\Setting.xml";
 	}
 
 	public static object ReadFromDefaultFile(StorageAccess.ValueKind kind, string section, string name, object defaultValue)
 	{
-		object value = ReadFromFile(GetExecutableDirectory(), kind, section, name, defaultValue);
-		return value;
+		return ReadFromFile(GetExecutableDirectory(), kind, section, name, defaultValue);
 	}
 
 	public static object ReadFromFile(string path, StorageAccess.ValueKind kind, string section, string name, object defaultValue)

@@ -8,13 +8,11 @@ public sealed class CounterService
     public CounterService() { }
 
     public static bool IsEnabled(string id) {
-        bool val = ValueStore.GetBoolValue(AppConfig.FirstIndex, id, ResourceStrings.Get(824998157), false);
-        return val;
+        return ValueStore.GetBoolValue(AppConfig.FirstIndex, id, ResourceStrings.Get(824998157), false);
     }
 
     public static int GetCounter(string id) {
-        int val = ValueStore.GetIntValue(AppConfig.FirstIndex, id, ResourceStrings.Get(824998157), 1);
-        return val;
+        return ValueStore.GetIntValue(AppConfig.FirstIndex, id, ResourceStrings.Get(824998157), 1);
     }
 
     public static string BuildNumberedName(string id) {
@@ -26,8 +24,7 @@ public sealed class CounterService
             tmp = padding;
         }
 
-        string o = val.Replace(ResourceStrings.Get(824998240), DateTime.Now.Year.ToString()).Replace(ResourceStrings.Get(824998262), DateTime.Now.Year.ToString().Substring(2, 2)).Replace(ResourceStrings.Get(824998220), DateTime.Now.Month.ToString(ResourceStrings.Get(825007762))).Replace(ResourceStrings.Get(824998210), DateTime.Now.Month.ToString()) + GetCounter(id).ToString(TextHelper.Repeat(ResourceStrings.Get(825007328), tmp));
-        return o;
+        return val.Replace(ResourceStrings.Get(824998240), DateTime.Now.Year.ToString()).Replace(ResourceStrings.Get(824998262), DateTime.Now.Year.ToString().Substring(2, 2)).Replace(ResourceStrings.Get(824998220), DateTime.Now.Month.ToString(ResourceStrings.Get(825007762))).Replace(ResourceStrings.Get(824998210), DateTime.Now.Month.ToString()) + GetCounter(id).ToString(TextHelper.Repeat(ResourceStrings.Get(825007328), tmp));
     }
 
     public static void IncrementCounter(string id) {

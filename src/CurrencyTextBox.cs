@@ -228,14 +228,12 @@ public sealed class CurrencyTextBox : TextBox
     private int CountDecimalDigitsWithoutZeros()
     {
         int firstDecimalIndex = DisplayText.IndexOf(decimalSeparator) + 1;
-        int count = DisplayText.Trim().Length - 1 - firstDecimalIndex;
-        return count;
+        return DisplayText.Trim().Length - 1 - firstDecimalIndex;
     }
 
     private string FormatedText(decimal value)
     {
-        string text = value.ToString(TextHelper.hdb(DecimalPlaces) + ResourceStrings.kzw(825005867) + CurrencySymbol);
-        return text;
+        return value.ToString(TextHelper.hdb(DecimalPlaces) + ResourceStrings.kzw(825005867) + CurrencySymbol);
     }
 
     private decimal DecimalFromText(string text)
@@ -279,7 +277,6 @@ public sealed class CurrencyTextBox : TextBox
         }
 
         digits = digits.Replace(ResourceStrings.kzw(825005875), decimalSeparator).Replace(ResourceStrings.kzw(825005883), decimalSeparator);
-        decimal result = Convert.ToDecimal(digits);
-        return result;
+        return Convert.ToDecimal(digits);
     }
 }

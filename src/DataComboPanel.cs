@@ -35,9 +35,7 @@ public sealed partial class DataComboPanel : UserControl
 
         public bool GetLabelMode()
         {
-                bool returnValue = _labelMode;
-
-                return returnValue;
+                return _labelMode;
         }
 
         public void SetLabelMode(bool value)
@@ -72,9 +70,7 @@ public sealed partial class DataComboPanel : UserControl
 
         public Font GetTextFont()
         {
-                Font returnValue = fntAppointmentDate;
-
-                return returnValue;
+                return fntAppointmentDate;
         }
 
         public void SetTextFont(Font value)
@@ -108,9 +104,7 @@ public sealed partial class DataComboPanel : UserControl
         {
                 get
                 {
-                        string returnValue = GetTextValue();
-
-                        return returnValue;
+                        return GetTextValue();
                 }
                 set
                 {
@@ -120,9 +114,7 @@ public sealed partial class DataComboPanel : UserControl
 
         public Color GetLineColor()
         {
-                Color returnValue = colorAppointmentDate;
-
-                return returnValue;
+                return colorAppointmentDate;
         }
 
         public void SetLineColor(Color value)

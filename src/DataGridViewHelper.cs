@@ -14,14 +14,12 @@ sealed public class DataGridViewHelper
     {
         CurrencyManager manager = (System.Windows.Forms.CurrencyManager)grid.BindingContext[grid.DataSource, grid.DataMember];
         System.Data.DataRowView rowView = (System.Data.DataRowView)manager.Current;
-        object value = rowView.Row[columnName];
-        return value;
+        return rowView.Row[columnName];
     }
 
     static public int GetSelectedRowKey(System.Windows.Forms.DataGridView grid)
     {
-        int key = GetSelectedCellInt(grid, ResourceStrings.kzw(825008235));
-        return key;
+        return GetSelectedCellInt(grid, ResourceStrings.kzw(825008235));
     }
 
     /// <summary>  
@@ -51,8 +49,7 @@ sealed public class DataGridViewHelper
     // Select the row corresponding to the indicated Id  
     static public bool SelectRowByKey(System.Windows.Forms.DataGridView grid, int key)
     {
-        bool found = SelectRowByKeyColumn(grid, ResourceStrings.kzw(825008235), key);
-        return found;
+        return SelectRowByKeyColumn(grid, ResourceStrings.kzw(825008235), key);
     }
 
     /// <summary>  
@@ -91,8 +88,7 @@ sealed public class DataGridViewHelper
             }
         }
 
-        bool result = found;
-        return result;
+        return found;
     }
 
     /// <summary>  

@@ -231,8 +231,7 @@ public sealed partial class DatabaseInitializer
 
         public static bool TryConnect(bool buttonviewsetting)
         {
-            bool result = TryConnect(ConnectionHolder.Connection, buttonviewsetting);
-            return result;
+            return TryConnect(ConnectionHolder.Connection, buttonviewsetting);
         }
 
         public static bool TryConnect(SQLiteConnection connection, bool buttonviewsetting)
@@ -264,20 +263,17 @@ public sealed partial class DatabaseInitializer
             returnvalue = mydata.RecordCount();
             mydata.Close();
 
-            int result = returnvalue;
-            return result;
+            return returnvalue;
         }
 
         public static int CountTableRows(string table)
         {
-            int result = CountRows(ResourceStrings.GetString(824985787) + table);
-            return result;
+            return CountRows(ResourceStrings.GetString(824985787) + table);
         }
 
         public static bool IsEmpty(string table)
         {
-            bool result = IsEmptyWhere(table, string.Empty);
-            return result;
+            return IsEmptyWhere(table, string.Empty);
         }
 
         public static bool IsEmptyWhere(string table, string column)
@@ -322,8 +318,7 @@ public sealed partial class DatabaseInitializer
             dataadapter_helper.Close();
             dataadapter_helper1.Close();
 
-            int result = returnvalue;
-            return result;
+            return returnvalue;
         }
 
         public static int GetLastInsertId(string table)
@@ -349,8 +344,7 @@ public sealed partial class DatabaseInitializer
                 MessageBox.Show(ResourceStrings.GetString(825024804) + e.Message);
             }
 
-            int result = returnvalue;
-            return result;
+            return returnvalue;
         }
 
         public static void ReplaceMatchingEntries(LineFile file, string prefix, string replacement)
@@ -408,8 +402,7 @@ public sealed partial class DatabaseInitializer
 
         public static string[] GetColumnNames(string table)
         {
-            string[] result = ReadColumnNames(ConnectionHolder.Connection, table);
-            return result;
+            return ReadColumnNames(ConnectionHolder.Connection, table);
         }
 
         public static string[] ReadColumnNames(SQLiteConnection connection, string table)
@@ -437,8 +430,7 @@ public sealed partial class DatabaseInitializer
 
         public static string[] GetTableNames()
         {
-            string[] result = ReadTableNames(ConnectionHolder.Connection);
-            return result;
+            return ReadTableNames(ConnectionHolder.Connection);
         }
 
         public static string[] ReadTableNames(SQLiteConnection connection)
@@ -466,8 +458,7 @@ public sealed partial class DatabaseInitializer
 
         public static string[] GetViewNames()
         {
-            string[] result = ReadViewNames(ConnectionHolder.Connection);
-            return result;
+            return ReadViewNames(ConnectionHolder.Connection);
         }
 
         public static string[] ReadViewNames(SQLiteConnection connection)
@@ -495,8 +486,7 @@ public sealed partial class DatabaseInitializer
 
         public static string[] GetColumnDefinitions(string table)
         {
-            string[] result = ReadColumnDefinitions(ConnectionHolder.Connection, table);
-            return result;
+            return ReadColumnDefinitions(ConnectionHolder.Connection, table);
         }
 
         public static string[] ReadColumnDefinitions(SQLiteConnection connection, string table)
@@ -524,14 +514,12 @@ public sealed partial class DatabaseInitializer
 
         public static string GetColumnTypeName(string table, string column)
         {
-            string result = ArrayHelper.FindValue(GetColumnDefinitions(table), column);
-            return result;
+            return ArrayHelper.FindValue(GetColumnDefinitions(table), column);
         }
 
         public static Type GetColumnType(string table, string column)
         {
-            Type result = ResolveColumnType(table, column, ConnectionHolder.Connection);
-            return result;
+            return ResolveColumnType(table, column, ConnectionHolder.Connection);
         }
 
         public static Type ResolveColumnType(string table, string column, SQLiteConnection connection)
@@ -573,8 +561,7 @@ public sealed partial class DatabaseInitializer
 
         public static bool HasForeignKey(string table)
         {
-            bool result = false;
-            return result;
+            return false;
         }
     }
 }

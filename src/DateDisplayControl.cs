@@ -414,8 +414,7 @@ public sealed partial class DateDisplayControl : UserControl
     }
     public int MeasureFullDateWidth()
     {
-        int results = UiHelpers.MeasureTextWidth(MonthNameLabel.Text, GetFullDateFont());
-        return results;
+        return UiHelpers.MeasureTextWidth(MonthNameLabel.Text, GetFullDateFont());
     }
     /// <summary>
     /// ایجاذ تصویر پسزمینه

@@ -66,8 +66,7 @@ public sealed class DatePanel : UserControl
 
     public DateTime GetDate()
     {
-        DateTime date = this.date;
-        return date;
+        return this.date;
     }
 
     public void SetDate(DateTime value)
@@ -78,8 +77,7 @@ public sealed class DatePanel : UserControl
 
     public Rectangle GetHeaderBounds()
     {
-        Rectangle headerBounds = this.headerBounds;
-        return headerBounds;
+        return this.headerBounds;
     }
 
     public void SetHeaderBounds(Rectangle value)
@@ -90,8 +88,7 @@ public sealed class DatePanel : UserControl
 
     public Color GetHeaderStartColor()
     {
-        Color headerStartColor = this.headerStartColor;
-        return headerStartColor;
+        return this.headerStartColor;
     }
 
     public void SetHeaderStartColor(Color value)
@@ -102,8 +99,7 @@ public sealed class DatePanel : UserControl
 
     public Color GetHeaderEndColor()
     {
-        Color headerEndColor = this.headerEndColor;
-        return headerEndColor;
+        return this.headerEndColor;
     }
 
     public void SetHeaderEndColor(Color value)
@@ -114,8 +110,7 @@ public sealed class DatePanel : UserControl
 
     public CornerStyle GetHeaderCornerStyle()
     {
-        CornerStyle headerCornerStyle = this.headerCornerStyle;
-        return headerCornerStyle;
+        return this.headerCornerStyle;
     }
 
     public void SetHeaderCornerStyle(CornerStyle value)
@@ -126,8 +121,7 @@ public sealed class DatePanel : UserControl
 
     public int GetHeaderCornerRadius()
     {
-        int headerCornerRadius = this.headerCornerRadius;
-        return headerCornerRadius;
+        return this.headerCornerRadius;
     }
 
     public void SetHeaderCornerRadius(int value)
@@ -138,8 +132,7 @@ public sealed class DatePanel : UserControl
 
     public Rectangle GetBodyBounds()
     {
-        Rectangle bodyBounds = this.bodyBounds;
-        return bodyBounds;
+        return this.bodyBounds;
     }
 
     public void SetBodyBounds(Rectangle value)
@@ -150,8 +143,7 @@ public sealed class DatePanel : UserControl
 
     public Color GetBodyStartColor()
     {
-        Color bodyStartColor = this.bodyStartColor;
-        return bodyStartColor;
+        return this.bodyStartColor;
     }
 
     public void SetBodyStartColor(Color value)
@@ -162,8 +154,7 @@ public sealed class DatePanel : UserControl
 
     public Color GetBodyEndColor()
     {
-        Color bodyEndColor = this.bodyEndColor;
-        return bodyEndColor;
+        return this.bodyEndColor;
     }
 
     public void SetBodyEndColor(Color value)
@@ -174,8 +165,7 @@ public sealed class DatePanel : UserControl
 
     public CornerStyle GetBodyCornerStyle()
     {
-        CornerStyle bodyCornerStyle = this.bodyCornerStyle;
-        return bodyCornerStyle;
+        return this.bodyCornerStyle;
     }
 
     public void SetBodyCornerStyle(CornerStyle value)
@@ -186,8 +176,7 @@ public sealed class DatePanel : UserControl
 
     public int GetBodyCornerRadius()
     {
-        int bodyCornerRadius = this.bodyCornerRadius;
-        return bodyCornerRadius;
+        return this.bodyCornerRadius;
     }
 
     public void SetBodyCornerRadius(int value)
@@ -198,8 +187,7 @@ public sealed class DatePanel : UserControl
 
     public bool GetShowDay()
     {
-        bool showDay = this.showDay;
-        return showDay;
+        return this.showDay;
     }
 
     public void SetShowDay(bool value)
@@ -210,8 +198,7 @@ public sealed class DatePanel : UserControl
 
     public TextRenderingHint GetDayTextRenderingHint()
     {
-        TextRenderingHint dayTextRenderingHint = this.dayTextRenderingHint;
-        return dayTextRenderingHint;
+        return this.dayTextRenderingHint;
     }
 
     public void SetDayTextRenderingHint(TextRenderingHint value)
@@ -222,8 +209,7 @@ public sealed class DatePanel : UserControl
 
     public ContentAlignment GetDayAlignment()
     {
-        ContentAlignment dayAlignment = this.dayAlignment;
-        return dayAlignment;
+        return this.dayAlignment;
     }
 
     public void SetDayAlignment(ContentAlignment value)
@@ -234,8 +220,7 @@ public sealed class DatePanel : UserControl
 
     public Rectangle GetDayBounds()
     {
-        Rectangle dayBounds = this.dayBounds;
-        return dayBounds;
+        return this.dayBounds;
     }
 
     public void SetDayBounds(Rectangle value)
@@ -246,8 +231,7 @@ public sealed class DatePanel : UserControl
 
     public Font GetDayFont()
     {
-        Font dayFont = this.dayFont;
-        return dayFont;
+        return this.dayFont;
     }
 
     public void SetDayFont(Font value)
@@ -258,8 +242,7 @@ public sealed class DatePanel : UserControl
 
     public Color GetDayColor()
     {
-        Color dayColor = this.dayColor;
-        return dayColor;
+        return this.dayColor;
     }
 
     public void SetDayColor(Color value)
@@ -270,8 +253,7 @@ public sealed class DatePanel : UserControl
 
     public Color GetDayShadowColor()
     {
-        Color dayShadowColor = this.dayShadowColor;
-        return dayShadowColor;
+        return this.dayShadowColor;
     }
 
     public void SetDayShadowColor(Color value)
@@ -282,8 +264,7 @@ public sealed class DatePanel : UserControl
 
     public int GetDayShadowOffset()
     {
-        int dayShadowOffset = this.dayShadowOffset;
-        return dayShadowOffset;
+        return this.dayShadowOffset;
     }
 
     public void SetDayShadowOffset(int value)
@@ -294,8 +275,7 @@ public sealed class DatePanel : UserControl
 
     public bool GetShowWeekday()
     {
-        bool showWeekday = this.showWeekday;
-        return showWeekday;
+        return this.showWeekday;
     }
 
     public void SetShowWeekday(bool value)
@@ -306,8 +286,7 @@ public sealed class DatePanel : UserControl
 
     public TextRenderingHint GetWeekdayTextRenderingHint()
     {
-        TextRenderingHint weekdayTextRenderingHint = this.weekdayTextRenderingHint;
-        return weekdayTextRenderingHint;
+        return this.weekdayTextRenderingHint;
     }
 
     public void SetWeekdayTextRenderingHint(TextRenderingHint value)
@@ -318,8 +297,7 @@ public sealed class DatePanel : UserControl
 
     public ContentAlignment GetWeekdayAlignment()
     {
-        ContentAlignment weekdayAlignment = this.weekdayAlignment;
-        return weekdayAlignment;
+        return this.weekdayAlignment;
     }
 
     public void SetWeekdayAlignment(ContentAlignment value)
@@ -330,8 +308,7 @@ public sealed class DatePanel : UserControl
 
     public Rectangle GetWeekdayBounds()
     {
-        Rectangle weekdayBounds = this.weekdayBounds;
-        return weekdayBounds;
+        return this.weekdayBounds;
     }
 
     public void SetWeekdayBounds(Rectangle value)
@@ -342,8 +319,7 @@ public sealed class DatePanel : UserControl
 
     public Font GetWeekdayFont()
     {
-        Font weekdayFont = this.weekdayFont;
-        return weekdayFont;
+        return this.weekdayFont;
     }
 
     public void SetWeekdayFont(Font value)
@@ -354,8 +330,7 @@ public sealed class DatePanel : UserControl
 
     public Color GetWeekdayColor()
     {
-        Color weekdayColor = this.weekdayColor;
-        return weekdayColor;
+        return this.weekdayColor;
     }
 
     public void SetWeekdayColor(Color value)
@@ -366,8 +341,7 @@ public sealed class DatePanel : UserControl
 
     public Color GetWeekdayShadowColor()
     {
-        Color weekdayShadowColor = this.weekdayShadowColor;
-        return weekdayShadowColor;
+        return this.weekdayShadowColor;
     }
 
     public void SetWeekdayShadowColor(Color value)
@@ -378,8 +352,7 @@ public sealed class DatePanel : UserControl
 
     public int GetWeekdayShadowOffset()
     {
-        int weekdayShadowOffset = this.weekdayShadowOffset;
-        return weekdayShadowOffset;
+        return this.weekdayShadowOffset;
     }
 
     public void SetWeekdayShadowOffset(int value)
@@ -390,8 +363,7 @@ public sealed class DatePanel : UserControl
 
     public bool GetShowMonth()
     {
-        bool showMonth = this.showMonth;
-        return showMonth;
+        return this.showMonth;
     }
 
     public void SetShowMonth(bool value)
@@ -402,8 +374,7 @@ public sealed class DatePanel : UserControl
 
     public TextRenderingHint GetMonthTextRenderingHint()
     {
-        TextRenderingHint monthTextRenderingHint = this.monthTextRenderingHint;
-        return monthTextRenderingHint;
+        return this.monthTextRenderingHint;
     }
 
     public void SetMonthTextRenderingHint(TextRenderingHint value)
@@ -414,8 +385,7 @@ public sealed class DatePanel : UserControl
 
     public ContentAlignment GetMonthAlignment()
     {
-        ContentAlignment monthAlignment = this.monthAlignment;
-        return monthAlignment;
+        return this.monthAlignment;
     }
 
     public void SetMonthAlignment(ContentAlignment value)
@@ -426,8 +396,7 @@ public sealed class DatePanel : UserControl
 
     public Rectangle GetMonthBounds()
     {
-        Rectangle monthBounds = this.monthBounds;
-        return monthBounds;
+        return this.monthBounds;
     }
 
     public void SetMonthBounds(Rectangle value)
@@ -438,8 +407,7 @@ public sealed class DatePanel : UserControl
 
     public Font GetMonthFont()
     {
-        Font monthFont = this.monthFont;
-        return monthFont;
+        return this.monthFont;
     }
 
     public void SetMonthFont(Font value)
@@ -450,8 +418,7 @@ public sealed class DatePanel : UserControl
 
     public Color GetMonthColor()
     {
-        Color monthColor = this.monthColor;
-        return monthColor;
+        return this.monthColor;
     }
 
     public void SetMonthColor(Color value)
@@ -462,8 +429,7 @@ public sealed class DatePanel : UserControl
 
     public Color GetMonthShadowColor()
     {
-        Color monthShadowColor = this.monthShadowColor;
-        return monthShadowColor;
+        return this.monthShadowColor;
     }
 
     public void SetMonthShadowColor(Color value)
@@ -474,8 +440,7 @@ public sealed class DatePanel : UserControl
 
     public int GetMonthShadowOffset()
     {
-        int monthShadowOffset = this.monthShadowOffset;
-        return monthShadowOffset;
+        return this.monthShadowOffset;
     }
 
     public void SetMonthShadowOffset(int value)
@@ -486,8 +451,7 @@ public sealed class DatePanel : UserControl
 
     public bool GetShowYear()
     {
-        bool showYear = this.showYear;
-        return showYear;
+        return this.showYear;
     }
 
     public void SetShowYear(bool value)
@@ -498,8 +462,7 @@ public sealed class DatePanel : UserControl
 
     public TextRenderingHint GetYearTextRenderingHint()
     {
-        TextRenderingHint yearTextRenderingHint = this.yearTextRenderingHint;
-        return yearTextRenderingHint;
+        return this.yearTextRenderingHint;
     }
 
     public void SetYearTextRenderingHint(TextRenderingHint value)
@@ -510,8 +473,7 @@ public sealed class DatePanel : UserControl
 
     public ContentAlignment GetYearAlignment()
     {
-        ContentAlignment yearAlignment = this.yearAlignment;
-        return yearAlignment;
+        return this.yearAlignment;
     }
 
     public void SetYearAlignment(ContentAlignment value)
@@ -522,8 +484,7 @@ public sealed class DatePanel : UserControl
 
     public Rectangle GetYearBounds()
     {
-        Rectangle yearBounds = this.yearBounds;
-        return yearBounds;
+        return this.yearBounds;
     }
 
     public void SetYearBounds(Rectangle value)
@@ -534,8 +495,7 @@ public sealed class DatePanel : UserControl
 
     public Font GetYearFont()
     {
-        Font yearFont = this.yearFont;
-        return yearFont;
+        return this.yearFont;
     }
 
     public void SetYearFont(Font value)
@@ -546,8 +506,7 @@ public sealed class DatePanel : UserControl
 
     public Color GetYearColor()
     {
-        Color yearColor = this.yearColor;
-        return yearColor;
+        return this.yearColor;
     }
 
     public void SetYearColor(Color value)
@@ -558,8 +517,7 @@ public sealed class DatePanel : UserControl
 
     public Color GetYearShadowColor()
     {
-        Color yearShadowColor = this.yearShadowColor;
-        return yearShadowColor;
+        return this.yearShadowColor;
     }
 
     public void SetYearShadowColor(Color value)
@@ -570,8 +528,7 @@ public sealed class DatePanel : UserControl
 
     public int GetYearShadowOffset()
     {
-        int yearShadowOffset = this.yearShadowOffset;
-        return yearShadowOffset;
+        return this.yearShadowOffset;
     }
 
     public void SetYearShadowOffset(int value)

@@ -734,12 +734,11 @@ public sealed class DayTimelineControl : System.Windows.Forms.UserControl
 	
 	public DateUtil.TimeOfDay GetLastTime()
 	{
-		DateUtil.TimeOfDay ScheduleResult = new DateUtil.TimeOfDay(
+		return new DateUtil.TimeOfDay(
 		                               	 this.GetStartTime().Minutes == 0 ? this.GetEndHour() - this.GetStartTime().Hour : this.GetEndHour() - this.GetStartTime().Hour - 1,
 		                                 this.GetStartTime().Minutes == 0 ? 0 : 60 - this.GetStartTime().Minutes,
 		                                 0
 		                               );
-		return ScheduleResult;
 	}
 	#endregion
 	#region " Folder Eventos del Control "

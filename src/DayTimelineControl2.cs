@@ -85,8 +85,7 @@ public sealed partial class DayTimelineControl2 : UserControl
     
     public Boolean GetEnabledState()
     {
-        Boolean @return = this.Enabled;
-        return @return;
+        return this.Enabled;
     }
     
     public void SetEnabledState(Boolean pValue)
@@ -98,8 +97,7 @@ public sealed partial class DayTimelineControl2 : UserControl
     
     public Int32 GetStartHour()
     {
-        Int32 @return = startHour;
-        return @return;
+        return startHour;
     }
     
     public void SetStartHour(Int32 pValue)
@@ -115,8 +113,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Int32 GetEndHour()
     {
-        Int32 @return = endHour;
-        return @return;
+        return endHour;
     }
     
     public void SetEndHour(Int32 pValue)
@@ -131,8 +128,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Int32 GetRowHeight()
     {
-        Int32 @return = rowHeight;
-        return @return;
+        return rowHeight;
     }
 
     public void SetRowHeight(Int32 pValue)
@@ -147,8 +143,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Boolean GetShowBackground()
     {
-        Boolean @return = showBackground;
-        return @return;
+        return showBackground;
     }
 
     public void SetShowBackground(Boolean pValue)
@@ -163,8 +158,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Color GetBackgroundColor()
     {
-        Color @return = backgroundColor;
-        return @return;
+        return backgroundColor;
     }
 
     public void SetBackgroundColor(Color pValue)
@@ -179,8 +173,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Int32 GetLeftMargin()
     {
-        Int32 @return = leftMargin;
-        return @return;
+        return leftMargin;
     }
 
     public void SetLeftMargin(Int32 pValue)
@@ -195,8 +188,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Int32 GetRightMargin()
     {
-        Int32 @return = rightMargin;
-        return @return;
+        return rightMargin;
     }
 
     public void SetRightMargin(Int32 pValue)
@@ -211,8 +203,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Boolean GetShowCurrentTime()
     {
-        Boolean @return = showCurrentTime;
-        return @return;
+        return showCurrentTime;
     }
 
     public void SetShowCurrentTime(Boolean pValue)
@@ -227,8 +218,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Color GetCurrentTimeColor()
     {
-        Color @return = currentTimeColor;
-        return @return;
+        return currentTimeColor;
     }
 
     public void SetCurrentTimeColor(Color pValue)
@@ -243,8 +233,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Int32 GetCurrentTimeLineWidth()
     {
-        Int32 @return = currentTimeLineWidth;
-        return @return;
+        return currentTimeLineWidth;
     }
 
     public void SetCurrentTimeLineWidth(Int32 pValue)
@@ -259,8 +248,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Int32 GetContentLeft()
     {
-        Int32 @return = contentLeft;
-        return @return;
+        return contentLeft;
     }
 
     public void SetContentLeft(Int32 pValue)
@@ -272,8 +260,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Int32 GetContentRight()
     {
-        Int32 @return = contentRight;
-        return @return;
+        return contentRight;
     }
 
     public void SetContentRight(Int32 pValue)
@@ -285,8 +272,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Bitmap GetCurrentTimeIcon()
     {
-        Bitmap @return = currentTimeIcon;
-        return @return;
+        return currentTimeIcon;
     }
 
     public void SetCurrentTimeIcon(Bitmap pValue)
@@ -296,8 +282,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Boolean GetShowRowLines()
     {
-        Boolean @return = showRowLines;
-        return @return;
+        return showRowLines;
     }
 
     public void SetShowRowLines(Boolean pValue)
@@ -312,8 +297,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Color GetRowLineColor()
     {
-        Color @return = rowLineColor;
-        return @return;
+        return rowLineColor;
     }
 
     public void SetRowLineColor(Color pValue)
@@ -328,8 +312,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Int32 GetRowLineLeft()
     {
-        Int32 @return = rowLineLeft;
-        return @return;
+        return rowLineLeft;
     }
 
     public void SetRowLineLeft(Int32 pValue)
@@ -344,8 +327,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Int32 GetRowLineRight()
     {
-        Int32 @return = rowLineRight;
-        return @return;
+        return rowLineRight;
     }
 
     public void SetRowLineRight(Int32 pValue)
@@ -360,8 +342,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Boolean GetShowMidLine()
     {
-        Boolean @return = showMidLine;
-        return @return;
+        return showMidLine;
     }
 
     public void SetShowMidLine(Boolean pValue)
@@ -376,8 +357,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Color GetMidLineColor()
     {
-        Color @return = midLineColor;
-        return @return;
+        return midLineColor;
     }
 
     public void SetMidLineColor(Color pValue)
@@ -392,8 +372,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Int32 GetMidLineLeft()
     {
-        Int32 @return = midLineLeft;
-        return @return;
+        return midLineLeft;
     }
 
     public void SetMidLineLeft(Int32 pValue)
@@ -408,8 +387,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Int32 GetMidLineRight()
     {
-        Int32 @return = midLineRight;
-        return @return;
+        return midLineRight;
     }
 
     public void SetMidLineRight(Int32 pValue)
@@ -424,8 +402,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Boolean GetShowHourText()
     {
-        Boolean @return = showHourText;
-        return @return;
+        return showHourText;
     }
 
     public void SetShowHourText(Boolean pValue)
@@ -440,8 +417,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public TextRenderingHint GetHourTextHint()
     {
-        TextRenderingHint @return = hourTextHint;
-        return @return;
+        return hourTextHint;
     }
 
     public void SetHourTextHint(TextRenderingHint pValue)
@@ -456,8 +432,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Font GetHourFont()
     {
-        Font @return = hourFont;
-        return @return;
+        return hourFont;
     }
 
     public void SetHourFont(Font pValue)
@@ -472,8 +447,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Color GetHourTextColor()
     {
-        Color @return = hourTextColor;
-        return @return;
+        return hourTextColor;
     }
 
     public void SetHourTextColor(Color pValue)
@@ -488,8 +462,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Color GetHourShadowColor()
     {
-        Color @return = hourShadowColor;
-        return @return;
+        return hourShadowColor;
     }
 
     public void SetHourShadowColor(Color pValue)
@@ -504,8 +477,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Int32 GetHourShadowOffset()
     {
-        Int32 @return = hourShadowOffset;
-        return @return;
+        return hourShadowOffset;
     }
 
     public void SetHourShadowOffset(Int32 pValue)
@@ -520,8 +492,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Boolean GetShowLabel()
     {
-        Boolean @return = showLabel;
-        return @return;
+        return showLabel;
     }
 
     public void SetShowLabel(Boolean pValue)
@@ -536,8 +507,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public TextRenderingHint GetLabelTextHint()
     {
-        TextRenderingHint @return = labelTextHint;
-        return @return;
+        return labelTextHint;
     }
 
     public void SetLabelTextHint(TextRenderingHint pValue)
@@ -552,8 +522,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Font GetLabelFont()
     {
-        Font @return = labelFont;
-        return @return;
+        return labelFont;
     }
 
     public void SetLabelFont(Font pValue)
@@ -568,8 +537,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Color GetLabelTextColor()
     {
-        Color @return = labelTextColor;
-        return @return;
+        return labelTextColor;
     }
 
     public void SetLabelTextColor(Color pValue)
@@ -584,8 +552,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Color GetLabelShadowColor()
     {
-        Color @return = labelShadowColor;
-        return @return;
+        return labelShadowColor;
     }
 
     public void SetLabelShadowColor(Color pValue)
@@ -600,8 +567,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Int32 GetLabelShadowOffset()
     {
-        Int32 @return = labelShadowOffset;
-        return @return;
+        return labelShadowOffset;
     }
 
     public void SetLabelShadowOffset(Int32 pValue)
@@ -616,8 +582,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Int32 GetTopImageOffset()
     {
-        Int32 @return = topImageOffset;
-        return @return;
+        return topImageOffset;
     }
 
     public void SetTopImageOffset(Int32 pValue)
@@ -632,8 +597,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Boolean GetWheelEnabled()
     {
-        Boolean @return = wheelEnabled;
-        return @return;
+        return wheelEnabled;
     }
 
     public void SetWheelEnabled(Boolean pValue)
@@ -643,8 +607,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Bitmap GetTopFillImage()
     {
-        Bitmap @return = topFillImage;
-        return @return;
+        return topFillImage;
     }
 
     public void SetTopFillImage(Bitmap pValue)
@@ -654,8 +617,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Bitmap GetTopStartCapImage()
     {
-        Bitmap @return = topStartCapImage;
-        return @return;
+        return topStartCapImage;
     }
 
     public void SetTopStartCapImage(Bitmap pValue)
@@ -665,8 +627,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Bitmap GetTopEndCapImage()
     {
-        Bitmap @return = topEndCapImage;
-        return @return;
+        return topEndCapImage;
     }
 
     public void SetTopEndCapImage(Bitmap pValue)
@@ -676,8 +637,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Bitmap GetBottomFillImage()
     {
-        Bitmap @return = bottomFillImage;
-        return @return;
+        return bottomFillImage;
     }
 
     public void SetBottomFillImage(Bitmap pValue)
@@ -687,8 +647,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Bitmap GetBottomStartCapImage()
     {
-        Bitmap @return = bottomStartCapImage;
-        return @return;
+        return bottomStartCapImage;
     }
 
     public void SetBottomStartCapImage(Bitmap pValue)
@@ -698,8 +657,7 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Bitmap GetBottomEndCapImage()
     {
-        Bitmap @return = bottomEndCapImage;
-        return @return;
+        return bottomEndCapImage;
     }
 
     public void SetBottomEndCapImage(Bitmap pValue)
@@ -709,26 +667,22 @@ public sealed partial class DayTimelineControl2 : UserControl
 
     public Int32 GetVisibleRowCount()
     {
-        Int32 @return = (Int32)((Single)this.Height / (Single)GetRowHeight());
-        return @return;
+        return (Int32)((Single)this.Height / (Single)GetRowHeight());
     }
 
     public Int32 GetRemainderMinutes()
     {
-        Int32 @return = (Int32)((Single)(this.Height - GetVisibleRowCount() * GetRowHeight()) / (Single)GetRowHeight() * 60f);
-        return @return;
+        return (Int32)((Single)(this.Height - GetVisibleRowCount() * GetRowHeight()) / (Single)GetRowHeight() * 60f);
     }
 
     public TimeOfDay GetLatestTime()
     {
-        TimeOfDay @return = new TimeOfDay((GetEndHour() - GetVisibleRowCount() - 1), (60 - GetRemainderMinutes()), 0);
-        return @return;
+        return new TimeOfDay((GetEndHour() - GetVisibleRowCount() - 1), (60 - GetRemainderMinutes()), 0);
     }
 
     public TimeOfDay GetViewportSpan()
     {
-        TimeOfDay @return = new TimeOfDay(GetVisibleRowCount(), GetRemainderMinutes());
-        return @return;
+        return new TimeOfDay(GetVisibleRowCount(), GetRemainderMinutes());
     }
 
     public TimeOfDay GetShiftedCurrentTime()
@@ -736,8 +690,7 @@ public sealed partial class DayTimelineControl2 : UserControl
         TimeOfDay itv = new TimeOfDay(CurrentTime);
         itv.etu(GetVisibleRowCount() * 60 + GetRemainderMinutes());
 
-        TimeOfDay @return = new TimeOfDay(itv);
-        return @return;
+        return new TimeOfDay(itv);
     }
 
     protected override void OnLoad(EventArgs e)
@@ -959,14 +912,12 @@ public sealed partial class DayTimelineControl2 : UserControl
             @return = DurationToPixels(TimeOfDay.ett(CurrentTime, pTime));
         }
             
-        Int32 vy = @return;
-        return vy;
+        return @return;
     }
 
     private Int32 DurationToPixels(TimeOfDay pTime)
     {
-        Int32 @return = pTime.etq * GetRowHeight() + (Int32)((Single)pTime.etr / 60f * GetRowHeight());
-        return @return;
+        return pTime.etq * GetRowHeight() + (Int32)((Single)pTime.etr / 60f * GetRowHeight());
     }
 
     private void ScrollBy(Int32 pValue)

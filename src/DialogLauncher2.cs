@@ -12,31 +12,27 @@ internal sealed class DialogLauncher2
 		int selectedId = -1;
 		string selectedPath = string.Empty;
 		List<int> deletedIds = new List<int>();
-		bool result = DialogLauncher2.ShowInputDialogFull(false, ref selectedPath, ref selectedId, ref deletedIds);
-		return result;
+		return DialogLauncher2.ShowInputDialogFull(false, ref selectedPath, ref selectedId, ref deletedIds);
 	}
 
 	public static bool ShowInputDialogForList(ref List<int> deletedIds)
 	{
 		int selectedId = -1;
 		string selectedPath = string.Empty;
-		bool result = DialogLauncher2.ShowInputDialogFull(false, ref selectedPath, ref selectedId, ref deletedIds);
-		return result;
+		return DialogLauncher2.ShowInputDialogFull(false, ref selectedPath, ref selectedId, ref deletedIds);
 	}
 
 	public static bool ShowInputDialogForInt(ref int selectedId)
 	{
 		string selectedPath = string.Empty;
 		List<int> deletedIds = new List<int>();
-		bool result = DialogLauncher2.ShowInputDialogFull(true, ref selectedPath, ref selectedId, ref deletedIds);
-		return result;
+		return DialogLauncher2.ShowInputDialogFull(true, ref selectedPath, ref selectedId, ref deletedIds);
 	}
 
 	public static bool ShowInputDialogWithFlag(bool readOnly, ref string selectedPath, ref int selectedId)
 	{
 		List<int> deletedIds = new List<int>();
-		bool result = DialogLauncher2.ShowInputDialogFull(readOnly, ref selectedPath, ref selectedId, ref deletedIds);
-		return result;
+		return DialogLauncher2.ShowInputDialogFull(readOnly, ref selectedPath, ref selectedId, ref deletedIds);
 	}
 
 	public static bool ShowInputDialogFull(bool readOnly, ref string selectedPath, ref int selectedId, ref List<int> deletedIds)

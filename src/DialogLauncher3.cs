@@ -10,25 +10,19 @@ internal sealed class DialogLauncher3
     {
         string path = string.Empty;
 
-        bool result = TryEdit(readOnly, expandAll, 0, ref path);
-
-        return result;
+        return TryEdit(readOnly, expandAll, 0, ref path);
     }
 
     public static bool TryEdit(bool readOnly, bool expandAll, ref string path)
     {
-        bool result = TryEdit(readOnly, expandAll, 0, ref path);
-
-        return result;
+        return TryEdit(readOnly, expandAll, 0, ref path);
     }
 
     public static bool TryEdit(bool readOnly, bool expandAll, int iconIndex)
     {
         string path = string.Empty;
 
-        bool result = TryEdit(readOnly, expandAll, iconIndex, ref path);
-
-        return result;
+        return TryEdit(readOnly, expandAll, iconIndex, ref path);
     }
 
     public static bool TryEdit(bool readOnly, bool expandAll, int iconIndex, ref string path)

@@ -9,31 +9,27 @@ internal sealed partial class DialogPrompt
         var selectedIndex = -1;
         var selectedPath = string.Empty;
         var deletedIds = new System.Collections.Generic.List<int>();
-        var result = Prompt(false, ref selectedPath, ref selectedIndex, ref deletedIds);
-        return result;
+        return Prompt(false, ref selectedPath, ref selectedIndex, ref deletedIds);
     }
 
     public static bool Prompt(ref System.Collections.Generic.List<int> deletedIds)
     {
         var selectedIndex = -1;
         var selectedPath = string.Empty;
-        var result = Prompt(false, ref selectedPath, ref selectedIndex, ref deletedIds);
-        return result;
+        return Prompt(false, ref selectedPath, ref selectedIndex, ref deletedIds);
     }
 
     public static bool Prompt(ref int selectedIndex)
     {
         var selectedPath = string.Empty;
         var deletedIds = new System.Collections.Generic.List<int>();
-        var result = Prompt(true, ref selectedPath, ref selectedIndex, ref deletedIds);
-        return result;
+        return Prompt(true, ref selectedPath, ref selectedIndex, ref deletedIds);
     }
 
     public static bool Prompt(bool readOnly, ref string selectedPath, ref int selectedIndex)
     {
         var deletedIds = new System.Collections.Generic.List<int>();
-        var result = Prompt(readOnly, ref selectedPath, ref selectedIndex, ref deletedIds);
-        return result;
+        return Prompt(readOnly, ref selectedPath, ref selectedIndex, ref deletedIds);
     }
 
     public static bool Prompt(bool readOnly, ref string selectedPath, ref int selectedIndex, ref System.Collections.Generic.List<int> deletedIds)

@@ -82,8 +82,7 @@ public sealed class DrawingHelper
 		{
 			path.AddArc(rect.Left, rect.Top, diameter, diameter, 180f, 90f);
 		}
-		System.Drawing.Drawing2D.GraphicsPath result = path;
-		return result;
+		return path;
 	}
 
 	public static void DrawRoundedRectangle(System.Drawing.Graphics graphics, System.Drawing.Rectangle rect, int radius, System.Drawing.Pen pen, CornerStyle style)

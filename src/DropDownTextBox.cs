@@ -39,8 +39,7 @@ public sealed class DropDownTextBox : UserControl
     {
         get
         {
-            var rt = editing;
-            return rt;
+            return editing;
         }
         set
         {
@@ -71,8 +70,7 @@ public sealed class DropDownTextBox : UserControl
     {
         get
         {
-            var rt = caption;
-            return rt;
+            return caption;
         }
         set
         {
@@ -85,8 +83,7 @@ public sealed class DropDownTextBox : UserControl
     {
         get
         {
-            var rt = captionVisible;
-            return rt;
+            return captionVisible;
         }
         set
         {
@@ -99,8 +96,7 @@ public sealed class DropDownTextBox : UserControl
     {
         get
         {
-            var rt = textFont;
-            return rt;
+            return textFont;
         }
         set
         {
@@ -115,8 +111,7 @@ public sealed class DropDownTextBox : UserControl
     {
         get
         {
-            var rt = timeTextBox.GetHours();
-            return rt;
+            return timeTextBox.GetHours();
         }
         set
         {
@@ -128,8 +123,7 @@ public sealed class DropDownTextBox : UserControl
     {
         get
         {
-            var rt = timeTextBox.GetMinutes();
-            return rt;
+            return timeTextBox.GetMinutes();
         }
         set
         {
@@ -141,8 +135,7 @@ public sealed class DropDownTextBox : UserControl
     {
         get
         {
-            var rt = timeTextBox.GetTotalMinutes();
-            return rt;
+            return timeTextBox.GetTotalMinutes();
         }
         set
         {

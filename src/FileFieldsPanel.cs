@@ -135,8 +135,7 @@ public sealed class FileFieldsPanel : UserControl
     {
         get
         {
-            bool b = _bReadOnly;
-            return b;
+            return _bReadOnly;
         }
         set
         {
@@ -179,8 +178,7 @@ public sealed class FileFieldsPanel : UserControl
     {
         get
         {
-            string s = _sFieldNamePrefix;
-            return s;
+            return _sFieldNamePrefix;
         }
         set
         {
@@ -193,8 +191,7 @@ public sealed class FileFieldsPanel : UserControl
     {
         get
         {
-            bool b = _bUseFileId;
-            return b;
+            return _bUseFileId;
         }
         set
         {
@@ -230,8 +227,7 @@ public sealed class FileFieldsPanel : UserControl
     {
         get
         {
-            string s = dcbPage1.Text;
-            return s;
+            return dcbPage1.Text;
         }
         set
         {
@@ -243,8 +239,7 @@ public sealed class FileFieldsPanel : UserControl
     {
         get
         {
-            string s = dcbPage2.Text;
-            return s;
+            return dcbPage2.Text;
         }
         set
         {
@@ -256,8 +251,7 @@ public sealed class FileFieldsPanel : UserControl
     {
         get
         {
-            string s = dcbPage3.Text;
-            return s;
+            return dcbPage3.Text;
         }
         set
         {
@@ -269,8 +263,7 @@ public sealed class FileFieldsPanel : UserControl
     {
         get
         {
-            string s = dcbPage4.Text;
-            return s;
+            return dcbPage4.Text;
         }
         set
         {
@@ -282,8 +275,7 @@ public sealed class FileFieldsPanel : UserControl
     {
         get
         {
-            string s = dcbPage5.Text;
-            return s;
+            return dcbPage5.Text;
         }
         set
         {
@@ -295,8 +287,7 @@ public sealed class FileFieldsPanel : UserControl
     {
         get
         {
-            string s = dcbPage6.Text;
-            return s;
+            return dcbPage6.Text;
         }
         set
         {
@@ -308,8 +299,7 @@ public sealed class FileFieldsPanel : UserControl
     {
         get
         {
-            string s = dcbPage7.Text;
-            return s;
+            return dcbPage7.Text;
         }
         set
         {
@@ -321,8 +311,7 @@ public sealed class FileFieldsPanel : UserControl
     {
         get
         {
-            string s = dcbPage8.Text;
-            return s;
+            return dcbPage8.Text;
         }
         set
         {
@@ -334,8 +323,7 @@ public sealed class FileFieldsPanel : UserControl
     {
         get
         {
-            string s = dcbPage9.Text;
-            return s;
+            return dcbPage9.Text;
         }
         set
         {
@@ -347,8 +335,7 @@ public sealed class FileFieldsPanel : UserControl
     {
         get
         {
-            string s = dcbPage10.Text;
-            return s;
+            return dcbPage10.Text;
         }
         set
         {
@@ -360,8 +347,7 @@ public sealed class FileFieldsPanel : UserControl
     {
         get
         {
-            string s = txtComments.Text;
-            return s;
+            return txtComments.Text;
         }
         set
         {
@@ -373,8 +359,7 @@ public sealed class FileFieldsPanel : UserControl
     {
         get
         {
-            string s = txtPeripheral.Text;
-            return s;
+            return txtPeripheral.Text;
         }
         set
         {

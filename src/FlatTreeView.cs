@@ -25,8 +25,7 @@ public sealed class FlatTreeView : TreeView
     /// <returns></returns>
     public bool GetFlatStyle()
     {
-        bool result = flatStyle;
-        return result;
+        return flatStyle;
     }
 
     /// <summary>

@@ -57,9 +57,7 @@ public sealed class FontSerializer
         if (isUnderline)
             fs = fs | FontStyle.Underline;
 
-        Font defaultFont = new Font(initValue, initSize, fs);
-
-        return defaultFont;
+        return new Font(initValue, initSize, fs);
     }
 
     /// <summary>

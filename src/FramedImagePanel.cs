@@ -51,56 +51,56 @@ public sealed class FramedImagePanel : Panel {
     TabStop = false;
   }
 
-  public Color InnerColor() { Color e = innerColor; return e; } public void InnerColor(Color e) { innerColor = e; }
+  public Color InnerColor() { return innerColor; } public void InnerColor(Color e) { innerColor = e; }
 
-  public Color BorderColor() { Color e = borderColor; return e; } public void BorderColor(Color e) { borderColor = e; }
+  public Color BorderColor() { return borderColor; } public void BorderColor(Color e) { borderColor = e; }
 
-  public int ArrowSize() { int e = arrowSize; return e; } public void ArrowSize(int e) { arrowSize = e; Refresh(); }
-  public int ItemSpacing() { int e = itemSpacing; return e; } public void ItemSpacing(int e) { itemSpacing = e; Refresh(); }
+  public int ArrowSize() { return arrowSize; } public void ArrowSize(int e) { arrowSize = e; Refresh(); }
+  public int ItemSpacing() { return itemSpacing; } public void ItemSpacing(int e) { itemSpacing = e; Refresh(); }
 
-  public Bitmap BottomRightImage() { Bitmap e = bottomRightImage; return e; } public void BottomRightImage(Bitmap e) { bottomRightImage = e; Refresh(); }
+  public Bitmap BottomRightImage() { return bottomRightImage; } public void BottomRightImage(Bitmap e) { bottomRightImage = e; Refresh(); }
 
-  public Bitmap BottomLeftImage() { Bitmap e = bottomLeftImage; return e; } public void BottomLeftImage(Bitmap e) { bottomLeftImage = e; Refresh(); }
+  public Bitmap BottomLeftImage() { return bottomLeftImage; } public void BottomLeftImage(Bitmap e) { bottomLeftImage = e; Refresh(); }
 
-  public Bitmap BottomTexture() { Bitmap e = bottomTexture; return e; } public void BottomTexture(Bitmap e) { bottomTexture = e; Refresh(); }
+  public Bitmap BottomTexture() { return bottomTexture; } public void BottomTexture(Bitmap e) { bottomTexture = e; Refresh(); }
 
-  public Bitmap RightTexture() { Bitmap e = rightTexture; return e; } public void RightTexture(Bitmap e) { rightTexture = e; Refresh(); }
+  public Bitmap RightTexture() { return rightTexture; } public void RightTexture(Bitmap e) { rightTexture = e; Refresh(); }
 
-  public Bitmap TopRightImage() { Bitmap e = topRightImage; return e; } public void TopRightImage(Bitmap e) { topRightImage = e; Refresh(); }
+  public Bitmap TopRightImage() { return topRightImage; } public void TopRightImage(Bitmap e) { topRightImage = e; Refresh(); }
 
-  public Color GradientStartColor() { Color e = gradientStartColor; return e; } public void GradientStartColor(Color e) { gradientStartColor = e; Refresh(); }
+  public Color GradientStartColor() { return gradientStartColor; } public void GradientStartColor(Color e) { gradientStartColor = e; Refresh(); }
 
-  public Color GradientEndColor() { Color e = gradientEndColor; return e; } public void GradientEndColor(Color e) { gradientEndColor = e; Refresh(); }
+  public Color GradientEndColor() { return gradientEndColor; } public void GradientEndColor(Color e) { gradientEndColor = e; Refresh(); }
 
-  public LinearGradientMode GradientMode() { LinearGradientMode e = gradientMode; return e; } public void GradientMode(LinearGradientMode e) { gradientMode = e; Refresh(); }
+  public LinearGradientMode GradientMode() { return gradientMode; } public void GradientMode(LinearGradientMode e) { gradientMode = e; Refresh(); }
 
   [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
   [Browsable(true)]
   [Editor(typeof(System.ComponentModel.Design.MultilineStringEditor), typeof(UITypeEditor))]
   public override string Text {
-    get { string e = base.Text; return e; }
+    get { return base.Text; }
     set { base.Text = value; Refresh(); }
   }
 
-  public Rectangle TextBounds() { Rectangle e = textBounds; return e; } public void TextBounds(Rectangle e) { textBounds = e; Refresh(); }
+  public Rectangle TextBounds() { return textBounds; } public void TextBounds(Rectangle e) { textBounds = e; Refresh(); }
 
-  public Font TextFont() { Font e = textFont; return e; } public void TextFont(Font e) { textFont = e; Refresh(); }
+  public Font TextFont() { return textFont; } public void TextFont(Font e) { textFont = e; Refresh(); }
 
-  public Color TextColor() { Color e = textColor; return e; } public void TextColor(Color e) { textColor = e; Refresh(); }
+  public Color TextColor() { return textColor; } public void TextColor(Color e) { textColor = e; Refresh(); }
 
-  public Color ShadowColor() { Color e = shadowColor; return e; } public void ShadowColor(Color e) { shadowColor = e; Refresh(); }
+  public Color ShadowColor() { return shadowColor; } public void ShadowColor(Color e) { shadowColor = e; Refresh(); }
 
-  public int ShadowOffset() { int e = shadowOffset; return e; } public void ShadowOffset(int e) { shadowOffset = e; Refresh(); }
+  public int ShadowOffset() { return shadowOffset; } public void ShadowOffset(int e) { shadowOffset = e; Refresh(); }
 
-  public ContentAlignment TextAlignment() { ContentAlignment e = textAlignment; return e; } public void TextAlignment(ContentAlignment e) { textAlignment = e; Refresh(); }
+  public ContentAlignment TextAlignment() { return textAlignment; } public void TextAlignment(ContentAlignment e) { textAlignment = e; Refresh(); }
 
-  public System.Drawing.Text.TextRenderingHint TextRendering() { System.Drawing.Text.TextRenderingHint e = textRendering; return e; } public void TextRendering(System.Drawing.Text.TextRenderingHint e) { textRendering = e; Refresh(); }
+  public System.Drawing.Text.TextRenderingHint TextRendering() { return textRendering; } public void TextRendering(System.Drawing.Text.TextRenderingHint e) { textRendering = e; Refresh(); }
 
-  public StringTrimming TextTrimming() { StringTrimming e = textTrimming; return e; } public void TextTrimming(StringTrimming e) { textTrimming = e; Refresh(); }
+  public StringTrimming TextTrimming() { return textTrimming; } public void TextTrimming(StringTrimming e) { textTrimming = e; Refresh(); }
 
-  public Image Image() { Image e = image; return e; } public void Image(Image e) { image = e; Refresh(); }
+  public Image Image() { return image; } public void Image(Image e) { image = e; Refresh(); }
 
-  public Rectangle ImageBounds() { Rectangle e = imageBounds; return e; } public void ImageBounds(Rectangle e) { imageBounds = e; Refresh(); }
+  public Rectangle ImageBounds() { return imageBounds; } public void ImageBounds(Rectangle e) { imageBounds = e; Refresh(); }
 
   protected override void OnPaint(PaintEventArgs e) {
     base.OnPaint(e);

@@ -42,8 +42,7 @@ public sealed partial class PathHelper
     {
         string S = Path.GetTempPath() + ResourceStrings.Get(825006954);
         FileHelper.EnsureDirectory(S);
-        string Q = S;
-        return Q;
+        return S;
     }
     public static string GetAppDirectory()
     {
@@ -58,13 +57,11 @@ public sealed partial class PathHelper
     }
     public static string GetDataDirectory()
     {
-        string S = ResolvePath(AppConfig.Location, AppConfig.Subfolder, true);
-        return S;
+        return ResolvePath(AppConfig.Location, AppConfig.Subfolder, true);
     }
     public static string ResolveLocation(bool flag)
     {
-        string S = ResolvePath(AppConfig.Location, AppConfig.Subfolder, flag);
-        return S;
+        return ResolvePath(AppConfig.Location, AppConfig.Subfolder, flag);
     }
 
     public static string ResolvePath(StorageLocation PN, string Dir, bool Status)
@@ -165,13 +162,11 @@ public sealed partial class PathHelper
             FileHelper.EnsureDirectory(S);
             StartupHelper.WriteConfigFile(S, AppInfo.ProductName);
         }
-        string Q = S;
-        return Q;
+        return S;
     }
     public static string GetWorkingDirectory()
     {
-        string S = ResolveWorkingPath(AppConfig.Location, AppConfig.Subfolder);
-        return S;
+        return ResolveWorkingPath(AppConfig.Location, AppConfig.Subfolder);
     }
     public static string ResolveWorkingPath(StorageLocation PN, string Dir)
     {
@@ -181,8 +176,7 @@ public sealed partial class PathHelper
         FileHelper.EnsureDirectory(CommonPath + ResourceStrings.Get(825006659));
         FileHelper.EnsureDirectory(CommonPath + ResourceStrings.Get(825006679));
         FileHelper.EnsureDirectory(CommonPath + GetVariantSuffix());
-        string ReturnString = CommonPath;
-        return ReturnString;
+        return CommonPath;
     }
     public static string GetVariantSuffix()
     {
@@ -195,8 +189,7 @@ public sealed partial class PathHelper
         {
             S = ResourceStrings.Get(825006474);
         }
-        string Q = S;
-        return Q;
+        return S;
     }
     public static string GetCacheDirectory()
     {
@@ -207,8 +200,7 @@ public sealed partial class PathHelper
             S = FolderRoots.RootFolder.GetPath();
         }
         S = FileHelper.AppendSeparator(S);
-        string Q = S;
-        return Q;
+        return S;
     }
     public static string GetConfigFile()
     {
@@ -224,15 +216,13 @@ public sealed partial class PathHelper
                 S = GetAppDirectory() + ResourceStrings.Get(825006578);
             }
         }
-        string Q = S;
-        return Q;
+        return S;
     }
     public static string GetLogFile()
     {
         string S = GetDataDirectory() + ResourceStrings.Get(825006556);
         FileHelper.EnsureDirectory(S);
-        string Q = S;
-        return Q;
+        return S;
     }
     public static string GetTemplatesFolder()
     {
@@ -249,8 +239,7 @@ public sealed partial class PathHelper
             }
         }
         FileHelper.EnsureDirectory(S);
-        string Q = S;
-        return Q;
+        return S;
     }
     public static string GetPluginsFolder()
     {
@@ -267,8 +256,7 @@ public sealed partial class PathHelper
             }
         }
         FileHelper.EnsureDirectory(S);
-        string Q = S;
-        return Q;
+        return S;
     }
     public static string GetThemesFolder()
     {
@@ -285,8 +273,7 @@ public sealed partial class PathHelper
             }
         }
         FileHelper.EnsureDirectory(S);
-        string Q = S;
-        return Q;
+        return S;
     }
     public static string GetSkinsFolder()
     {
@@ -296,8 +283,7 @@ public sealed partial class PathHelper
             S = GetAppDirectory() + ResourceStrings.Get(825006232);
         }
         FileHelper.EnsureDirectory(S);
-        string Q = S;
-        return Q;
+        return S;
     }
     public static string GetLibraryFolder()
     {
@@ -307,8 +293,7 @@ public sealed partial class PathHelper
             S = GetAppDirectory() + ResourceStrings.Get(825006330);
         }
         FileHelper.EnsureDirectory(S);
-        string Q = S;
-        return Q;
+        return S;
     }
     public static string GetHelpFolder()
     {
@@ -324,8 +309,7 @@ public sealed partial class PathHelper
                 S = GetAppDirectory() + ResourceStrings.Get(825006280);
             }
         }
-        string Q = S;
-        return Q;
+        return S;
     }
     public static string GetExportFolder()
     {
@@ -335,8 +319,7 @@ public sealed partial class PathHelper
             S = GetAppDirectory() + ResourceStrings.Get(825006116);
         }
         FileHelper.EnsureDirectory(S);
-        string Q = S;
-        return Q;
+        return S;
     }
     public static string GetLocaleFolder()
     {
@@ -346,13 +329,11 @@ public sealed partial class PathHelper
             S = GetAppDirectory() + ResourceStrings.Get(825006179);
         }
         FileHelper.EnsureDirectory(S);
-        string Q = S;
-        return Q;
+        return S;
     }
     public static string GetLocaleFile()
     {
-        string S = GetLocaleFolder() + ResourceStrings.Get(825006155);
-        return S;
+        return GetLocaleFolder() + ResourceStrings.Get(825006155);
     }
     public static string GetStartupFolder()
     {
@@ -369,8 +350,7 @@ public sealed partial class PathHelper
             }
         }
         FileHelper.EnsureDirectory(S);
-        string Q = S;
-        return Q;
+        return S;
     }
     public static string GetLicenseFile()
     {

@@ -28,8 +28,7 @@ public sealed class GradientPanel2 : Panel
 
 	public Color GetFillColor()
 	{
-		Color result = this.fillColor;
-		return result;
+		return this.fillColor;
 	}
 
 	public void SetFillColor(Color value)
@@ -40,8 +39,7 @@ public sealed class GradientPanel2 : Panel
 
 	public Color GetGlowColor()
 	{
-		Color result = this.glowColor;
-		return result;
+		return this.glowColor;
 	}
 
 	public void SetGlowColor(Color value)
@@ -52,8 +50,7 @@ public sealed class GradientPanel2 : Panel
 
 	public int GetArrowSize()
 	{
-		int result = this.arrowSize;
-		return result;
+		return this.arrowSize;
 	}
 
 	public void SetArrowSize(int value)
@@ -64,8 +61,7 @@ public sealed class GradientPanel2 : Panel
 
 	public int GetBorderWidth()
 	{
-		int result = this.borderWidth;
-		return result;
+		return this.borderWidth;
 	}
 
 	public void SetBorderWidth(int value)
@@ -76,8 +72,7 @@ public sealed class GradientPanel2 : Panel
 
 	public Bitmap GetTopLeftImage()
 	{
-		Bitmap result = this.topLeftImage;
-		return result;
+		return this.topLeftImage;
 	}
 
 	public void SetTopLeftImage(Bitmap value)
@@ -88,8 +83,7 @@ public sealed class GradientPanel2 : Panel
 
 	public Bitmap GetTopRightImage()
 	{
-		Bitmap result = this.topRightImage;
-		return result;
+		return this.topRightImage;
 	}
 
 	public void SetTopRightImage(Bitmap value)
@@ -100,8 +94,7 @@ public sealed class GradientPanel2 : Panel
 
 	public Bitmap GetBottomLeftImage()
 	{
-		Bitmap result = this.bottomLeftImage;
-		return result;
+		return this.bottomLeftImage;
 	}
 
 	public void SetBottomLeftImage(Bitmap value)
@@ -112,8 +105,7 @@ public sealed class GradientPanel2 : Panel
 
 	public Bitmap GetBottomRightImage()
 	{
-		Bitmap result = this.bottomRightImage;
-		return result;
+		return this.bottomRightImage;
 	}
 
 	public void SetBottomRightImage(Bitmap value)
@@ -124,8 +116,7 @@ public sealed class GradientPanel2 : Panel
 
 	public Bitmap GetTopEdgeImage()
 	{
-		Bitmap result = this.topEdgeImage;
-		return result;
+		return this.topEdgeImage;
 	}
 
 	public void SetTopEdgeImage(Bitmap value)
@@ -136,8 +127,7 @@ public sealed class GradientPanel2 : Panel
 
 	public Bitmap GetBottomEdgeImage()
 	{
-		Bitmap result = this.bottomEdgeImage;
-		return result;
+		return this.bottomEdgeImage;
 	}
 
 	public void SetBottomEdgeImage(Bitmap value)
@@ -148,8 +138,7 @@ public sealed class GradientPanel2 : Panel
 
 	public Bitmap GetLeftEdgeImage()
 	{
-		Bitmap result = this.leftEdgeImage;
-		return result;
+		return this.leftEdgeImage;
 	}
 
 	public void SetLeftEdgeImage(Bitmap value)
@@ -160,8 +149,7 @@ public sealed class GradientPanel2 : Panel
 
 	public Bitmap GetRightEdgeImage()
 	{
-		Bitmap result = this.rightEdgeImage;
-		return result;
+		return this.rightEdgeImage;
 	}
 
 	public void SetRightEdgeImage(Bitmap value)

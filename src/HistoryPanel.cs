@@ -67,7 +67,7 @@ public sealed partial class HistoryPanel : UserControl
     #endregion
 
     #region Загрузка элементов формы
-    public int GetSelectedId() { int row = Convert.ToInt32(DataGridViewHelper.GetCellValue(dgv_Zap, ResourceStrings.kzw(825008235))); return row; }
+    public int GetSelectedId() { return Convert.ToInt32(DataGridViewHelper.GetCellValue(dgv_Zap, ResourceStrings.kzw(825008235))); }
 
     public void LoadGrid()
     {

@@ -169,8 +169,7 @@ public sealed class ImageFit {
   }
   source.Dispose();
   source = null;
-  Bitmap result = target;
-  return result;
+  return target;
  }
  public static Image CreateFilledThumbnail(Color background, int width, int height, string path, Image image) {
   Bitmap source=new Bitmap(width, height, PixelFormat.Format24bppRgb);
@@ -218,7 +217,6 @@ public sealed class ImageFit {
     ((IDisposable)graphics).Dispose();
    }
   }
-  Bitmap result = target;
-  return result;
+  return target;
  }
 }

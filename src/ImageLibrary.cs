@@ -87,8 +87,7 @@ public sealed class ImageLibrary : UserControl
     {
         get
         {
-            Shadow value = shadow;
-            return value;
+            return shadow;
         }
         set
         {
@@ -99,8 +98,7 @@ public sealed class ImageLibrary : UserControl
     {
         get
         {
-            string value = titleLabel.Text;
-            return value;
+            return titleLabel.Text;
         }
         set
         {
@@ -111,8 +109,7 @@ public sealed class ImageLibrary : UserControl
     {
         get
         {
-            bool value = locked;
-            return value;
+            return locked;
         }
         set
         {
@@ -130,8 +127,7 @@ public sealed class ImageLibrary : UserControl
     {
         get
         {
-            bool value = showExtraButton;
-            return value;
+            return showExtraButton;
         }
         set
         {
@@ -143,8 +139,7 @@ public sealed class ImageLibrary : UserControl
     {
         get
         {
-            Bitmap value = unselectedBackground;
-            return value;
+            return unselectedBackground;
         }
         set
         {
@@ -155,8 +150,7 @@ public sealed class ImageLibrary : UserControl
     {
         get
         {
-            Bitmap value = selectedBackground;
-            return value;
+            return selectedBackground;
         }
         set
         {
@@ -167,8 +161,7 @@ public sealed class ImageLibrary : UserControl
     {
         get
         {
-            bool value = allowNew;
-            return value;
+            return allowNew;
         }
         set
         {
@@ -179,8 +172,7 @@ public sealed class ImageLibrary : UserControl
     {
         get
         {
-            bool value = allowDefaultGroup;
-            return value;
+            return allowDefaultGroup;
         }
         set
         {
@@ -191,8 +183,7 @@ public sealed class ImageLibrary : UserControl
     {
         get
         {
-            bool value = showHeader;
-            return value;
+            return showHeader;
         }
         set
         {
@@ -204,8 +195,7 @@ public sealed class ImageLibrary : UserControl
     {
         get
         {
-            Size value = thumbnailSize;
-            return value;
+            return thumbnailSize;
         }
         set
         {
@@ -217,8 +207,7 @@ public sealed class ImageLibrary : UserControl
     {
         get
         {
-            bool value = listHidden;
-            return value;
+            return listHidden;
         }
         set
         {
@@ -238,8 +227,7 @@ public sealed class ImageLibrary : UserControl
     {
         get
         {
-            Point value = thumbnailOffset;
-            return value;
+            return thumbnailOffset;
         }
         set
         {
@@ -250,8 +238,7 @@ public sealed class ImageLibrary : UserControl
     {
         get
         {
-            bool value = centerThumbnails;
-            return value;
+            return centerThumbnails;
         }
         set
         {
@@ -262,8 +249,7 @@ public sealed class ImageLibrary : UserControl
     {
         get
         {
-            Padding value = itemPadding;
-            return value;
+            return itemPadding;
         }
         set
         {
@@ -274,8 +260,7 @@ public sealed class ImageLibrary : UserControl
     {
         get
         {
-            Color value = listBackColor;
-            return value;
+            return listBackColor;
         }
         set
         {
@@ -287,8 +272,7 @@ public sealed class ImageLibrary : UserControl
     {
         get
         {
-            ListViewAlignment value = listView.Alignment;
-            return value;
+            return listView.Alignment;
         }
         set
         {

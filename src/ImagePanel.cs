@@ -56,8 +56,7 @@ public sealed class ImagePanel: System.Windows.Forms.UserControl
     public object GetTag()
     {
         this.pictureTag = this.pictureBox.Tag;
-        object e = this.pictureTag;
-        return e;
+        return this.pictureTag;
 
     }
     public void SetTag(object e)
@@ -67,8 +66,7 @@ public sealed class ImagePanel: System.Windows.Forms.UserControl
     }
     public System.Drawing.Image GetImage()
     {
-        System.Drawing.Image e = this.image;
-        return e;
+        return this.image;
 
     }
     public void SetImage(System.Drawing.Image e)
@@ -78,8 +76,7 @@ public sealed class ImagePanel: System.Windows.Forms.UserControl
     }
     public System.Drawing.Image GetDefaultImage()
     {
-        System.Drawing.Image e = this.defaultImage;
-        return e;
+        return this.defaultImage;
 
     }
     public void SetDefaultImage(System.Drawing.Image e)
@@ -89,8 +86,7 @@ public sealed class ImagePanel: System.Windows.Forms.UserControl
     }
     public System.Drawing.Size GetPictureSize()
     {
-        System.Drawing.Size e = this.pictureSize;
-        return e;
+        return this.pictureSize;
 
     }
     public void SetPictureSize(System.Drawing.Size e)
@@ -100,8 +96,7 @@ public sealed class ImagePanel: System.Windows.Forms.UserControl
     }
     public System.Drawing.Point GetLocation()
     {
-        System.Drawing.Point e = this.pictureLocation;
-        return e;
+        return this.pictureLocation;
 
     }
     public void SetLocation(System.Drawing.Point e)
@@ -111,8 +106,7 @@ public sealed class ImagePanel: System.Windows.Forms.UserControl
     }
     public System.Windows.Forms.PictureBoxSizeMode GetSizeMode()
     {
-        System.Windows.Forms.PictureBoxSizeMode e = this.sizeMode;
-        return e;
+        return this.sizeMode;
 
     }
     public void SetSizeMode(System.Windows.Forms.PictureBoxSizeMode e)
@@ -122,8 +116,7 @@ public sealed class ImagePanel: System.Windows.Forms.UserControl
     }
     public System.Drawing.Size GetThumbnailSize()
     {
-        System.Drawing.Size e = this.thumbnailSize;
-        return e;
+        return this.thumbnailSize;
 
     }
     public void SetThumbnailSize(System.Drawing.Size e)
@@ -132,8 +125,7 @@ public sealed class ImagePanel: System.Windows.Forms.UserControl
     }
     public string GetSaveFolder()
     {
-        string e = this.saveFolder;
-        return e;
+        return this.saveFolder;
 
     }
     public void SetSaveFolder(string e)
@@ -142,8 +134,7 @@ public sealed class ImagePanel: System.Windows.Forms.UserControl
     }
     public int GetMargin()
     {
-        int e = this.buttonMargin;
-        return e;
+        return this.buttonMargin;
 
     }
     public void SetMargin(int e)
@@ -154,8 +145,7 @@ public sealed class ImagePanel: System.Windows.Forms.UserControl
 
     public string GetFileName()
     {
-        string e = this.fileName;
-        return e;
+        return this.fileName;
 
     }
     public void SetFileName(string e)
@@ -169,8 +159,7 @@ public sealed class ImagePanel: System.Windows.Forms.UserControl
     }
     public bool GetShowButtons()
     {
-        bool e = this.showButtons;
-        return e;
+        return this.showButtons;
 
     }
     public void SetShowButtons(bool e)

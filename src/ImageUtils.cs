@@ -56,9 +56,7 @@ public sealed class ImageUtils {
   public static byte[] PictureBoxToBytes(PictureBox curPictBox) {
     MemoryStream mssUserImage = new MemoryStream();
     curPictBox.Image.Save(mssUserImage, ImageFormat.Bmp);
-    byte[] byteUserImage = mssUserImage.ToArray();
-
-    return byteUserImage;
+    return mssUserImage.ToArray();
   }
 
   /// <summary>
@@ -69,9 +67,7 @@ public sealed class ImageUtils {
   public static byte[] ImageToBmpBytes(Image img) {
     MemoryStream mssUserImage = new MemoryStream();
     img.Save(mssUserImage, ImageFormat.Bmp);
-    byte[] byteUserImage = mssUserImage.ToArray();
-
-    return byteUserImage;
+    return mssUserImage.ToArray();
   }
 
   /// <summary>
@@ -83,8 +79,6 @@ public sealed class ImageUtils {
   public static byte[] ImageToBytes(Image img, ImageFormat imageFormat) {
     MemoryStream mssUserImage = new MemoryStream();
     img.Save(mssUserImage, imageFormat);
-    byte[] byteUserImage = mssUserImage.ToArray();
-
-    return byteUserImage;
+    return mssUserImage.ToArray();
   }
 }

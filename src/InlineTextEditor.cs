@@ -52,8 +52,7 @@ sealed public class InlineTextEditor : UserControl
     /// </summary>
     public bool GetIsEditing()
     {
-        bool result = isEditing;
-        return result;
+        return isEditing;
     }
     public void SetIsEditing(bool value)
     {
@@ -90,8 +89,7 @@ sealed public class InlineTextEditor : UserControl
     /// </summary>
     public System.Drawing.Font GetLabelFont()
     {
-        System.Drawing.Font result = labelFont;
-        return result;
+        return labelFont;
     }
 
     /// <summary>
@@ -109,8 +107,7 @@ sealed public class InlineTextEditor : UserControl
     /// </summary>
     public String GetDisplayText()
     {
-        String result = displayText;
-        return result;
+        return displayText;
     }
 
     /// <summary>
@@ -149,8 +146,7 @@ sealed public class InlineTextEditor : UserControl
     /// </summary>
     public System.Drawing.Color GetLineColor()
     {
-        System.Drawing.Color result = lineColor;
-        return result;
+        return lineColor;
     }
 
     /// <summary>

@@ -113,10 +113,7 @@ public sealed class ItemListControl : UserControl
 	public TileGallery.TileCollection Items()
 	{
 		//Temporary value for return
-		TileGallery.TileCollection dub = this.items;
-
-		//Return propery value
-		return dub;
+		return this.items;
 	}
 
 	public void SetItems(TileGallery.TileCollection dua)
@@ -127,10 +124,7 @@ public sealed class ItemListControl : UserControl
 	public int GetSelectedIndex()
 	{
 		//Temporary value for return
-		int dub = this.selectedIndex;
-
-		//Return propery value
-		return dub;
+		return this.selectedIndex;
 	}
 
 	public void SetSelectedIndex(int value)
@@ -151,10 +145,7 @@ public sealed class ItemListControl : UserControl
 	public int GetHoverIndex()
 	{
 		//Temporary value for return
-		int dub = this.hoverIndex;
-
-		//Return propery value
-		return dub;
+		return this.hoverIndex;
 	}
 
 	public void SetHoverIndex(int value)
@@ -175,19 +166,13 @@ public sealed class ItemListControl : UserControl
 	public int ItemCount()
 	{
 		//Temporary value for return
-		int dub = this.items.Count;
-
-		//Return propery value
-		return dub;
+		return this.items.Count;
 	}
 
 	public bool GetGradientEnabled()
 	{
 		//Temporary value for return
-		bool dub = this.gradientEnabled;
-
-		//Return propery value
-		return dub;
+		return this.gradientEnabled;
 	}
 
 	public void SetGradientEnabled(bool dua)
@@ -205,10 +190,7 @@ public sealed class ItemListControl : UserControl
 	public System.Drawing.Color GetGradientStart()
 	{
 		//Temporary value for return
-		System.Drawing.Color dub = this.gradientStart;
-
-		//Return control value
-		return dub;
+		return this.gradientStart;
 	}
 
 	public void SetGradientStart(System.Drawing.Color dua)
@@ -220,10 +202,7 @@ public sealed class ItemListControl : UserControl
 	public System.Drawing.Color GetGradientEnd()
 	{
 		//Temporary value for return
-		System.Drawing.Color dub = this.gradientEnd;
-
-		//Return control value
-		return dub;
+		return this.gradientEnd;
 	}
 
 	public void SetGradientEnd(System.Drawing.Color dua)
@@ -235,10 +214,7 @@ public sealed class ItemListControl : UserControl
 	public System.Drawing.Drawing2D.LinearGradientMode GetGradientDirection()
 	{
 		//Temporary value for return
-		System.Drawing.Drawing2D.LinearGradientMode dub = this.gradientDirection;
-
-		//Return control value
-		return dub;
+		return this.gradientDirection;
 	}
 
 	public void SetGradientDirection(System.Drawing.Drawing2D.LinearGradientMode dua)
@@ -250,10 +226,7 @@ public sealed class ItemListControl : UserControl
 	public System.Drawing.Text.TextRenderingHint GetTextRenderingHint()
 	{
 		//Temporary value for return
-		System.Drawing.Text.TextRenderingHint dub = this.textRenderingHint;
-
-		//Return propery value
-		return dub;
+		return this.textRenderingHint;
 	}
 
 	public void SetTextRenderingHint(System.Drawing.Text.TextRenderingHint dua)
@@ -268,10 +241,7 @@ public sealed class ItemListControl : UserControl
 	public System.Drawing.StringTrimming GetTextTrimming()
 	{
 		//Temporary value for return
-		System.Drawing.StringTrimming dub = this.textTrimming;
-
-		//Return propery value
-		return dub;
+		return this.textTrimming;
 	}
 
 	public void SetTextTrimming(System.Drawing.StringTrimming dua)
@@ -286,10 +256,7 @@ public sealed class ItemListControl : UserControl
 	public int GetItemSpacing()
 	{
 		//Temporary value for return
-		int dub = this.itemSpacing;
-
-		//Return propery value
-		return dub;
+		return this.itemSpacing;
 	}
 
 	public void SetItemSpacing(int dua)
@@ -486,8 +453,7 @@ public sealed class ItemListControl : UserControl
 	protected override bool ProcessDialogKey(System.Windows.Forms.Keys bfx)
 	{
 		OnKeyDown(new KeyEventArgs(bfx));
-		bool bfy = base.ProcessDialogKey(bfx);
-		return bfy;
+		return base.ProcessDialogKey(bfx);
 	}
 	#endregion
 
@@ -517,8 +483,7 @@ public sealed class ItemListControl : UserControl
 		}
 
 		//Return result
-		int dub = bfy;
-		return dub;
+		return bfy;
 	}
 
 	private int GetItemTop(int bga)
@@ -534,8 +499,7 @@ public sealed class ItemListControl : UserControl
 		}
 
 		//Return result
-		int dub = bfx;
-		return dub;
+		return bfx;
 	}
 
 	public int IndexOfItem(string bfx)
@@ -555,8 +519,7 @@ public sealed class ItemListControl : UserControl
 		}
 
 		//Return result
-		int dua = bfy;
-		return dua;
+		return bfy;
 	}
 
 	public void AddSelectionChangedHandler(ItemListControl.SelectionChangedHandler bfx)

@@ -25,10 +25,8 @@ public sealed partial class ItemListEditor : System.Windows.Forms.UserControl
 
         public override string ToString()
         {
-            string returnString =
-                this.GetName() + (this.GetState() != string.Empty ?
+            return this.GetName() + (this.GetState() != string.Empty ?
                 ResourceStrings.Get(825019590) + (this.GetState() == ResourceStrings.Get(825086495) ? ResourceStrings.Get(825086564) : ResourceStrings.Get(825086484)) + ResourceStrings.Get(825002488) : string.Empty);
-            return returnString;
         }
     }
     public delegate void ChangedHandler(object sender, System.EventArgs e);
@@ -69,8 +67,7 @@ public sealed partial class ItemListEditor : System.Windows.Forms.UserControl
 
     public string GetDisabledColumnName()
     {
-        string returnValue = this.disabledColumnName;
-        return returnValue;
+        return this.disabledColumnName;
     }
 
     public void SetDisabledColumnName(string value)
@@ -80,8 +77,7 @@ public sealed partial class ItemListEditor : System.Windows.Forms.UserControl
 
     public string GetSelectedXml()
     {
-        string returnValue = this.selectedXml;
-        return returnValue;
+        return this.selectedXml;
     }
 
     public void SetSelectedXml(string value)
@@ -91,8 +87,7 @@ public sealed partial class ItemListEditor : System.Windows.Forms.UserControl
 
     public string GetSourceXml()
     {
-        string returnValue = this.sourceXml;
-        return returnValue;
+        return this.sourceXml;
     }
 
     public void SetSourceXml(string value)

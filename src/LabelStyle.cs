@@ -28,9 +28,7 @@ public sealed class LabelStyle : SmartTabsControls.TabsCtrl.ITabLabel
 
         public string GetCaptionText()
         {
-                string returnValue = strInstruction;
-
-                return returnValue;
+                return strInstruction;
         }
 
         public void SetCaptionText(string value)
@@ -40,9 +38,7 @@ public sealed class LabelStyle : SmartTabsControls.TabsCtrl.ITabLabel
 
         public Color GetBackColor()
         {
-                Color returnValue = colorInstruction;
-
-                return returnValue;
+                return colorInstruction;
         }
 
         public void SetBackColor(Color value)
@@ -52,9 +48,7 @@ public sealed class LabelStyle : SmartTabsControls.TabsCtrl.ITabLabel
 
         public string GetSubtitleText()
         {
-                string returnValue = strText;
-
-                return returnValue;
+                return strText;
         }
 
         public void SetSubtitleText(string value)
@@ -64,9 +58,7 @@ public sealed class LabelStyle : SmartTabsControls.TabsCtrl.ITabLabel
 
         public Font GetCaptionFont()
         {
-                Font returnValue = fntText;
-
-                return returnValue;
+                return fntText;
         }
 
         public void SetCaptionFont(Font value)
@@ -76,9 +68,7 @@ public sealed class LabelStyle : SmartTabsControls.TabsCtrl.ITabLabel
 
         public Color GetCaptionForeColor()
         {
-                Color returnValue = colorText;
-
-                return returnValue;
+                return colorText;
         }
 
         public void SetCaptionForeColor(Color value)
@@ -88,9 +78,7 @@ public sealed class LabelStyle : SmartTabsControls.TabsCtrl.ITabLabel
 
         public string GetFooterText()
         {
-                string returnValue = strBindingField;
-
-                return returnValue;
+                return strBindingField;
         }
 
         public void SetFooterText(string value)
@@ -100,9 +88,7 @@ public sealed class LabelStyle : SmartTabsControls.TabsCtrl.ITabLabel
 
         public Font GetFooterFont()
         {
-                Font returnValue = fntBindingField;
-
-                return returnValue;
+                return fntBindingField;
         }
 
         public void SetFooterFont(Font value)
@@ -112,9 +98,7 @@ public sealed class LabelStyle : SmartTabsControls.TabsCtrl.ITabLabel
 
         public Color GetFooterForeColor()
         {
-                Color returnValue = colorBindingField;
-
-                return returnValue;
+                return colorBindingField;
         }
 
         public void SetFooterForeColor(Color value)
@@ -124,9 +108,7 @@ public sealed class LabelStyle : SmartTabsControls.TabsCtrl.ITabLabel
 
         public Image GetIcon()
         {
-                Image returnValue = fileImage;
-
-                return returnValue;
+                return fileImage;
         }
 
         public void SetIcon(Image value)
@@ -136,9 +118,7 @@ public sealed class LabelStyle : SmartTabsControls.TabsCtrl.ITabLabel
 
         public bool GetShowIcon()
         {
-                bool returnValue = boolBindTexDataField;
-
-                return returnValue;
+                return boolBindTexDataField;
         }
 
         public void SetShowIcon(bool value)
@@ -148,9 +128,7 @@ public sealed class LabelStyle : SmartTabsControls.TabsCtrl.ITabLabel
 
         public int GetIconIndex()
         {
-                int returnValue = intSizeGroup;
-
-                return returnValue;
+                return intSizeGroup;
         }
 
         public void SetIconIndex(int value)
@@ -160,9 +138,7 @@ public sealed class LabelStyle : SmartTabsControls.TabsCtrl.ITabLabel
 
         public Color GetHighlightColor()
         {
-                Color returnValue = colorBackIcon;
-
-                return returnValue;
+                return colorBackIcon;
         }
 
         public void SetHighlightColor(Color value)
@@ -172,9 +148,7 @@ public sealed class LabelStyle : SmartTabsControls.TabsCtrl.ITabLabel
 
         public bool GetShowBorder()
         {
-                bool returnValue = boolMiddleText;
-
-                return returnValue;
+                return boolMiddleText;
         }
 
         public void SetShowBorder(bool value)
@@ -184,9 +158,7 @@ public sealed class LabelStyle : SmartTabsControls.TabsCtrl.ITabLabel
 
         public int GetIndentLevel()
         {
-                int returnValue = intXInstruction;
-
-                return returnValue;
+                return intXInstruction;
         }
 
         public void SetIndentLevel(int value)
@@ -196,9 +168,7 @@ public sealed class LabelStyle : SmartTabsControls.TabsCtrl.ITabLabel
 
         public Rectangle GetIconBounds()
         {
-                Rectangle returnValue = imageDrawBounds;
-
-                return returnValue;
+                return imageDrawBounds;
         }
 
         public void SetIconBounds(Rectangle value)
@@ -208,9 +178,7 @@ public sealed class LabelStyle : SmartTabsControls.TabsCtrl.ITabLabel
 
         public bool GetIsSelected()
         {
-                bool returnValue = boolShowCheckBox;
-
-                return returnValue;
+                return boolShowCheckBox;
         }
 
         public void SetIsSelected(bool value)

@@ -20,8 +20,7 @@ public sealed partial class ListTransferPanel : UserControl {
         }
 
         public override string ToString() {
-            string result = text;
-            return result;
+            return text;
         }
     }
 
@@ -39,8 +38,7 @@ public sealed partial class ListTransferPanel : UserControl {
         }
 
         public override string ToString() {
-            string result = bot();
-            return result;
+            return bot();
         }
     }
 
@@ -75,8 +73,7 @@ public sealed partial class ListTransferPanel : UserControl {
     }
 
     public string AvailableFlagColumn() {
-        string result = availableFlagColumn;
-        return result;
+        return availableFlagColumn;
     }
 
     public void AvailableFlagColumn(string value) {
@@ -84,8 +81,7 @@ public sealed partial class ListTransferPanel : UserControl {
     }
 
     public string SelectedFlagColumn() {
-        string result = selectedFlagColumn;
-        return result;
+        return selectedFlagColumn;
     }
 
     public void SelectedFlagColumn(string value) {
@@ -93,8 +89,7 @@ public sealed partial class ListTransferPanel : UserControl {
     }
 
     public string SelectedItemsXml() {
-        string result = selectedItemsXml;
-        return result;
+        return selectedItemsXml;
     }
 
     public void SelectedItemsXml(string value) {
@@ -102,8 +97,7 @@ public sealed partial class ListTransferPanel : UserControl {
     }
 
     public string SourceXml() {
-        string result = sourceXml;
-        return result;
+        return sourceXml;
     }
 
     public void SourceXml(string value) {
@@ -344,8 +338,7 @@ public sealed partial class ListTransferPanel : UserControl {
     }
 
     public int AvailableCount() {
-        int result = availableList.Items.Count;
-        return result;
+        return availableList.Items.Count;
     }
 
     private void AvailableList_SelectedIndexChanged(object sender, EventArgs args) {
@@ -361,8 +354,7 @@ public sealed partial class ListTransferPanel : UserControl {
             }
         }
 
-        string result = found;
-        return result;
+        return found;
     }
 
     private void RemoveDuplicates(ListBox source, ListBox target) {

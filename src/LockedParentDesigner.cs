@@ -18,8 +18,7 @@ internal class LockedParentDesigner : ParentControlDesigner
         {
                 get
                 {
-                        var rules = SelectionRules.Locked;
-                        return rules;
+                        return SelectionRules.Locked;
                 }
         }
 }

@@ -37,132 +37,114 @@ public sealed class NineSlicePanel : System.Windows.Forms.UserControl {
 		this.TabStop=false;
 	}
 	public int GetFrameIndex() {
-		int value=frameIndex;
-		return value;
+		return frameIndex;
 	}
 	public void SetFrameIndex(int value) {
 		frameIndex=value;
 		this.Refresh();
 	}
 	public System.Drawing.Bitmap GetTopFillImage() {
-		System.Drawing.Bitmap value=topFillImage;
-		return value;
+		return topFillImage;
 	}
 	public void SetTopFillImage(System.Drawing.Bitmap value) {
 		topFillImage=value;
 	}
 	public System.Drawing.Bitmap GetTopStartImage() {
-		System.Drawing.Bitmap value=topStartImage;
-		return value;
+		return topStartImage;
 	}
 	public void SetTopStartImage(System.Drawing.Bitmap value) {
 		topStartImage=value;
 	}
 	public System.Drawing.Bitmap GetTopEndImage() {
-		System.Drawing.Bitmap value=topEndImage;
-		return value;
+		return topEndImage;
 	}
 	public void SetTopEndImage(System.Drawing.Bitmap value) {
 		topEndImage=value;
 	}
 	public int GetTopFrameIndex() {
-		int value=topFrameIndex;
-		return value;
+		return topFrameIndex;
 	}
 	public void SetTopFrameIndex(int value) {
 		topFrameIndex=value;
 		this.Refresh();
 	}
 	public System.Drawing.Bitmap GetBottomFillImage() {
-		System.Drawing.Bitmap value=bottomFillImage;
-		return value;
+		return bottomFillImage;
 	}
 	public void SetBottomFillImage(System.Drawing.Bitmap value) {
 		bottomFillImage=value;
 	}
 	public System.Drawing.Bitmap GetBottomStartImage() {
-		System.Drawing.Bitmap value=bottomStartImage;
-		return value;
+		return bottomStartImage;
 	}
 	public void SetBottomStartImage(System.Drawing.Bitmap value) {
 		bottomStartImage=value;
 	}
 	public System.Drawing.Bitmap GetBottomEndImage() {
-		System.Drawing.Bitmap value=bottomEndImage;
-		return value;
+		return bottomEndImage;
 	}
 	public void SetBottomEndImage(System.Drawing.Bitmap value) {
 		bottomEndImage=value;
 	}
 	public int GetLeftFrameIndex() {
-		int value=leftFrameIndex;
-		return value;
+		return leftFrameIndex;
 	}
 	public void SetLeftFrameIndex(int value) {
 		leftFrameIndex=value;
 		this.Refresh();
 	}
 	public System.Drawing.Bitmap GetLeftFillImage() {
-		System.Drawing.Bitmap value=leftFillImage;
-		return value;
+		return leftFillImage;
 	}
 	public void SetLeftFillImage(System.Drawing.Bitmap value) {
 		leftFillImage=value;
 	}
 	public System.Drawing.Bitmap GetLeftStartImage() {
-		System.Drawing.Bitmap value=leftStartImage;
-		return value;
+		return leftStartImage;
 	}
 	public void SetLeftStartImage(System.Drawing.Bitmap value) {
 		leftStartImage=value;
 	}
 	public System.Drawing.Bitmap GetLeftEndImage() {
-		System.Drawing.Bitmap value=leftEndImage;
-		return value;
+		return leftEndImage;
 	}
 	public void SetLeftEndImage(System.Drawing.Bitmap value) {
 		leftEndImage=value;
 	}
 	public int GetRightFrameIndex() {
-		int value=rightFrameIndex;
-		return value;
+		return rightFrameIndex;
 	}
 	public void SetRightFrameIndex(int value) {
 		rightFrameIndex=value;
 		this.Refresh();
 	}
 	public System.Drawing.Bitmap GetRightFillImage() {
-		System.Drawing.Bitmap value=rightFillImage;
-		return value;
+		return rightFillImage;
 	}
 	public void SetRightFillImage(System.Drawing.Bitmap value) {
 		rightFillImage=value;
 	}
 	public System.Drawing.Bitmap GetRightStartImage() {
-		System.Drawing.Bitmap value=rightStartImage;
-		return value;
+		return rightStartImage;
 	}
 	public void SetRightStartImage(System.Drawing.Bitmap value) {
 		rightStartImage=value;
 	}
 	public System.Drawing.Bitmap GetRightEndImage() {
-		System.Drawing.Bitmap value=rightEndImage;
-		return value;
+		return rightEndImage;
 	}
 	public void SetRightEndImage(System.Drawing.Bitmap value) {
 		rightEndImage=value;
 	}
 	public System.Drawing.Drawing2D.CompositingQuality GetCompositingQuality() {
-		System.Drawing.Drawing2D.CompositingQuality value=compositingQuality;
-		return value;
+		return compositingQuality;
 	}
 	public void SetCompositingQuality(System.Drawing.Drawing2D.CompositingQuality value) {
 		compositingQuality=value;
 		this.Refresh();
 	}
 	public System.Drawing.Drawing2D.SmoothingMode GetSmoothingMode() {
-		System.Drawing.Drawing2D.SmoothingMode value=smoothingMode;
-		return value;
+		return smoothingMode;
 	}
 	public void SetSmoothingMode(System.Drawing.Drawing2D.SmoothingMode value) {
 		smoothingMode=value;

@@ -74,8 +74,7 @@ public sealed class PageSelector : UserControl
     /// <returns>The readonly state of the control.</returns>
     public bool GetReadOnly()
     {
-        bool ret = isReadOnly;
-        return ret;
+        return isReadOnly;
     }
 
     /// <summary>
@@ -119,8 +118,7 @@ public sealed class PageSelector : UserControl
     /// <returns>The value of the title for the control.</returns>
     public string GetTitle()
     {
-        string ret = title;
-        return ret;
+        return title;
     }
 
     /// <summary>
@@ -139,8 +137,7 @@ public sealed class PageSelector : UserControl
     /// <returns>The key of the control.</returns>
     public string GetKey()
     {
-        string ret = key;
-        return ret;
+        return key;
     }
 
     /// <summary>
@@ -158,8 +155,7 @@ public sealed class PageSelector : UserControl
     /// <returns>True when the title is hidden.</returns>
     public bool GetTitleHidden()
     {
-        bool ret = titleHidden;
-        return ret;
+        return titleHidden;
     }
 
     /// <summary>
@@ -178,8 +174,7 @@ public sealed class PageSelector : UserControl
     /// <returns>The value of the Font for the text.</returns>
     public Font GetTextFont()
     {
-        Font ret = textFont;
-        return ret;
+        return textFont;
     }
 
     /// <summary>
@@ -199,8 +194,7 @@ public sealed class PageSelector : UserControl
     /// <returns>True when the empty entry is shown.</returns>
     public bool GetShowPlaceholder()
     {
-        bool ret = showPlaceholder;
-        return ret;
+        return showPlaceholder;
     }
 
     /// <summary>
@@ -218,8 +212,7 @@ public sealed class PageSelector : UserControl
     /// <returns>The id of the selected page, or -1.</returns>
     public int GetSelectedPage()
     {
-        int ret = GetSelectedId();
-        return ret;
+        return GetSelectedId();
     }
 
     /// <summary>

@@ -24,12 +24,12 @@ public sealed class ParameterEditor : System.Windows.Forms.UserControl
     #region Properties
 
     private string[] categories;
-    public string[] Categories() { string[] result = categories; return result; }
+    public string[] Categories() { return categories; }
     public void Categories(string[] value) { categories = value; }
 
 
     private string[] tags;
-    public string[] Tags() { string[] result = tags; return result; }
+    public string[] Tags() { return tags; }
     public void Tags(string[] value) { tags = value; }
 
     #endregion

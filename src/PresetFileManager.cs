@@ -79,13 +79,11 @@ public sealed partial class PresetFileManager {
     }
 
     public static bool ExportDefault(string fileName) {
-        bool result = ExportWithDialog(fileName, true, false);
-        return result;
+        return ExportWithDialog(fileName, true, false);
     }
 
     public static bool ExportWithOption(string fileName, bool showDialog) {
-        bool result = ExportWithDialog(fileName, showDialog, false);
-        return result;
+        return ExportWithDialog(fileName, showDialog, false);
     }
 
     public static bool ExportWithDialog(string fileName, bool showDialog, bool silent) {

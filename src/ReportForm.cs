@@ -114,15 +114,13 @@ public sealed partial class ReportForm : Form
     private string GetChartSql()
     {
         int reportId = SlotIndex.GetSlotValue(Convert.ToInt32(this.treeView.SelectedNode.Name), this.treeView.SelectedNode.Tag.ToString(), this.viewMode);
-        string sql = ChartSqlBuilder.Build(reportId, AppPaths2.LanguageFile, this.dataFilter);
-        return sql;
+        return ChartSqlBuilder.Build(reportId, AppPaths2.LanguageFile, this.dataFilter);
     }
 
     private string GetGridSql()
     {
         int reportId = SlotIndex.GetSlotValue(Convert.ToInt32(this.treeView.SelectedNode.Name), this.treeView.SelectedNode.Tag.ToString(), this.viewMode);
-        string sql = ReservedEntry.BuildGridSql(reportId, AppPaths2.LanguageFile, this.dataFilter, this.reportTitle, this.viewMode);
-        return sql;
+        return ReservedEntry.BuildGridSql(reportId, AppPaths2.LanguageFile, this.dataFilter, this.reportTitle, this.viewMode);
     }
     #endregion
 
@@ -487,8 +485,7 @@ public sealed partial class ReportForm : Form
         ohNode.Tag = tag;
         ohNode.ImageIndex = image;
         ohNode.SelectedImageIndex = image;
-        TreeNode result = ohNode;
-        return result;
+        return ohNode;
     }
 
     private void LoadTree()

@@ -22,8 +22,7 @@ public sealed class ReportHelper
 
 			public override string ToString()
 			{
-				string result = this.Label;
-				return result;
+				return this.Label;
 			}
 		}
 	}
@@ -31,13 +30,11 @@ public sealed class ReportHelper
 	#region ACTIVE_CALENDAR
 	public static string DefaultTableName()
 	{
-		string empty = ResourceStrings.Get(824986031);
-		return empty;
+		return ResourceStrings.Get(824986031);
 	}
 	public static int ZeroValue()
 	{
-		int result = 0;
-		return result;
+		return 0;
 	}
 	public static bool SelectPrinter(int id)
 	{
@@ -108,14 +105,12 @@ public sealed class ReportHelper
 		DatabaseInitializer.ReaderHelper.Field(ResourceStrings.Get(825025265), ResourceStrings.Get(825020242), num, ResourceStrings.Get(824986055));
 		DatabaseInitializer.ReaderHelper.Field(ResourceStrings.Get(825025265), ResourceStrings.Get(825025018), num, null);
 		DatabaseInitializer.ReaderHelper.Field(ResourceStrings.Get(825025265), ResourceStrings.Get(825024978), num, string.Empty);
-		int result = num;
-		return result;
+		return num;
 	}
 
 	public static int ReadId()
 	{
-		int num = DatabaseInitializer.SqliteQueries.CountTableRows(ResourceStrings.Get(825025265));
-		return num;
+		return DatabaseInitializer.SqliteQueries.CountTableRows(ResourceStrings.Get(825025265));
 	}
 
 	public static string ReadTrimmedText(int id)

@@ -31,8 +31,7 @@ public sealed class SkinnedPanel : System.Windows.Forms.Panel
 
   public int GetColumn()
   {
-    int num = this.column;
-    return num;
+    return this.column;
   }
 
   public void SetColumn(int value)
@@ -43,8 +42,7 @@ public sealed class SkinnedPanel : System.Windows.Forms.Panel
 
   public int GetFrame()
   {
-    int num = this.frame;
-    return num;
+    return this.frame;
   }
 
   public void SetFrame(int value)
@@ -55,8 +53,7 @@ public sealed class SkinnedPanel : System.Windows.Forms.Panel
 
   public string GetImagePath()
   {
-    string str = this.imagePath;
-    return str;
+    return this.imagePath;
   }
 
   public void SetImagePath(string value)
@@ -67,8 +64,7 @@ public sealed class SkinnedPanel : System.Windows.Forms.Panel
 
   public System.Windows.Forms.Padding GetContentPadding()
   {
-    System.Windows.Forms.Padding padding = this.contentPadding;
-    return padding;
+    return this.contentPadding;
   }
 
   public void SetContentPadding(System.Windows.Forms.Padding value)
@@ -79,8 +75,7 @@ public sealed class SkinnedPanel : System.Windows.Forms.Panel
 
   public string GetFramePath()
   {
-    string str = this.framePath;
-    return str;
+    return this.framePath;
   }
 
   public void SetFramePath(string value)
@@ -91,8 +86,7 @@ public sealed class SkinnedPanel : System.Windows.Forms.Panel
 
   public System.Drawing.Point GetImageLocation()
   {
-    System.Drawing.Point point = this.imageLocation;
-    return point;
+    return this.imageLocation;
   }
 
   public void SetImageLocation(System.Drawing.Point value)
@@ -103,8 +97,7 @@ public sealed class SkinnedPanel : System.Windows.Forms.Panel
 
   public System.Drawing.Size GetImageSize()
   {
-    System.Drawing.Size size = this.imageSize;
-    return size;
+    return this.imageSize;
   }
 
   public void SetImageSize(System.Drawing.Size value)
@@ -115,8 +108,7 @@ public sealed class SkinnedPanel : System.Windows.Forms.Panel
 
   public bool GetSuppressFrame()
   {
-    bool flag = this.suppressFrame;
-    return flag;
+    return this.suppressFrame;
   }
 
   public void SetSuppressFrame(bool value)

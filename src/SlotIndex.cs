@@ -8,8 +8,7 @@ public sealed class SlotIndex
     public SlotIndex() { }
 
     public static int ParseSlotNumber(string name) {
-        int id = Convert.ToInt32(name.Substring(3, name.Length - 3));
-        return id;
+        return Convert.ToInt32(name.Substring(3, name.Length - 3));
     }
 
     public static void SetSlotValue(int id, int index, EditMode type) {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 public static class SpecialCharCodec {
   public static string EncodeSpecialChars(string txtRu) {
-    string txtAll = txtRu.Replace(ResourceStrings.kzw(825066964), ResourceStrings.kzw(825094286)).Replace(ResourceStrings.kzw(825066813), ResourceStrings.kzw(825094275))
+    return txtRu.Replace(ResourceStrings.kzw(825066964), ResourceStrings.kzw(825094286)).Replace(ResourceStrings.kzw(825066813), ResourceStrings.kzw(825094275))
       .Replace(ResourceStrings.kzw(825066758), ResourceStrings.kzw(825094296)).Replace(ResourceStrings.kzw(825066768), ResourceStrings.kzw(825094381))
       .Replace(ResourceStrings.kzw(825066873), ResourceStrings.kzw(825094370)).Replace(ResourceStrings.kzw(825066820), ResourceStrings.kzw(825094391))
       .Replace(ResourceStrings.kzw(825066218), ResourceStrings.kzw(825094348)).Replace(ResourceStrings.kzw(825066227), ResourceStrings.kzw(825094337))
@@ -30,12 +30,10 @@ public static class SpecialCharCodec {
       .Replace(ResourceStrings.kzw(825065558), ResourceStrings.kzw(825093782)).Replace(ResourceStrings.kzw(825066586), ResourceStrings.kzw(825093867))
       .Replace(ResourceStrings.kzw(825065745), ResourceStrings.kzw(825093856)).Replace(ResourceStrings.kzw(825066680), ResourceStrings.kzw(825093877))
       .Replace(ResourceStrings.kzw(825066062), ResourceStrings.kzw(825093834));
-
-    return txtAll;
   }
 
   public static string DecodeSpecialChars(string txtRu) {
-    string txtAll = txtRu.Replace(ResourceStrings.kzw(825094286), ResourceStrings.kzw(825066964)).Replace(ResourceStrings.kzw(825094275), ResourceStrings.kzw(825066813))
+    return txtRu.Replace(ResourceStrings.kzw(825094286), ResourceStrings.kzw(825066964)).Replace(ResourceStrings.kzw(825094275), ResourceStrings.kzw(825066813))
       .Replace(ResourceStrings.kzw(825094296), ResourceStrings.kzw(825066758)).Replace(ResourceStrings.kzw(825094381), ResourceStrings.kzw(825066768))
       .Replace(ResourceStrings.kzw(825094370), ResourceStrings.kzw(825066873)).Replace(ResourceStrings.kzw(825094391), ResourceStrings.kzw(825066820))
       .Replace(ResourceStrings.kzw(825094348), ResourceStrings.kzw(825066218)).Replace(ResourceStrings.kzw(825094337), ResourceStrings.kzw(825066227))
@@ -62,7 +60,5 @@ public static class SpecialCharCodec {
       .Replace(ResourceStrings.kzw(825093782), ResourceStrings.kzw(825065558)).Replace(ResourceStrings.kzw(825093867), ResourceStrings.kzw(825066586))
       .Replace(ResourceStrings.kzw(825093856), ResourceStrings.kzw(825065745)).Replace(ResourceStrings.kzw(825093877), ResourceStrings.kzw(825066680))
       .Replace(ResourceStrings.kzw(825093834), ResourceStrings.kzw(825066062));
-
-    return txtAll;
   }
 }

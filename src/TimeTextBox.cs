@@ -31,8 +31,7 @@ public sealed class TimeTextBox : TextBox
     /// <returns></returns>
     public bool GetWrapHours()
     {
-        bool result = wrapHours;
-        return result;
+        return wrapHours;
     }
 
     /// <summary>
@@ -50,8 +49,7 @@ public sealed class TimeTextBox : TextBox
     /// <returns></returns>
     public int GetHours()
     {
-        int num = Convert.ToInt32(Text.Replace(' ', '0').Substring(0, 2));
-        return num;
+        return Convert.ToInt32(Text.Replace(' ', '0').Substring(0, 2));
     }
 
     /// <summary>
@@ -70,8 +68,7 @@ public sealed class TimeTextBox : TextBox
     /// <returns></returns>
     public int GetMinutes()
     {
-        int num = Convert.ToInt32(Text.Replace(' ', '0').Substring(3, 2));
-        return num;
+        return Convert.ToInt32(Text.Replace(' ', '0').Substring(3, 2));
     }
 
     /// <summary>
@@ -90,8 +87,7 @@ public sealed class TimeTextBox : TextBox
     /// <returns></returns>
     public int GetTotalMinutes()
     {
-        int num = GetHours() * 60 + GetMinutes();
-        return num;
+        return GetHours() * 60 + GetMinutes();
     }
 
     /// <summary>
@@ -381,9 +377,7 @@ public sealed class TimeTextBox : TextBox
     /// <returns></returns>
     public decimal GetDecimalTime()
     {
-        decimal hourDuration = GetHours() + Convert.ToDecimal(GetMinutes()) / 60;
-
-        return hourDuration;
+        return GetHours() + Convert.ToDecimal(GetMinutes()) / 60;
     }
 
     /// <summary>

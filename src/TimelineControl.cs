@@ -168,8 +168,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 	#region Properties
 	public bool IsInteractive()
 	{
-		bool enabled = base.Enabled;
-		return enabled;
+		return base.Enabled;
 	}
 
 	public void IsInteractive(bool value)
@@ -180,8 +179,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public Bitmap PrimaryIcon()
 	{
-		Bitmap icon = this.primaryIcon;
-		return icon;
+		return this.primaryIcon;
 	}
 
 	public void PrimaryIcon(Bitmap value)
@@ -191,8 +189,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public Bitmap SecondaryIcon()
 	{
-		Bitmap icon = this.secondaryIcon;
-		return icon;
+		return this.secondaryIcon;
 	}
 
 	public void SecondaryIcon(Bitmap value)
@@ -202,8 +199,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public Bitmap StatusIcon()
 	{
-		Bitmap icon = this.statusIcon;
-		return icon;
+		return this.statusIcon;
 	}
 
 	public void StatusIcon(Bitmap value)
@@ -213,8 +209,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public System.DateTime CurrentDate()
 	{
-		System.DateTime date = this.currentDate;
-		return date;
+		return this.currentDate;
 	}
 
 	public void CurrentDate(System.DateTime value)
@@ -229,8 +224,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public string Title()
 	{
-		string text = this.title;
-		return text;
+		return this.title;
 	}
 
 	public void Title(string value)
@@ -240,8 +234,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int StartHour()
 	{
-		int hour = this.startHour;
-		return hour;
+		return this.startHour;
 	}
 
 	public void StartHour(int value)
@@ -257,8 +250,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int EndHour()
 	{
-		int hour = this.endHour;
-		return hour;
+		return this.endHour;
 	}
 
 	public void EndHour(int value)
@@ -273,8 +265,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public bool ShowGridLines()
 	{
-		bool show = this.showGridLines;
-		return show;
+		return this.showGridLines;
 	}
 
 	public void ShowGridLines(bool value)
@@ -289,8 +280,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public Color HourFillColor()
 	{
-		Color color = this.hourFillColor;
-		return color;
+		return this.hourFillColor;
 	}
 
 	public void HourFillColor(Color value)
@@ -305,8 +295,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int WorkStartHour()
 	{
-		int hour = this.workStartHour;
-		return hour;
+		return this.workStartHour;
 	}
 
 	public void WorkStartHour(int value)
@@ -321,8 +310,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int WorkEndHour()
 	{
-		int hour = this.workEndHour;
-		return hour;
+		return this.workEndHour;
 	}
 
 	public void WorkEndHour(int value)
@@ -337,8 +325,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int RowHeight()
 	{
-		int height = this.rowHeight;
-		return height;
+		return this.rowHeight;
 	}
 
 	public void RowHeight(int value)
@@ -353,8 +340,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public Color NowLineColor()
 	{
-		Color color = this.nowLineColor;
-		return color;
+		return this.nowLineColor;
 	}
 
 	public void NowLineColor(Color value)
@@ -369,8 +355,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int NowLineWidth()
 	{
-		int width = this.nowLineWidth;
-		return width;
+		return this.nowLineWidth;
 	}
 
 	public void NowLineWidth(int value)
@@ -385,8 +370,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int RulerWidth()
 	{
-		int width = this.rulerWidth;
-		return width;
+		return this.rulerWidth;
 	}
 
 	public void RulerWidth(int value)
@@ -397,8 +381,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int RightPadding()
 	{
-		int padding = this.rightPadding;
-		return padding;
+		return this.rightPadding;
 	}
 
 	public void RightPadding(int value)
@@ -409,8 +392,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public bool ShowAllDates()
 	{
-		bool show = this.showAllDates;
-		return show;
+		return this.showAllDates;
 	}
 
 	public void ShowAllDates(bool value)
@@ -425,8 +407,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public Color RulerLineColor()
 	{
-		Color color = this.rulerLineColor;
-		return color;
+		return this.rulerLineColor;
 	}
 
 	public void RulerLineColor(Color value)
@@ -441,8 +422,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int TimelineLeft()
 	{
-		int left = this.timelineLeft;
-		return left;
+		return this.timelineLeft;
 	}
 
 	public void TimelineLeft(int value)
@@ -457,8 +437,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int TimelineRight()
 	{
-		int right = this.timelineRight;
-		return right;
+		return this.timelineRight;
 	}
 
 	public void TimelineRight(int value)
@@ -473,8 +452,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public Color HalfHourColor()
 	{
-		Color color = this.halfHourColor;
-		return color;
+		return this.halfHourColor;
 	}
 
 	public void HalfHourColor(Color value)
@@ -489,8 +467,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int HalfHourLeftInset()
 	{
-		int inset = this.halfHourLeftInset;
-		return inset;
+		return this.halfHourLeftInset;
 	}
 
 	public void HalfHourLeftInset(int value)
@@ -505,8 +482,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int HalfHourRightInset()
 	{
-		int inset = this.halfHourRightInset;
-		return inset;
+		return this.halfHourRightInset;
 	}
 
 	public void HalfHourRightInset(int value)
@@ -521,8 +497,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public bool ShowHourLabels()
 	{
-		bool show = this.showHourLabels;
-		return show;
+		return this.showHourLabels;
 	}
 
 	public void ShowHourLabels(bool value)
@@ -537,8 +512,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public TextRenderingHint HourTextRendering()
 	{
-		TextRenderingHint hint = this.hourTextRendering;
-		return hint;
+		return this.hourTextRendering;
 	}
 
 	public void HourTextRendering(TextRenderingHint value)
@@ -553,8 +527,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public System.Drawing.Font HourFont()
 	{
-		System.Drawing.Font font = this.hourFont;
-		return font;
+		return this.hourFont;
 	}
 
 	public void HourFont(System.Drawing.Font value)
@@ -569,8 +542,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public Color HourTextColor()
 	{
-		Color color = this.hourTextColor;
-		return color;
+		return this.hourTextColor;
 	}
 
 	public void HourTextColor(Color value)
@@ -585,8 +557,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public Color HourTextBackColor()
 	{
-		Color color = this.hourTextBackColor;
-		return color;
+		return this.hourTextBackColor;
 	}
 
 	public void HourTextBackColor(Color value)
@@ -601,8 +572,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int HourTextOffset()
 	{
-		int offset = this.hourTextOffset;
-		return offset;
+		return this.hourTextOffset;
 	}
 
 	public void HourTextOffset(int value)
@@ -617,8 +587,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public bool ShowHalfHourLabels()
 	{
-		bool show = this.showHalfHourLabels;
-		return show;
+		return this.showHalfHourLabels;
 	}
 
 	public void ShowHalfHourLabels(bool value)
@@ -633,8 +602,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public TextRenderingHint HalfHourTextRendering()
 	{
-		TextRenderingHint hint = this.halfHourTextRendering;
-		return hint;
+		return this.halfHourTextRendering;
 	}
 
 	public void HalfHourTextRendering(TextRenderingHint value)
@@ -649,8 +617,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public System.Drawing.Font HalfHourFont()
 	{
-		System.Drawing.Font font = this.halfHourFont;
-		return font;
+		return this.halfHourFont;
 	}
 
 	public void HalfHourFont(System.Drawing.Font value)
@@ -665,8 +632,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public Color HalfHourTextColor()
 	{
-		Color color = this.halfHourTextColor;
-		return color;
+		return this.halfHourTextColor;
 	}
 
 	public void HalfHourTextColor(Color value)
@@ -681,8 +647,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public Color HalfHourTextBackColor()
 	{
-		Color color = this.halfHourTextBackColor;
-		return color;
+		return this.halfHourTextBackColor;
 	}
 
 	public void HalfHourTextBackColor(Color value)
@@ -697,8 +662,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int HalfHourTextOffset()
 	{
-		int offset = this.halfHourTextOffset;
-		return offset;
+		return this.halfHourTextOffset;
 	}
 
 	public void HalfHourTextOffset(int value)
@@ -713,8 +677,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int MinimumDurationMinutes()
 	{
-		int minutes = this.minimumDurationMinutes;
-		return minutes;
+		return this.minimumDurationMinutes;
 	}
 
 	public void MinimumDurationMinutes(int value)
@@ -729,8 +692,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int ItemLeftOffset()
 	{
-		int offset = this.itemLeftOffset;
-		return offset;
+		return this.itemLeftOffset;
 	}
 
 	public void ItemLeftOffset(int value)
@@ -745,8 +707,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int ItemRightOffset()
 	{
-		int offset = this.itemRightOffset;
-		return offset;
+		return this.itemRightOffset;
 	}
 
 	public void ItemRightOffset(int value)
@@ -761,8 +722,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public System.Drawing.Font ItemTitleFont()
 	{
-		System.Drawing.Font font = this.itemTitleFont;
-		return font;
+		return this.itemTitleFont;
 	}
 
 	public void ItemTitleFont(System.Drawing.Font value)
@@ -772,8 +732,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public System.Drawing.Font ItemSubtitleFont()
 	{
-		System.Drawing.Font font = this.itemSubtitleFont;
-		return font;
+		return this.itemSubtitleFont;
 	}
 
 	public void ItemSubtitleFont(System.Drawing.Font value)
@@ -783,8 +742,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public bool AllowMouseWheel()
 	{
-		bool allow = this.allowMouseWheel;
-		return allow;
+		return this.allowMouseWheel;
 	}
 
 	public void AllowMouseWheel(bool value)
@@ -794,8 +752,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int ImageBandTop()
 	{
-		int top = this.imageBandTop;
-		return top;
+		return this.imageBandTop;
 	}
 
 	public void ImageBandTop(int value)
@@ -810,8 +767,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public Bitmap TopFillImage()
 	{
-		Bitmap image = this.topFillImage;
-		return image;
+		return this.topFillImage;
 	}
 
 	public void TopFillImage(Bitmap value)
@@ -821,8 +777,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public Bitmap TopLeftImage()
 	{
-		Bitmap image = this.topLeftImage;
-		return image;
+		return this.topLeftImage;
 	}
 
 	public void TopLeftImage(Bitmap value)
@@ -832,8 +787,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public Bitmap TopRightImage()
 	{
-		Bitmap image = this.topRightImage;
-		return image;
+		return this.topRightImage;
 	}
 
 	public void TopRightImage(Bitmap value)
@@ -843,8 +797,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public Bitmap BottomFillImage()
 	{
-		Bitmap image = this.bottomFillImage;
-		return image;
+		return this.bottomFillImage;
 	}
 
 	public void BottomFillImage(Bitmap value)
@@ -854,8 +807,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public Bitmap BottomLeftImage()
 	{
-		Bitmap image = this.bottomLeftImage;
-		return image;
+		return this.bottomLeftImage;
 	}
 
 	public void BottomLeftImage(Bitmap value)
@@ -865,8 +817,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public Bitmap BottomRightImage()
 	{
-		Bitmap image = this.bottomRightImage;
-		return image;
+		return this.bottomRightImage;
 	}
 
 	public void BottomRightImage(Bitmap value)
@@ -876,8 +827,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public bool ShowFooterBar()
 	{
-		bool show = this.showFooterBar;
-		return show;
+		return this.showFooterBar;
 	}
 
 	public void ShowFooterBar(bool value)
@@ -887,46 +837,39 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	public int GetVisibleHours()
 	{
-		int y = (int)((float)this.Height / (float)this.RowHeight());
-		return y;
+		return (int)((float)this.Height / (float)this.RowHeight());
 	}
 
 	public int GetVisibleMinutes()
 	{
-		int y = (int)((float)(this.Height - this.GetVisibleHours() * this.RowHeight()) / (float)this.RowHeight() * 60f);
-		return y;
+		return (int)((float)(this.Height - this.GetVisibleHours() * this.RowHeight()) / (float)this.RowHeight() * 60f);
 	}
 
 	public DateUtil.TimeOfDay GetVisibleEnd()
 	{
 		DateUtil.TimeOfDay y = new DateUtil.TimeOfDay(this.ViewStart);
 		y.etu(this.GetVisibleHours() * 60 + this.GetVisibleMinutes());
-		DateUtil.TimeOfDay x = new DateUtil.TimeOfDay(y);
-		return x;
+		return new DateUtil.TimeOfDay(y);
 	}
 
 	public int ItemCount()
 	{
-		int y = this.items.Count;
-		return y;
+		return this.items.Count;
 	}
 
 	public DateUtil.TimeOfDay GetFirstItemStart()
 	{
-		DateUtil.TimeOfDay y = this.items.GetFirstStart();
-		return y;
+		return this.items.GetFirstStart();
 	}
 
 	public DateUtil.TimeOfDay GetLastVisibleTime()
 	{
-		DateUtil.TimeOfDay y = new DateUtil.TimeOfDay(this.EndHour() - this.GetVisibleHours() - 1, 60 - this.GetVisibleMinutes(), 0);
-		return y;
+		return new DateUtil.TimeOfDay(this.EndHour() - this.GetVisibleHours() - 1, 60 - this.GetVisibleMinutes(), 0);
 	}
 
 	public DateUtil.TimeOfDay GetVisibleSpan()
 	{
-		DateUtil.TimeOfDay y = new DateUtil.TimeOfDay(this.GetVisibleHours(), this.GetVisibleMinutes());
-		return y;
+		return new DateUtil.TimeOfDay(this.GetVisibleHours(), this.GetVisibleMinutes());
 	}
 	#endregion
 
@@ -1051,8 +994,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 		int itemsWidth = this.Width - this.ItemRightOffset() - this.ItemLeftOffset() - (this.items[e].ColumnCount - 1) * itemGap;
 		int w = itemsWidth / this.items[e].ColumnCount;
 		int x = (w + itemGap) * (this.items[e].ColumnIndex - 1);
-		Rectangle r = new Rectangle(this.ItemLeftOffset() + x, this.GetTimeY(this.items[e].Start), w * this.items[e].ColumnSpan + itemGap * (this.items[e].ColumnSpan - 1), this.GetSpanHeight(DateUtil.TimeOfDay.ett(this.items[e].Start, this.items[e].End)));
-		return r;
+		return new Rectangle(this.ItemLeftOffset() + x, this.GetTimeY(this.items[e].Start), w * this.items[e].ColumnSpan + itemGap * (this.items[e].ColumnSpan - 1), this.GetSpanHeight(DateUtil.TimeOfDay.ett(this.items[e].Start, this.items[e].End)));
 	}
 
 	void DrawItem(Graphics g, int index)
@@ -1836,8 +1778,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 	int GetSpanHeight(DateUtil.TimeOfDay p2)
 	{
-		int tsDiffPos = p2.etq * this.RowHeight() + (int)((float)p2.etr / 60f * (float)this.RowHeight());
-		return tsDiffPos;
+		return p2.etq * this.RowHeight() + (int)((float)p2.etr / 60f * (float)this.RowHeight());
 	}
 
 	private DateUtil.TimeOfDay GetTimeAtY(int Yposition)
@@ -3021,8 +2962,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 		public int ItemIndex()
 		{
-			int x = this.itemIndex;
-			return x;
+			return this.itemIndex;
 		}
 	}
 
@@ -3040,14 +2980,12 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 		public DateUtil.TimeOfDay VisibleSpan()
 		{
-			DateUtil.TimeOfDay x = this.visibleSpan;
-			return x;
+			return this.visibleSpan;
 		}
 
 		public DateUtil.TimeOfDay CurrentTime()
 		{
-			DateUtil.TimeOfDay x = this.currentTime;
-			return x;
+			return this.currentTime;
 		}
 	}
 
@@ -3148,8 +3086,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 					}
 				}
 			}
-			int laneCount = laneEnds.Count;
-			return laneCount;
+			return laneEnds.Count;
 		}
 
 		public void ResolveOverlaps()
@@ -3335,8 +3272,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 
 		public DateUtil.TimeOfDay GetFirstStart()
 		{
-			DateUtil.TimeOfDay e = (this.Count > 0) ? new DateUtil.TimeOfDay(base[0].Start) : new DateUtil.TimeOfDay(0, 0, 0);
-			return e;
+			return (this.Count > 0) ? new DateUtil.TimeOfDay(base[0].Start) : new DateUtil.TimeOfDay(0, 0, 0);
 		}
 	}
 
@@ -3358,8 +3294,7 @@ public sealed partial class TimelineControl : System.Windows.Forms.UserControl
 					break;
 				}
 			}
-			int iref1 = i_insert;
-			return iref1;
+			return i_insert;
 		}
 	}
 }

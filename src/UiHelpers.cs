@@ -41,8 +41,7 @@ public sealed class UiHelpers
 
     public static string GetTempFilePath()
     {
-        string path = Path.GetTempPath() + ".running";
-        return path;
+        return Path.GetTempPath() + ".running";
     }
 
 
@@ -117,8 +116,7 @@ public sealed class UiHelpers
         int red = random.Next(256);
         int green = random.Next(256);
         int blue = random.Next(256);
-        Color result = Color.FromArgb(red, green, blue);
-        return result;
+        return Color.FromArgb(red, green, blue);
     }
 
     #endregion "End utils toolbox control"

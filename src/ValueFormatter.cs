@@ -9,8 +9,7 @@ public sealed class ValueFormatter
 
 	public static string ReadTemplate(string path, string fieldName)
 	{
-		string template = PathStore.LookupValue(System.IO.File.ReadAllText(path), "<dataNULL fmt=\"", "\">", fieldName);
-		return template;
+		return PathStore.LookupValue(System.IO.File.ReadAllText(path), "<dataNULL fmt=\"", "\">", fieldName);
 	}
 
 	public static string DetectValueType(string path, string fieldName)

@@ -14,8 +14,7 @@ public sealed partial class ValuePicker : System.Windows.Forms.UserControl {
 	public string CurrentValue = string.Empty;
 	
 	public string GetLabelText() {
-		string text = this.labelText;
-		return text;
+		return this.labelText;
 	}
 	
 	public void SetLabelText(string text) {
@@ -24,8 +23,7 @@ public sealed partial class ValuePicker : System.Windows.Forms.UserControl {
 	}
 	
 	public bool GetLabelVisible() {
-		bool visible = this.labelVisible;
-		return visible;
+		return this.labelVisible;
 	}
 	
 	public void SetLabelVisible(bool visible) {
@@ -34,8 +32,7 @@ public sealed partial class ValuePicker : System.Windows.Forms.UserControl {
 	}
 	
 	public int GetSelectedIndex() {
-		int index = this.selectedIndex;
-		return index;
+		return this.selectedIndex;
 	}
 	
 	public void SetSelectedIndex(int index) {
@@ -48,8 +45,7 @@ public sealed partial class ValuePicker : System.Windows.Forms.UserControl {
 	}
 	
 	public string GetCurrentValue() {
-		string value = this.CurrentValue;
-		return value;
+		return this.CurrentValue;
 	}
 	
 	public void SetCurrentValue(string value) {

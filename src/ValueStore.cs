@@ -250,7 +250,6 @@ public sealed class ValueStore
     public static byte[] ImageToBytes(System.Drawing.Image image, System.Drawing.Imaging.ImageFormat f) {
         System.IO.MemoryStream ms = new System.IO.MemoryStream();
         image.Save(ms, f);
-        byte[] data = ms.ToArray();
-        return data;
+        return ms.ToArray();
     }
 }

@@ -39,8 +39,7 @@ public sealed class WatermarkTextBox : TextBox
 
     public string GetWatermarkText()
     {
-        string result = watermarkText;
-        return result;
+        return watermarkText;
     }
 
     public void SetWatermarkText(string value)
@@ -50,8 +49,7 @@ public sealed class WatermarkTextBox : TextBox
     
     public bool GetWatermarkActive()
     {
-        bool result = watermarkActive;
-        return result;
+        return watermarkActive;
     }
 
     public void SetWatermarkActive(bool value)
@@ -61,8 +59,7 @@ public sealed class WatermarkTextBox : TextBox
 
     public Color GetWatermarkColor()
     {
-        Color result = watermarkColor;
-        return result;
+        return watermarkColor;
     }
 
     public void SetWatermarkColor(Color value)
@@ -72,8 +69,7 @@ public sealed class WatermarkTextBox : TextBox
     
     public Color GetActiveColor()
     {
-        Color result = activeColor;
-        return result;
+        return activeColor;
     }
 
     public void SetActiveColor(Color value)

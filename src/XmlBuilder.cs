@@ -60,8 +60,7 @@ public sealed class XmlBuilder : System.IDisposable {
   /// </summary>
   /// <returns>Возвращает строку xml</returns>
   public string GetXml() {
-    string value = document.OuterXml;
-    return value;
+    return document.OuterXml;
   }
   /// <summary>
   /// Сохраняет сгенерированый xml в файл *.xml

@@ -17,16 +17,13 @@ public static class XmlValueHelper
 	
 		doc.Load(new XmlTextReader(new StringReader(xmlstr)){XmlResolver=null});
 		
-		string[] arr=XmlHelper.GetNodeNames(doc,targetnode);
-		
-		return arr;
+		return XmlHelper.GetNodeNames(doc,targetnode);
 	}
 	#endregion 从指定xml节点查找属性节点的值返回一个数组 End
 	#region 从整个根目录中查找指定属性的属性值返回
 	public static string GetAttribute(string by,string objs,string xmlstr)
 	{
-		string doc=GetAttribute(ResourceStrings.kzw(825030900), ResourceStrings.kzw(824988831),by,objs,xmlstr);
-		return doc;
+		return GetAttribute(ResourceStrings.kzw(825030900), ResourceStrings.kzw(824988831),by,objs,xmlstr);
 	}
 	#endregion 从整个根目录中查找指定属性的属性值返回 End
 	#region 从指定xml节点查找指定属性的属性值返回
@@ -99,9 +96,7 @@ public static class XmlValueHelper
 	#region 从根节点按属性值查询节点属性值
 	public static string FindAttribute(string by,string objs, string xmlstr, string attrname)
 	{
-		string returnstr=FindAttribute(ResourceStrings.kzw(825030900), ResourceStrings.kzw(824988831),by,objs,xmlstr,attrname);
-		
-		return returnstr;
+		return FindAttribute(ResourceStrings.kzw(825030900), ResourceStrings.kzw(824988831),by,objs,xmlstr,attrname);
 	}
 	#endregion 从根节点按属性值查询节点属性值 End
 	#region FindAttribute(string by, string objs, string xmlstr, string attrname, string attrvalue, string intxt)从实例xml根节点指定属性查询节点属性值

@@ -73,8 +73,7 @@ public sealed class ItemNotesEditor : UserControl
     /// <returns>The current path.</returns>
     public string GetCurrentPath()
     {
-        string ret = currentPath;
-        return ret;
+        return currentPath;
     }
 
     /// <summary>
@@ -92,8 +91,7 @@ public sealed class ItemNotesEditor : UserControl
     /// <returns>The current page.</returns>
     public int GetCurrentPage()
     {
-        int ret = currentPage;
-        return ret;
+        return currentPage;
     }
 
     /// <summary>
@@ -390,8 +388,7 @@ public sealed class TabPanel : ContainerControl
 
     public Color GetBackColor()
     {
-        Color ret = backColor;
-        return ret;
+        return backColor;
     }
 
     public void SetBackColor(Color value)
@@ -401,8 +398,7 @@ public sealed class TabPanel : ContainerControl
 
     public string GetCaption()
     {
-        string ret = caption;
-        return ret;
+        return caption;
     }
 
     public void SetCaption(string value)
@@ -412,8 +408,7 @@ public sealed class TabPanel : ContainerControl
 
     public Font GetCaptionFont()
     {
-        Font ret = captionFont;
-        return ret;
+        return captionFont;
     }
 
     public void SetCaptionFont(Font value)
@@ -423,8 +418,7 @@ public sealed class TabPanel : ContainerControl
 
     public Color GetCaptionColor()
     {
-        Color ret = captionColor;
-        return ret;
+        return captionColor;
     }
 
     public void SetCaptionColor(Color value)
@@ -434,8 +428,7 @@ public sealed class TabPanel : ContainerControl
 
     public string GetSubtitle()
     {
-        string ret = subtitle;
-        return ret;
+        return subtitle;
     }
 
     public void SetSubtitle(string value)
@@ -445,8 +438,7 @@ public sealed class TabPanel : ContainerControl
 
     public Font GetSubtitleFont()
     {
-        Font ret = subtitleFont;
-        return ret;
+        return subtitleFont;
     }
 
     public void SetSubtitleFont(Font value)
@@ -456,8 +448,7 @@ public sealed class TabPanel : ContainerControl
 
     public Color GetSubtitleColor()
     {
-        Color ret = subtitleColor;
-        return ret;
+        return subtitleColor;
     }
 
     public void SetSubtitleColor(Color value)
@@ -467,8 +458,7 @@ public sealed class TabPanel : ContainerControl
 
     public bool GetShowBorder()
     {
-        bool ret = showBorder;
-        return ret;
+        return showBorder;
     }
 
     public void SetShowBorder(bool value)
@@ -501,14 +491,12 @@ public sealed class TabPanelCollection : CollectionBase
 
     public TabPanel GetItem(int index)
     {
-        TabPanel ret = (TabPanel) List[index];
-        return ret;
+        return (TabPanel) List[index];
     }
 
     public bool ContainsPanel(TabPanel panelSource)
     {
-        bool ret = List.Contains(panelSource);
-        return ret;
+        return List.Contains(panelSource);
     }
 
     public int AddPanel(TabPanel panel)
@@ -588,8 +576,7 @@ public sealed class FormattedLabel : Label
     /// <returns>The locked state of the label.</returns>
     public bool GetLocked()
     {
-        bool ret = locked;
-        return ret;
+        return locked;
     }
 
     /// <summary>
@@ -607,8 +594,7 @@ public sealed class FormattedLabel : Label
     /// <returns>True when the current key is used.</returns>
     public bool GetUseCurrentKey()
     {
-        bool ret = useCurrentKey;
-        return ret;
+        return useCurrentKey;
     }
 
     /// <summary>
@@ -626,8 +612,7 @@ public sealed class FormattedLabel : Label
     /// <returns>The raw value.</returns>
     public string GetRawText()
     {
-        string ret = rawText;
-        return ret;
+        return rawText;
     }
 
     /// <summary>

@@ -8,16 +8,14 @@ public sealed class SegmentParser
 
     public static int ReadLeadingNumber(string text)
     {
-        int result = Convert.ToInt32(text.Substring(0, text.IndexOf(ResourceStrings.GetString(824997821))));
-        return result;
+        return Convert.ToInt32(text.Substring(0, text.IndexOf(ResourceStrings.GetString(824997821))));
     }
 
     public static string ExtractSegment(string text, int index)
     {
         string start_marker = ResourceStrings.GetString(824997809) + Convert.ToString(index) + ResourceStrings.GetString(824997768);
         string end_marker = ResourceStrings.GetString(824997809) + Convert.ToString(index + 1) + ResourceStrings.GetString(824997768);
-        string segment = text.Substring(text.IndexOf(start_marker) + start_marker.Length, text.IndexOf(end_marker) - text.IndexOf(start_marker) - start_marker.Length);
-        return segment;
+        return text.Substring(text.IndexOf(start_marker) + start_marker.Length, text.IndexOf(end_marker) - text.IndexOf(start_marker) - start_marker.Length);
     }
 
     public static ValidationState GetValidationState(string text)

@@ -1289,8 +1289,7 @@ namespace MiscCtrl
 
                 public override string ToString()
                 {
-                    string txt = "Retrait : " + ItemNumber.ToString();
-                    return txt;
+                    return "Retrait : " + ItemNumber.ToString();
                 }
             }
         }
@@ -1344,8 +1343,7 @@ namespace MiscCtrl
 
             public override string ToString()
             {
-                string txt = "Propriétés";
-                return txt;
+                return "Propriétés";
             }
 
             /// <summary>

@@ -89,7 +89,7 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 			bool isChart = editMode == EditMode.Chart;
 			if (isChart)
 			{
-				table.SetValue(ResourceStrings.kzw(825030942), (object)yw.ChartKind.Bar);
+				table.SetValue(ResourceStrings.kzw(825030942), ChartKind.Bar);
 				table.SetValue(ResourceStrings.kzw(825031022), ResourceStrings.kzw(825031008));
 				table.SetValue(ResourceStrings.kzw(825031032), ResourceStrings.kzw(825030986));
 			}
@@ -181,7 +181,7 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 
 	private void LoadChartSettings()
 	{
-		chartToolbar.ChartType = (yw.ChartKind)Convert.ToInt32(table.GetValue(ResourceStrings.kzw(825030942)));
+		chartToolbar.ChartType = (ChartKind)Convert.ToInt32(table.GetValue(ResourceStrings.kzw(825030942)));
 		DataSet columns = new DataSet();
 		System.Xml.XmlTextReader reader = new System.Xml.XmlTextReader(new StringReader(File.ReadAllText(AppPaths2.iji)));
 		reader.XmlResolver = null;
@@ -746,7 +746,7 @@ public sealed partial class ChartEditorDialog : System.Windows.Forms.Form
 		this.chartToolbar.PieButtonVisible = true;
 		this.chartToolbar.Size = new System.Drawing.Size(82, 20);
 		this.chartToolbar.TabIndex = 47;
-		this.chartToolbar.ChartType = yw.ChartKind.Bar;
+		this.chartToolbar.ChartType = ChartKind.Bar;
 		// 
 		// footerBar
 		// 

@@ -2,11 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-// The kind of chart a definition is drawn as; ReportForm and ChartEditorDialog name it ChartKind and yw.ChartKind.
-public static class yw
-{
-    public enum ChartKind { Bar, Line, Pie }
-}
+// The kind of chart a definition is drawn as.
+public enum ChartKind { Bar, Line, Pie }
 
 // Three toggle buttons (bar, line, pie) choosing the chart type; ChartTypeChanged tells the owner.
 public sealed class ChartToolbar : UserControl

@@ -1,3 +1,2 @@
-// One type under two names: the files call these by their short names.
-global using ChartKind = yw.ChartKind;
+// One type under two names: the files call it by its short name.
 global using ExportFormat = ExportSupport.ExportFormat;

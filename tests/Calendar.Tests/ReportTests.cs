@@ -49,7 +49,7 @@ public class ReportTests
         int id = Definition("Charts", "ChartType, XColumn, YColumn, XTitle", "2, 'Appointments.Title', 'COUNT(Appointments.ID)', 'What'");
         DataTable data = Rows(ChartSqlBuilder.Build(id, AppPaths2.LanguageFile, string.Empty));
         Assert.Equal(new object[] { "Dentist", 1L, "Gym", 1L, "Meeting", 2L }, new object[] { data.Rows[0][0], data.Rows[0][1], data.Rows[1][0], data.Rows[1][1], data.Rows[2][0], data.Rows[2][1] });
-        Assert.Equal(yw.ChartKind.Pie, ColumnNameMapper.GetChartKind(id));
+        Assert.Equal(ChartKind.Pie, ColumnNameMapper.GetChartKind(id));
         Assert.Equal("What", ColumnNameMapper.GetCategoryCaption(id, "cParm1"));
         Assert.Equal("cValue", ColumnNameMapper.GetValueCaption(id, "cValue"));
     }

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static TestReflection;
@@ -92,9 +91,7 @@ public class EditorTests
             TreeNode work = tree.Nodes[0].Nodes[0], home = tree.Nodes[0].Nodes[1];
             Call(form, "OnTreeAfterLabelEdit", tree, new NodeLabelEditEventArgs(home, "House"));
             home.Text = "House";
-            form.GetType().GetField("dragNode", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, home);
-            Point target = tree.PointToScreen(new Point(work.Bounds.X + 2, work.Bounds.Y + 2));
-            Call(form, "OnTreeDragDrop", tree, new DragEventArgs(null, 0, target.X, target.Y, DragDropEffects.Move, DragDropEffects.Move));
+            DropOn(form, tree, home, work);
             Assert.Same(work, home.Parent);
             Call(form, "OnOkClick", null, EventArgs.Empty);
         }

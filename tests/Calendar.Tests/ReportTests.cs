@@ -220,9 +220,7 @@ public class ReportTests
         {
             TreeView tree = All<FlatTreeView>(form)[0];
             TreeNode work = tree.Nodes[0].Nodes[0], other = tree.Nodes[0].Nodes[1];
-            form.GetType().GetField("dragNode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, work);
-            Point target = tree.PointToScreen(new Point(other.Bounds.X + 2, other.Bounds.Y + 2));
-            TestReflection.Call(form, "OnTreeDragDrop", tree, new DragEventArgs(null, 0, target.X, target.Y, DragDropEffects.Move, DragDropEffects.Move));
+            TestReflection.DropOn(form, tree, work, other);
             form.Close();
         }
         using (ReportForm form = OpenReports(EditMode.Chart))

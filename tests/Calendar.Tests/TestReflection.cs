@@ -15,6 +15,14 @@ static class TestReflection
         return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
     }
 
+    // Drops dragged on target as a tree window's drop handler gets it, with dragged held as the node being dragged.
+    public static void DropOn(Form form, TreeView tree, TreeNode dragged, TreeNode target)
+    {
+        form.GetType().GetField("dragNode", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, dragged);
+        System.Drawing.Point point = tree.PointToScreen(new System.Drawing.Point(target.Bounds.X + 2, target.Bounds.Y + 2));
+        Call(form, "OnTreeDragDrop", tree, new DragEventArgs(null, 0, point.X, point.Y, DragDropEffects.Move, DragDropEffects.Move));
+    }
+
     // The controls in a window, at any depth.
     public static IEnumerable<Control> Descendants(Control parent)
     {

@@ -7,19 +7,19 @@ public sealed class ImageFit {
  public ImageFit() {
  }
  public static Rectangle FitRectangle(int boxWidth, int boxHeight, int imageWidth, int imageHeight) {
-  int width = 0;
-  int height = 0;
+  int width = imageWidth;
+  int height = imageHeight;
   Rectangle result;
   bool check = imageWidth <= boxWidth && !(imageHeight > boxHeight);
   if (!check) {
-   check = imageWidth <= imageHeight;
+   check = imageWidth * boxHeight <= imageHeight * boxWidth;
    if (!check) {
     width = boxWidth;
-    height = Convert.ToInt32((float)boxHeight * (float)imageHeight / imageWidth);
+    height = Convert.ToInt32((float)boxWidth * (float)imageHeight / imageWidth);
    } else {
-    check = imageHeight <= imageWidth;
+    check = imageHeight * boxWidth <= imageWidth * boxHeight;
     if (!check) {
-     width = Convert.ToInt32((float)boxWidth * (float)imageWidth / imageHeight);
+     width = Convert.ToInt32((float)boxHeight * (float)imageWidth / imageHeight);
      height = boxHeight;
     } else {
      width = boxWidth;
@@ -34,14 +34,14 @@ public sealed class ImageFit {
   int width = boxWidth;
   int height = boxHeight;
   Size result;
-  bool check = imageWidth <= imageHeight;
+  bool check = imageWidth * boxHeight <= imageHeight * boxWidth;
   if (!check) {
    width = boxWidth;
-   height = Convert.ToInt32((float)boxHeight * (float)imageHeight / imageWidth);
+   height = Convert.ToInt32((float)boxWidth * (float)imageHeight / imageWidth);
   } else {
-   check = imageHeight <= imageWidth;
+   check = imageHeight * boxWidth <= imageWidth * boxHeight;
    if (!check) {
-    width = Convert.ToInt32((float)boxWidth * (float)imageWidth / imageHeight);
+    width = Convert.ToInt32((float)boxHeight * (float)imageWidth / imageHeight);
     height = boxHeight;
    } else {
     width = boxWidth;
@@ -55,12 +55,12 @@ public sealed class ImageFit {
   int width = boxWidth;
   int height = boxHeight;
   Size result;
-  bool check = imageWidth <= imageHeight;
+  bool check = imageWidth * boxHeight >= imageHeight * boxWidth;
   if (!check) {
    width = boxWidth;
    height = Convert.ToInt32((float)boxWidth * (float)imageHeight / imageWidth);
   } else {
-   check = imageHeight <= imageWidth;
+   check = imageHeight * boxWidth >= imageWidth * boxHeight;
    if (!check) {
     height = boxHeight;
     width = Convert.ToInt32((float)boxHeight * (float)imageWidth / imageHeight);
@@ -96,14 +96,14 @@ public sealed class ImageFit {
    int drawHeight = source.Height;
    check = drawWidth <= width && !(drawHeight > height);
    if (!check) {
-    check = drawWidth <= drawHeight;
+    check = drawWidth * height <= drawHeight * width;
     if (!check) {
      drawWidth = width;
-     drawHeight = Convert.ToInt32((float)height * (float)source.Height / source.Width);
+     drawHeight = Convert.ToInt32((float)width * (float)source.Height / source.Width);
     } else {
-     check = drawHeight <= drawWidth;
+     check = drawHeight * width <= drawWidth * height;
      if (!check) {
-      drawWidth = (int)(width * ((float)source.Width / (float)source.Height));
+      drawWidth = (int)(height * ((float)source.Width / (float)source.Height));
       drawHeight = height;
      } else {
       drawWidth = width;
@@ -118,6 +118,7 @@ public sealed class ImageFit {
     ((IDisposable)graphics).Dispose();
    }
   }
+  source.Dispose();
   box.Image = target;
   box.Tag = path;
  }
@@ -143,14 +144,14 @@ public sealed class ImageFit {
    int drawHeight = source.Height;
    check = drawWidth <= target.Width && !(drawHeight > target.Height);
    if (!check) {
-    check = drawWidth <= drawHeight;
+    check = drawWidth * target.Height <= drawHeight * target.Width;
     if (!check) {
      drawWidth = target.Width;
-     drawHeight = Convert.ToInt32((float)target.Height * (float)source.Height / source.Width);
+     drawHeight = Convert.ToInt32((float)target.Width * (float)source.Height / source.Width);
     } else {
-     check = drawHeight <= drawWidth;
+     check = drawHeight * target.Width <= drawWidth * target.Height;
      if (!check) {
-      drawWidth = Convert.ToInt32((float)target.Width * (float)source.Width / source.Height);
+      drawWidth = Convert.ToInt32((float)target.Height * (float)source.Width / source.Height);
       drawHeight = target.Height;
      } else {
       drawWidth = target.Width;
@@ -193,14 +194,14 @@ public sealed class ImageFit {
    int drawHeight = source.Height;
    check = drawWidth <= target.Width && !(drawHeight > target.Height);
    if (!check) {
-    check = drawWidth <= drawHeight;
+    check = drawWidth * target.Height <= drawHeight * target.Width;
     if (!check) {
      drawWidth = target.Width;
-     drawHeight = Convert.ToInt32((float)target.Height * (float)source.Height / source.Width);
+     drawHeight = Convert.ToInt32((float)target.Width * (float)source.Height / source.Width);
     } else {
-     check = drawHeight <= drawWidth;
+     check = drawHeight * target.Width <= drawWidth * target.Height;
      if (!check) {
-      drawWidth = Convert.ToInt32((float)target.Width * (float)source.Width / source.Height);
+      drawWidth = Convert.ToInt32((float)target.Height * (float)source.Width / source.Height);
       drawHeight = target.Height;
      } else {
       drawWidth = target.Width;
@@ -217,6 +218,7 @@ public sealed class ImageFit {
     ((IDisposable)graphics).Dispose();
    }
   }
+  source.Dispose();
   return target;
  }
 }

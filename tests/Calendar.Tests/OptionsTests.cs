@@ -172,6 +172,7 @@ public class OptionsTests
         using (ComposeMessageForm form = new ComposeMessageForm { FromAddress = "me@example.org", ToAddress = "you@example.org", Subject = "Hello", ImagePath = picture, Priority = MailPriority.Normal })
         {
             form.Show();
+            Assert.Equal(new Size(20, 10), Field<ImageBox>(form, "fieldEdit").Size); // smaller than the preview: shown at its own size
             Assert.Equal("you@example.org", Field<TextBox>(form, "textBoxTo").Text);
             Assert.Equal("Normal", Field<ComboBox>(form, "comboBoxPriority").Text);
             Field<ComboBox>(form, "comboBoxPriority").Text = "Low";

@@ -180,6 +180,30 @@ public class PictureTests : IDisposable
         Assert.Equal(new object[] { new Size(300, 200), 1, new Size(1600, 200), "Picture 1", new Size(3200, 400), new Size(400, 3200), new Size(200, 1600), 0 }, seen);
     }
 
+    [Fact]
+    public void PicturesFitABoxOfOtherProportionsAtTheirOwn()
+    {
+        Assert.Equal(new Rectangle(80, 40, 40, 20), ImageFit.FitRectangle(200, 100, 40, 20)); // smaller: its own size
+        Assert.Equal(new Rectangle(0, 25, 200, 50), ImageFit.FitRectangle(200, 100, 800, 200));
+        Assert.Equal(new Rectangle(125, 0, 150, 100), ImageFit.FitRectangle(400, 100, 300, 200)); // wide, but less so than the box
+        Assert.Equal(new Size(25, 100), ImageFit.ScaleToFit(200, 100, 100, 400));
+        Assert.Equal(new Size(200, 100), ImageFit.ScaleToFill(100, 100, 200, 100));
+
+        string path = Path.Combine(Path.GetTempPath(), "fit-" + Guid.NewGuid().ToString("N") + ".png");
+        using (Bitmap wide = new Bitmap(400, 100))
+        {
+            using (Graphics g = Graphics.FromImage(wide)) g.Clear(Color.Red);
+            wide.Save(path, ImageFormat.Png);
+        }
+        PictureBox box = new PictureBox();
+        ImageFit.LoadIntoPictureBox(box, Color.White, 200, 100, path, null);
+        foreach (Image fitted in new[] { box.Image, ImageFit.CreateThumbnail(Color.White, 200, 100, path, null), ImageFit.CreateFilledThumbnail(Color.White, 200, 100, path, null) })
+        {
+            Assert.Equal(Color.Red.ToArgb(), ((Bitmap)fitted).GetPixel(100, 30).ToArgb()); // 200 by 50 in the middle
+            Assert.Equal(Color.White.ToArgb(), ((Bitmap)fitted).GetPixel(100, 20).ToArgb());
+        }
+    }
+
     // The colour on the screen at point of control, once its window has drawn.
     private static Color ScreenPixel(Control control, Point point)
     {

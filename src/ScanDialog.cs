@@ -236,7 +236,10 @@ public sealed partial class ScanDialog : Form
 	private void DS_AcquireCompleted( object sender, EventArgs e )
 	{
 		if ( PreviewBox.Image != null )
+		{
 			PreviewBox.Image.Dispose();
+			PreviewBox.Image = null;
+		}
 		if ( DS.ImageCount > 0 )
 		{
 			if(File.Exists(TempImagePath))

@@ -181,6 +181,25 @@ public class PictureTests : IDisposable
     }
 
     [Fact]
+    public void AScanThatBringsNoPictureLeavesNoPreview()
+    {
+        bool first = false;
+        Image second = null;
+        WhenShown<ScanDialog>(dialog =>
+        {
+            Call(dialog, "scanButton_Click", dialog, EventArgs.Empty);
+            first = dialog.PreviewBox.Image != null;
+            foreach (string file in Directory.GetFiles(scanner, "*", SearchOption.AllDirectories)) File.Delete(file);
+            Call(dialog, "scanButton_Click", dialog, EventArgs.Empty);
+            second = dialog.PreviewBox.Image;
+            dialog.Close();
+        });
+        DialogHelpers.ImagePrompt.PickImage();
+        Assert.True(first);
+        Assert.Null(second);
+    }
+
+    [Fact]
     public void PicturesFitABoxOfOtherProportionsAtTheirOwn()
     {
         Assert.Equal(new Rectangle(80, 40, 40, 20), ImageFit.FitRectangle(200, 100, 40, 20)); // smaller: its own size

@@ -105,6 +105,9 @@ public sealed class FramedImagePanel : Panel {
   protected override void OnPaint(PaintEventArgs e) {
     base.OnPaint(e);
 
+    Rectangle outerRect = new Rectangle(0, 0, Width - ArrowSize(), Height - ArrowSize());
+    e.Graphics.FillRectangle(new LinearGradientBrush(outerRect, GradientStartColor(), GradientEndColor(), GradientMode()), outerRect);
+
     if (! (BottomRightImage() == null || BottomLeftImage() == null || BottomTexture() == null || RightTexture() == null || TopRightImage() == null)) {
       Graphics g = e.Graphics;
       TextureBrush rightBrush = new TextureBrush(RightTexture(), System.Drawing.Drawing2D.WrapMode.Tile);
@@ -133,9 +136,6 @@ public sealed class FramedImagePanel : Panel {
       bottomBrush = null;
       rightBrush = null;
     }
-
-    Rectangle outerRect = new Rectangle(0, 0, Width - ArrowSize(), Height - ArrowSize());
-    e.Graphics.FillRectangle(new LinearGradientBrush(outerRect, GradientStartColor(), GradientEndColor(), GradientMode()), outerRect);
 
     e.Graphics.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
     e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -49,6 +50,21 @@ public class ControlTests
             ClickOn(box);
             Assert.False(box.Checked);
             Assert.Equal(2, changes);
+        }
+    }
+
+    [Fact]
+    public void FramedImagePanelShowsItsInnerColourOverItsGradient()
+    {
+        using (FramedImagePanel panel = new FramedImagePanel())
+        using (Bitmap shot = new Bitmap(100, 100))
+        {
+            foreach (Action<Bitmap> frame in new Action<Bitmap>[] { panel.BottomRightImage, panel.BottomLeftImage, panel.BottomTexture, panel.RightTexture, panel.TopRightImage })
+                frame(new Bitmap(5, 5));
+            panel.InnerColor(Color.Red);
+            using (Graphics g = Graphics.FromImage(shot))
+                TestReflection.Call(panel, "OnPaint", new PaintEventArgs(g, panel.ClientRectangle));
+            Assert.Equal(Color.Red.ToArgb(), shot.GetPixel(50, 50).ToArgb());
         }
     }
 }

@@ -142,8 +142,8 @@ public sealed class TreeEditorDialog2 : Form
             this.topNode.Name = "New_" + NodeNo2.ToString();
             this.topNode.Tag = "New_";
             SetButtonXs();
+            this.treeview.SelectedNode = this.topNode;
         }
-        this.treeview.SelectedNode = this.topNode;
     }
 
     private void Btn_Ins_Click(object sender, EventArgs e)
@@ -156,8 +156,8 @@ public sealed class TreeEditorDialog2 : Form
             this.topNode.Name = "New_" + NodeNo2.ToString();
             this.topNode.Tag = "New_";
             SetButtonXs();
+            this.treeview.SelectedNode = this.topNode;
         }
-        this.treeview.SelectedNode = this.topNode;
     }
 
     private void Btn_Chg_Click(object sender, EventArgs e)

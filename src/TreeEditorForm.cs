@@ -226,9 +226,8 @@ public sealed class TreeEditorForm : Form
             currentNode.SelectedImageIndex = currentNode.ImageIndex;
 
             UpdateButtons();
+            treeView.SelectedNode = currentNode;
         }
-
-        treeView.SelectedNode = currentNode;
     }
 
     /// <summary>
@@ -257,9 +256,8 @@ public sealed class TreeEditorForm : Form
             currentNode.SelectedImageIndex = currentNode.ImageIndex;
 
             UpdateButtons();
+            treeView.SelectedNode = currentNode;
         }
-
-        treeView.SelectedNode = currentNode;
     }
 
     /// <summary>

@@ -411,10 +411,21 @@ public class EditorTests
             Assert.Equal("Garden", node.Text);
             Bitmap stored = (Bitmap)Field<ImageList>(form, "nodeImages").Images[node.ImageIndex];
             Assert.Equal(Color.Red.ToArgb(), stored.GetPixel(3, 3).ToArgb());
+            EventHandler cancel = null;
+            cancel = (sender, e) =>
+            {
+                ImageChooserForm chooser = Application.OpenForms.OfType<ImageChooserForm>().FirstOrDefault(f => f.Visible);
+                if (chooser == null) return;
+                Application.Idle -= cancel;
+                ((Button)chooser.CancelButton).PerformClick();
+            };
+            Application.Idle += cancel;
+            Call(form, "newRootMenuItem_Click", null, EventArgs.Empty); // cancelled: the loaded node stays selected
+            Assert.Same(node, Field<TreeView>(form, "treeView").SelectedNode);
         }
     }
 
-    // Types each text into the next one-line text dialog the program shows.
+    // Types each text into the next one-line text dialog the program shows (null cancels it).
     static void Reply(params string[] texts)
     {
         int next = 0;
@@ -425,8 +436,8 @@ public class EditorTests
             {
                 if (open is calendar.TextInputDialog && open.Visible && open.DialogResult == DialogResult.None)
                 {
-                    ((calendar.TextInputDialog)open).InputBox.Text = texts[next++];
-                    open.DialogResult = DialogResult.OK;
+                    if (texts[next] != null) ((calendar.TextInputDialog)open).InputBox.Text = texts[next];
+                    open.DialogResult = texts[next++] == null ? DialogResult.Cancel : DialogResult.OK;
                     if (next == texts.Length) Application.Idle -= reply;
                     return;
                 }
@@ -454,6 +465,10 @@ public class EditorTests
             form.Show();
             tree = Field<TreeView>(form, "treeview");
             Assert.Equal("Garden", tree.Nodes[1].Nodes[0].Text);
+            Reply(null, "Desk");
+            Call(form, "Btn_New_Click", null, EventArgs.Empty); // cancelled: the first node stays selected, and a child goes below it
+            Call(form, "Btn_Ins_Click", null, EventArgs.Empty);
+            Assert.Equal("Desk", tree.Nodes[0].Nodes[0].Text);
             tree.SelectedNode = tree.Nodes[0];
             Reply("Office");
             Call(form, "Btn_Chg_Click", null, EventArgs.Empty);
@@ -467,6 +482,7 @@ public class EditorTests
             form.Show();
             tree = Field<TreeView>(form, "treeview");
             Assert.Equal(new[] { "Office", "Home" }, new[] { tree.Nodes[0].Text, tree.Nodes[1].Text });
+            Assert.Equal("Desk", tree.Nodes[0].Nodes[0].Text);
             Assert.Empty(tree.Nodes[1].Nodes);
         }
     }

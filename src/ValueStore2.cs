@@ -31,8 +31,9 @@ public sealed class ValueStore2 {
     try {
       EnsureRecord(intKey);
       SQLiteConnection dbConnection = new SQLiteConnection(DatabaseInitializer.ConnectionHolder.ConnectionString);
-      SQLiteCommand cmd1 = new SQLiteCommand(ResourceStrings.kzw(824995563) + strStringNameFiled + ResourceStrings.kzw(824995621) +
-                                              strText + ResourceStrings.kzw(824995644) + intKey.ToString());
+      SQLiteCommand cmd1 = new SQLiteCommand(ResourceStrings.kzw(824995563) + strStringNameFiled + " = @text " +
+                                              ResourceStrings.kzw(824995312) + intKey.ToString());
+      cmd1.Parameters.AddWithValue("@text", strText);
 
       cmd1.Connection = DatabaseInitializer.ConnectionHolder.Connection;
       dbConnection.Open();

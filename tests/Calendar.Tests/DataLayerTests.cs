@@ -141,5 +141,11 @@ public class DataLayerTests
         ValueStore2.SaveValue("Field1", 5, "Five");
         Assert.Equal("Five", ValueStore2.LoadValue("Field1", 5));
         Assert.Equal(string.Empty, ValueStore2.LoadValue("Field1", 6));
+
+        EventHandler close = (sender, e) => { foreach (System.Windows.Forms.Form box in System.Windows.Forms.Application.OpenForms) if (box.GetType().Name == "MessageBoxForm") { box.Close(); return; } };
+        System.Windows.Forms.Application.Idle += close; // a failed save shows its error in a message box
+        try { ValueStore2.SaveValue("Field1", 7, "Tea at O'Neill's"); }
+        finally { System.Windows.Forms.Application.Idle -= close; }
+        Assert.Equal("Tea at O'Neill's", ValueStore2.LoadValue("Field1", 7));
     }
 }

@@ -411,15 +411,7 @@ public class EditorTests
             Assert.Equal("Garden", node.Text);
             Bitmap stored = (Bitmap)Field<ImageList>(form, "nodeImages").Images[node.ImageIndex];
             Assert.Equal(Color.Red.ToArgb(), stored.GetPixel(3, 3).ToArgb());
-            EventHandler cancel = null;
-            cancel = (sender, e) =>
-            {
-                ImageChooserForm chooser = Application.OpenForms.OfType<ImageChooserForm>().FirstOrDefault(f => f.Visible);
-                if (chooser == null) return;
-                Application.Idle -= cancel;
-                ((Button)chooser.CancelButton).PerformClick();
-            };
-            Application.Idle += cancel;
+            HalfYearTests.OnDialog<ImageChooserForm>(chooser => ((Button)chooser.CancelButton).PerformClick());
             Call(form, "newRootMenuItem_Click", null, EventArgs.Empty); // cancelled: the loaded node stays selected
             Assert.Same(node, Field<TreeView>(form, "treeView").SelectedNode);
         }
